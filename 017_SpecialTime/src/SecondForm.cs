@@ -1,0 +1,302 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace SpecialTime
+{
+	/// <summary>
+	/// アプリケーションのメイン フォーム。
+	/// </summary>
+	public class SecondForm : System.Windows.Forms.Form
+	{
+        private System.Windows.Forms.Label label1;
+        private AxGarleVia.AxLanvoTorView axLanvoTorView1;
+        /// <summary>
+        /// 必要なデザイナ変数です。
+        /// </summary>
+        private System.ComponentModel.Container components = null;
+
+        public SecondForm()
+        {
+            //
+            // Windows フォーム デザイナ サポートに必要です。
+            //
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 使用されているリソースに後処理を実行します。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            // The designer container is released only on an explicit Dispose, not during
+            // finalization.
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows フォーム デザイナで生成されたコード
+        /// <summary>
+        /// デザイナ サポートに必要なメソッドです。このメソッドの内容を
+        /// コード エディタで変更しないでください。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(SecondForm));
+            this.label1 = new System.Windows.Forms.Label();
+            this.axLanvoTorView1 = new AxGarleVia.AxLanvoTorView();
+            ((System.ComponentModel.ISupportInitialize)(this.axLanvoTorView1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            this.label1.Location = new System.Drawing.Point(8, 8);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(568, 40);
+            this.label1.TabIndex = 1;
+            this.label1.Text = "SpecialTimeのProhibitプロパティをTrueにセットすると、その特別時間帯の上にマウ" +
+                "ス操作でピースを配置することができなくなります。下の例では非稼動時間帯として、P" +
+                "rohibitがTrueにセットされた特別時間帯を赤色の網掛けで表現しています。ピース（" +
+                "青色のバー）を赤色の領域上に配置できないことをマウス操作で確認することができま" +
+                "す。";
+            // 
+            // axLanvoTorView1
+            // 
+            this.axLanvoTorView1.Location = new System.Drawing.Point(0, 56);
+            this.axLanvoTorView1.Name = "axLanvoTorView1";
+            this.axLanvoTorView1.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("axLanvoTorView1.OcxState")));
+            this.axLanvoTorView1.Size = new System.Drawing.Size(576, 152);
+            this.axLanvoTorView1.TabIndex = 2;
+            this.axLanvoTorView1.AfterPieceAdd += new AxGarleVia._DLanvoTorViewEvents_AfterPieceAddEventHandler(this.axLanvoTorView1_AfterPieceAdd);
+            // 
+            // SecondForm
+            // 
+            this.AutoScaleBaseSize = new System.Drawing.Size(5, 12);
+            this.ClientSize = new System.Drawing.Size(576, 213);
+            this.Controls.AddRange(new System.Windows.Forms.Control[] {
+                                                                          this.axLanvoTorView1,
+                                                                          this.label1});
+            this.Name = "SecondForm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "SpecialTime";
+            this.Resize += new System.EventHandler(this.SecondForm_Resize);
+            this.Load += new System.EventHandler(this.SecondForm_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.axLanvoTorView1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+		/// <summary>
+		/// Builds the chart in order: scales, then the three special time sets, then headers,
+		/// items, pieces and cells. The set variables and cell values must exist before the final
+		/// loop reads them.
+		/// </summary>
+		private void SecondForm_Load(object sender, System.EventArgs e)
+		{
+            // 2010年3月2日を表示
+            GarleVia.SpecialTime	st;
+            object		val;
+            val = "2010/3/2";
+            // ViewTopTime takes an object, so the day is passed as a string. The seed pieces below
+            // use the same day, so they lie within the view from the start.
+            axLanvoTorView1.ViewTopTime = val;
+
+            // 背景色
+            long    i_backcolor = RGB(204, 204, 153);
+
+            // 上段目盛プロパティの設定
+            ((GarleVia.ILetterScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Large)).Format = "m月d日(aaa)";
+            ((GarleVia.IFillFormat)(((GarleVia.ILetterScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Large)).Fill)).BackColor = (uint)i_backcolor;
+            // 中段目盛プロパティの設定
+            ((GarleVia.ILetterScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Medium)).Interval = 2;
+            ((GarleVia.IFillFormat)(((GarleVia.ILetterScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Medium)).Fill)).BackColor = (uint)i_backcolor;
+            // 下段目盛プロパティの設定
+            ((GarleVia.ILineScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Small)).Unit = GarleVia.TivScaleUnit.tivUnitHour;
+            ((GarleVia.ILineScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Small)).Interval = 1;
+            ((GarleVia.ILineScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Small)).SubUnit = GarleVia.TivScaleUnit.tivUnitHour;
+            ((GarleVia.ILineScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Small)).SubInterval = 0;
+            ((GarleVia.IFillFormat)(((GarleVia.ILineScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Small)).Fill)).BackColor = (uint)i_backcolor;
+            // スケール幅プロパティの設定
+            ((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).WidthPerScale = (float)15;
+
+            // 「朝番」特別時間帯グループのセット
+            GarleVia.SpecialTimeSet stSetAsa = ((GarleVia.ISpecialTimeSets)(axLanvoTorView1.SpecialTimeSets)).Add(null,null);
+            // 特別時間帯の設定
+            st = (GarleVia.SpecialTime)((GarleVia.ISpecialTimes)(stSetAsa.SpecialTimes)).Add(null,null);
+            ((GarleVia.IFillFormat)(st.Fill)).Pattern = GarleVia.TivFillPattern.tivBdiagonal;
+            ((GarleVia.IFillFormat)(st.Fill)).BkMode = GarleVia.TivBkMode.tivOpaque;
+            ((GarleVia.IFillFormat)(st.Fill)).ForeColor = RGB(255, 0,0 );
+            // Start is later than Finish, so this closed period wraps past midnight: 16:00 to 8:00
+            // the next day. That leaves 8:00–16:00 open for the morning shift.
+            st.Pattern = GarleVia.TivSpecialTime.tivClose;
+            st.Start = "16:00";
+            st.Finish = "8:00";
+            st.Prohibited = true;
+            // 「午後番」特別時間帯グループのセット
+            GarleVia.SpecialTimeSet stSetGo = ((GarleVia.ISpecialTimeSets)(axLanvoTorView1.SpecialTimeSets)).Add(null,null);
+            // 特別時間帯の設定
+            st = (GarleVia.SpecialTime)((GarleVia.ISpecialTimes)(stSetGo.SpecialTimes)).Add(null,null);
+            ((GarleVia.IFillFormat)(st.Fill)).Pattern = GarleVia.TivFillPattern.tivBdiagonal;
+            ((GarleVia.IFillFormat)(st.Fill)).BkMode = GarleVia.TivBkMode.tivOpaque;
+            ((GarleVia.IFillFormat)(st.Fill)).ForeColor = RGB(255, 0,0 );
+            // Closed from 0:00 to 16:00, leaving 16:00–24:00 open for the afternoon shift.
+            st.Pattern = GarleVia.TivSpecialTime.tivClose;
+            st.Start = "0:00";
+            st.Finish = "16:00";
+            st.Prohibited = true;
+            // 「深夜番」特別時間帯グループのセット
+            GarleVia.SpecialTimeSet stSetShin = ((GarleVia.ISpecialTimeSets)(axLanvoTorView1.SpecialTimeSets)).Add(null,null);
+            // 特別時間帯の設定
+            st = (GarleVia.SpecialTime)((GarleVia.ISpecialTimes)(stSetShin.SpecialTimes)).Add(null,null);
+            ((GarleVia.IFillFormat)(st.Fill)).Pattern = GarleVia.TivFillPattern.tivBdiagonal;
+            ((GarleVia.IFillFormat)(st.Fill)).BkMode = GarleVia.TivBkMode.tivOpaque;
+            ((GarleVia.IFillFormat)(st.Fill)).ForeColor = RGB(255, 0,0 );
+            // Closed from 8:00 to midnight, leaving 0:00–8:00 open for the late-night shift.
+            st.Pattern = GarleVia.TivSpecialTime.tivClose;
+            st.Start = "8:00";
+            st.Finish = "0:00";
+            st.Prohibited = true;
+			
+			// 列見出しプロパティの設定
+            ((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).get_Item(1))).Text = "名前";
+            ((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).get_Item(1))).Width = (float)40;
+            ((GarleVia.IFillFormat)(((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).get_Item(1))).Fill)).BackColor = (uint)i_backcolor;
+            ((GarleVia.IFillFormat)(((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).get_Item(1))).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
+            ((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Add(null,null);
+            ((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).get_Item(2))).Text = "当番";
+            ((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).get_Item(2))).Width = (float)40;
+            ((GarleVia.IFillFormat)(((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).get_Item(2))).Fill)).BackColor = (uint)i_backcolor;
+            ((GarleVia.IFillFormat)(((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).get_Item(2))).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
+
+            // Adds exactly five items, one for each row whose cells are filled below. Every
+            // get_Item and get_Cell index used later must stay within this count.
+            for (int i=1; i <= 5; i++)
+			{
+                // 項目の追加
+                ((GarleVia.IItems)(axLanvoTorView1.Items)).Add(null,null);
+			}
+			
+			// xItem is reused in the final loop, and xPiece is reused for each seed piece.
+			GarleVia.Item xItem = null;
+			GarleVia.Piece xPiece = null;
+			
+			// Item indices start at 1. Item 1 is the late-night row, and 0:30–6:00 lies inside its
+			// open hours.
+			xPiece = (GarleVia.Piece)((GarleVia.IPieces)(((GarleVia.IItem)(((GarleVia.IItems)(axLanvoTorView1.Items)).get_Item(1))).Pieces)).Add(null,null);
+            ((GarleVia.IPiece)(xPiece)).Start = "2010/3/2 0:30";
+            ((GarleVia.IPiece)(xPiece)).Finish = "2010/3/2 6:00";
+            ((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Shape = GarleVia.TivBarShape.tivRectSJ;
+            ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).BackColor = RGB(0, 0, 255);
+            ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
+            ((GarleVia.ILineFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Line)).Style = GarleVia.TivLineStyle.tivStyleSolid;
+            ((GarleVia.IPiece)(xPiece)).Prohibited = true;
+
+			// Item 2 is an afternoon row, and 16:30–23:00 lies inside its open 16:00–24:00.
+			xPiece = (GarleVia.Piece)((GarleVia.IPieces)(((GarleVia.IItem)(((GarleVia.IItems)(axLanvoTorView1.Items)).get_Item(2))).Pieces)).Add(null,null);
+            ((GarleVia.IPiece)(xPiece)).Start = "2010/3/2 16:30";
+            ((GarleVia.IPiece)(xPiece)).Finish = "2010/3/2 23:00";
+            ((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Shape = GarleVia.TivBarShape.tivRectSJ;
+            ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).BackColor = RGB(0, 0, 255);
+            ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
+            ((GarleVia.ILineFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Line)).Style = GarleVia.TivLineStyle.tivStyleSolid;
+            ((GarleVia.IPiece)(xPiece)).Prohibited = true;
+
+			// Item 3 is a morning row, and 8:30–15:00 lies inside its open 8:00–16:00.
+			xPiece = (GarleVia.Piece)((GarleVia.IPieces)(((GarleVia.IItem)(((GarleVia.IItems)(axLanvoTorView1.Items)).get_Item(3))).Pieces)).Add(null,null);
+            ((GarleVia.IPiece)(xPiece)).Start = "2010/3/2 8:30";
+            ((GarleVia.IPiece)(xPiece)).Finish = "2010/3/2 15:00";
+            ((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Shape = GarleVia.TivBarShape.tivRectSJ;
+            ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).BackColor = RGB(0, 0, 255);
+            ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
+            ((GarleVia.ILineFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Line)).Style = GarleVia.TivLineStyle.tivStyleSolid;
+            ((GarleVia.IPiece)(xPiece)).Prohibited = true;
+
+            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(1, 1))).Value = "山田";
+            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(1, 2))).Value = "深夜番";
+            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(2, 1))).Value = "斎藤";
+            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(2, 2))).Value = "午後番";
+            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(3, 1))).Value = "加藤";
+            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(3, 2))).Value = "朝番";
+            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(4, 1))).Value = "高橋";
+            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(4, 2))).Value = "午後番";
+            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(5, 1))).Value = "鈴木";
+            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(5, 2))).Value = "朝番";
+
+            // Links each row to the special time set named in its 当番 cell. It must run after the
+            // cells are filled and the three sets are created. The text has to match those cell
+            // values exactly, or the row gets no set.
+            for (int i=1; i <= ((GarleVia.IItems)(axLanvoTorView1.Items)).Count; i++)
+			{
+                xItem = ((GarleVia.IItems)(axLanvoTorView1.Items)).get_Item(i);
+				
+				// Column 2 is the 当番 column added above; column 1 holds the name.
+				if ( ((GarleVia.ICell)(((GarleVia.ICells)(xItem.Cells)).get_Item(2))).Value.ToString().CompareTo("朝番") == 0 )
+				{
+                    // 当番に応じた特別時間帯グループのセット
+                    ((GarleVia.IItemPiecePane)(xItem.PiecePane)).SpecialTimeSet = stSetAsa;
+				}
+				else if ( ((GarleVia.ICell)(((GarleVia.ICells)(xItem.Cells)).get_Item(2))).Value.ToString().CompareTo("午後番") == 0 )
+				{
+                    // 当番に応じた特別時間帯グループのセット
+                    ((GarleVia.IItemPiecePane)(xItem.PiecePane)).SpecialTimeSet = stSetGo;
+				}
+				else if ( ((GarleVia.ICell)(((GarleVia.ICells)(xItem.Cells)).get_Item(2))).Value.ToString().CompareTo("深夜番") == 0 )
+				{
+                    // 当番に応じた特別時間帯グループのセット
+                    ((GarleVia.IItemPiecePane)(xItem.PiecePane)).SpecialTimeSet = stSetShin;
+				}			
+			}
+		}
+
+        /// <summary>
+        /// 指定の赤,緑,青の値を返す
+        /// </summary>
+        /// <param name="red">赤</param>
+        /// <param name="green">緑</param>
+        /// <param name="blue">青</param>
+        /// <returns>赤、緑、青の値</returns>
+        private uint RGB(int red, int green, int blue)
+        {
+            // Packs the channels as 0x00BBGGRR, red in the low byte. For example, RGB(204, 204,
+            // 153) gives 153<<16 | 204<<8 | 204 = 0x0099CCCC. Each argument must lie in 0..255, or
+            // it spills into the neighbouring channel.
+            return (uint)(blue << 16 | green << 8 | red);
+        }
+
+        private void SecondForm_Resize(object sender, System.EventArgs e)
+		{
+            // タイムチャートのサイズ変更
+            axLanvoTorView1.Width = this.Width - 10;
+		}
+
+        private void axLanvoTorView1_AfterPieceAdd(object sender, AxGarleVia._DLanvoTorViewEvents_AfterPieceAddEvent e)
+        {
+            // Cancels the piece the control was about to add from the mouse action. The piece is
+            // rebuilt below with the same shape, fill and line as the pieces created in Load, so
+            // drawn bars match them.
+            e.cancel.Value = true;
+
+            // 登録完了後
+            GarleVia.Piece	xPiece;
+            // The new piece goes on the same item and keeps the start and finish the mouse
+            // produced.
+            xPiece = (GarleVia.Piece)((GarleVia.IPieces)(e.item.Pieces)).Add(null,null);
+            xPiece.Start = e.start;
+            xPiece.Finish = e.finish;
+            ((GarleVia.IBarShape)(xPiece.BarShape)).Shape = GarleVia.TivBarShape.tivRectSJ;
+            ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(xPiece.BarShape)).Fill)).BackColor = RGB(0, 0, 255);
+            ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(xPiece.BarShape)).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
+            ((GarleVia.ILineFormat)(((GarleVia.IBarShape)(xPiece.BarShape)).Line)).Style = GarleVia.TivLineStyle.tivStyleSolid;
+            xPiece.Prohibited = true;
+		}
+
+    }
+}
