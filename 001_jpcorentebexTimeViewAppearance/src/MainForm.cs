@@ -246,8 +246,8 @@ namespace jp.co.rentebex.TimeView.Appearance
             pSpecialTime.Finish = "13:00";
             // With a transparent background, the cross-hatch shades the 12:00 to 13:00 band
             // without hiding the row fill under it.
-            pSpecialTime.Fill.BkMode = GarleVia.TivBkMode.TivBkTransparent;
-            pSpecialTime.Fill.Pattern = GarleVia.TivFillPattern.TivFillHashCross;
+            pSpecialTime.Fill.BkMode = GarleVia.TivBkMode.tivTransparent;
+            pSpecialTime.Fill.Pattern = GarleVia.TivFillPattern.tivPatternCross;
             
 
             GarleVia.PiecePane pPiecePane = axLanvoTorView2.PiecePane;
@@ -290,7 +290,7 @@ namespace jp.co.rentebex.TimeView.Appearance
                 pProgress.PercentTo = Schedules[iJobIndex].Progress;
 
                 pPieceCaption = (GarleVia.PieceCaption)pPiece.Captions.Add(null, null);
-                pPieceCaption.Position = GarleVia.TivPieceCaptionPosition.TivCenter;
+                pPieceCaption.Position = GarleVia.TivPieceCaptionPosition.tivPieceCenter;
                 pPieceCaption.Type = GarleVia.TivPieceCaptionType.TivCaptionValue;
             }
         }
@@ -311,7 +311,7 @@ namespace jp.co.rentebex.TimeView.Appearance
             // as Schedule.Progress.
             pProgress.PercentTo = 0.30;
             GarleVia.PieceCaption pPieceCaption = pPiece.Captions.Add(null,null);
-            pPieceCaption.Position =  GarleVia.TivPieceCaptionPosition.TivCenter;
+            pPieceCaption.Position =  GarleVia.TivPieceCaptionPosition.tivPieceCenter;
             pPieceCaption.Type = GarleVia.TivPieceCaptionType.TivCaptionValue;
         }
 
@@ -320,7 +320,7 @@ namespace jp.co.rentebex.TimeView.Appearance
             // Page settings for the preview. Only the paper size is changed, to A3, and the other
             // fields keep the defaults of the new object.
             GarleVia.PrintInfo pPrintInfo = new GarleVia.PrintInfoClass();
-            pPrintInfo.PaperSize = GarleVia.TivPaperSize.TivPaper_A3;
+            pPrintInfo.PaperSize = GarleVia.TivPaperSize.tivPaperA3;
             axLanvoTorView2.PrintPreview(pPrintInfo);
         }
 
@@ -346,7 +346,7 @@ namespace jp.co.rentebex.TimeView.Appearance
 
             // Only the first theme sets the medium line's colour. The second theme changes the
             // style alone, so this colour stays in place after switching.
-            pPiecePane.MediumLine.Style = GarleVia.TivLineStyle.TivLineDashed;
+            pPiecePane.MediumLine.Style = GarleVia.TivLineStyle.tivLineDash;
             pPiecePane.MediumLine.Color = RGB(49, 49, 156);
 
             GarleVia.SpecialTime pSpecialTime;
@@ -354,7 +354,7 @@ namespace jp.co.rentebex.TimeView.Appearance
             // Assumes MainForm_Load has already created the SpecialTimeSet with one SpecialTime
             // and assigned it to the pane. Without that, Item(1) has nothing to return.
             pSpecialTime = (GarleVia.SpecialTime) pPiecePane.SpecialTimeSet.SpecialTimes.Item(1);
-            pSpecialTime.Fill.Pattern = GarleVia.TivFillPattern.TivFillHashCross;
+            pSpecialTime.Fill.Pattern = GarleVia.TivFillPattern.tivPatternCross;
             pSpecialTime.Fill.ForeColor = RGB(32, 32, 32);
                 
             //カラムヘッダ   
@@ -362,11 +362,11 @@ namespace jp.co.rentebex.TimeView.Appearance
             {
                 // A solid pattern is set so that BackColor alone fills the header, replacing any
                 // hatch left by the other theme.
-                aColumnHeader.Fill.Pattern = GarleVia.TivFillPattern.TivFillSolid;
+                aColumnHeader.Fill.Pattern = GarleVia.TivFillPattern.tivPatternNull;
                 aColumnHeader.Fill.BackColor = RGB(0, 0, 0);
                 aColumnHeader.Color = RGB(255, 255, 255);
                 aColumnHeader.BottomBorder.Color = RGB(49, 49, 156);
-                aColumnHeader.RightBorder.Style = GarleVia.TivLineStyle.TivLineSolid;
+                aColumnHeader.RightBorder.Style = GarleVia.TivLineStyle.tivLineSolid;
             }
 
             foreach(GarleVia.Item aItem in axLanvoTorView2.Items)
@@ -403,7 +403,7 @@ namespace jp.co.rentebex.TimeView.Appearance
                     {
                         // The other cells are reset to a solid fill. Without this, a hatch left by
                         // the second theme would still show.
-                        aCell.Fill.Pattern = GarleVia.TivFillPattern.TivFillSolid;
+                        aCell.Fill.Pattern = GarleVia.TivFillPattern.tivPatternNull;
                         aCell.Fill.BackColor = RGB(0, 0, 0);
                     }
                                                         
@@ -411,14 +411,14 @@ namespace jp.co.rentebex.TimeView.Appearance
                     aCell.Color = RGB(255, 255, 255);
                 
                     aCell.BottomBorder.Color = RGB(49, 49, 156);
-                    aCell.RightBorder.Style = GarleVia.TivLineStyle.TivLineSolid;
+                    aCell.RightBorder.Style = GarleVia.TivLineStyle.tivLineSolid;
                 }
 
                 foreach(GarleVia.Piece aPiece in aItem.Pieces)
                 {
                     aPiece.BarShape.Shape= GarleVia.TivBarShape.TivBarShapeFlat;
 
-                    aPiece.BarShape.Fill.Pattern = GarleVia.TivFillPattern.TivFillDiagCross;
+                    aPiece.BarShape.Fill.Pattern = GarleVia.TivFillPattern.tivPatternDiagonalCross;
                     aPiece.BarShape.Fill.BackColor = RGB(0, 0, 255);
                     aPiece.BarShape.Fill.ForeColor = RGB(49, 99, 255);
                     aPiece.BarShape.Line.Color = RGB(24, 57, 156);
@@ -438,7 +438,7 @@ namespace jp.co.rentebex.TimeView.Appearance
 					aPiece.Progresses.Item(1).Fill.Pattern = GarleVia.TivFillPattern.TivFillSemiLightDiagCross;
 					aPiece.Progresses.Item(1).Fill.BackColor = RGB(0, 126, 255);
 					aPiece.Progresses.Item(1).Fill.ForeColor = RGB(156, 206, 255);
-					aPiece.Progresses.Item(1).Line.Style = GarleVia.TivLineStyle.TivLineDashed;
+					aPiece.Progresses.Item(1).Line.Style = GarleVia.TivLineStyle.tivLineDash;
 					aPiece.Progresses.Item(1).Line.Color = RGB(24, 57, 156);
                 
                 }
@@ -479,7 +479,7 @@ namespace jp.co.rentebex.TimeView.Appearance
 
             // No colour is set here, so the colour left by the first theme remains if that theme
             // was applied earlier.
-            pPiecePane.MediumLine.Style = GarleVia.TivLineStyle.TivLineSolid;
+            pPiecePane.MediumLine.Style = GarleVia.TivLineStyle.tivLineSolid;
 
             GarleVia.SpecialTime pSpecialTime;
 
@@ -492,11 +492,11 @@ namespace jp.co.rentebex.TimeView.Appearance
             //カラムヘッダ   
             foreach(GarleVia.ColumnHeader aColumnHeader in axLanvoTorView2.ColumnHeaders)
             {
-                aColumnHeader.Fill.Pattern = GarleVia.TivFillPattern.TivFillLightDownDiag;
+                aColumnHeader.Fill.Pattern = GarleVia.TivFillPattern.tivPatternFineForwardDiagonal;
                 aColumnHeader.Fill.BackColor = RGB(222, 199, 161);
                 aColumnHeader.Color = RGB(0, 0, 0);
                 aColumnHeader.BottomBorder.Color = RGB(0, 0, 0);
-                aColumnHeader.RightBorder.Style = GarleVia.TivLineStyle.TivLineSolid;
+                aColumnHeader.RightBorder.Style = GarleVia.TivLineStyle.tivLineSolid;
             }
 
             foreach(GarleVia.Item aItem in axLanvoTorView2.Items)
@@ -517,7 +517,7 @@ namespace jp.co.rentebex.TimeView.Appearance
                 foreach(GarleVia.Cell aCell in aItem.Cells)
                 {
                     // 背景色
-                    aCell.Fill.Pattern = GarleVia.TivFillPattern.TivFillLightDownDiag;
+                    aCell.Fill.Pattern = GarleVia.TivFillPattern.tivPatternFineForwardDiagonal;
                     if ((aItem.Index ==3) & (aCell.Index ==1) )
                     {
                         aCell.Fill.BackColor = RGB(123, 148, 173);
@@ -537,33 +537,33 @@ namespace jp.co.rentebex.TimeView.Appearance
                                                         
 
                     aCell.RightBorder.Color = RGB(127, 127, 127);
-                    aCell.RightBorder.Style = GarleVia.TivLineStyle.TivLineDashed;
+                    aCell.RightBorder.Style = GarleVia.TivLineStyle.tivLineDash;
                     aCell.BottomBorder.Color = RGB(127, 127, 127);
-                    aCell.BottomBorder.Style = GarleVia.TivLineStyle.TivLineDashed;
+                    aCell.BottomBorder.Style = GarleVia.TivLineStyle.tivLineDash;
                 }
 
                 foreach(GarleVia.Piece aPiece in aItem.Pieces)
                 {
                     aPiece.BarShape.Shape= GarleVia.TivBarShape.TivBarShapeHalfFlat;
 
-                    aPiece.BarShape.Fill.Pattern = GarleVia.TivFillPattern.TivFillDownDiag;
+                    aPiece.BarShape.Fill.Pattern = GarleVia.TivFillPattern.tivPatternForwardDiagonal;
                     aPiece.BarShape.Fill.BackColor = RGB(255, 0, 0);
                     aPiece.BarShape.Fill.ForeColor = RGB(0, 0, 255);
                     aPiece.BarShape.Line.Color = RGB(128, 0, 64);
 
-                    aPiece.StartShape.Shape = GarleVia.TivPointShape.TivPointRectangle;
-                    aPiece.StartShape.Fill.Pattern = GarleVia.TivFillPattern.TivFillDownDiag;
+                    aPiece.StartShape.Shape = GarleVia.TivPointShape.tivPointShapeRectangle;
+                    aPiece.StartShape.Fill.Pattern = GarleVia.TivFillPattern.tivPatternForwardDiagonal;
                     aPiece.StartShape.Fill.BackColor = RGB(0, 0, 255);
                     aPiece.StartShape.Fill.ForeColor = RGB(0,198,255);
                     aPiece.StartShape.Line.Color = RGB(0,198,255);
 
                     aPiece.FinishShape.Shape = GarleVia.TivPointShape.TivPointCocoon;
-                    aPiece.FinishShape.Fill.Pattern = GarleVia.TivFillPattern.TivFillDownDiag;
+                    aPiece.FinishShape.Fill.Pattern = GarleVia.TivFillPattern.tivPatternForwardDiagonal;
                     aPiece.FinishShape.Fill.BackColor = RGB(255, 0, 0);
                     aPiece.FinishShape.Fill.ForeColor = RGB(255,198,0);
                     // Only the style is set on the finish shape's line, so its colour stays as it
                     // was.
-                    aPiece.FinishShape.Line.Style = GarleVia.TivLineStyle.TivLineSolid;
+                    aPiece.FinishShape.Line.Style = GarleVia.TivLineStyle.tivLineSolid;
 
                     foreach(GarleVia.PieceCaption aPieceCaption in aPiece.Captions)
                     {
@@ -574,7 +574,7 @@ namespace jp.co.rentebex.TimeView.Appearance
                     // Only the shape, pattern and back colour are set. The fore colour and line
                     // left by the first theme remain if that theme ran before.
                     aPiece.Progresses.Item(1).Shape = GarleVia.TivBarShape.TivBarShapeCross;
-					aPiece.Progresses.Item(1).Fill.Pattern = GarleVia.TivFillPattern.TivFillLightDownDiag;
+					aPiece.Progresses.Item(1).Fill.Pattern = GarleVia.TivFillPattern.tivPatternFineForwardDiagonal;
 					aPiece.Progresses.Item(1).Fill.BackColor = RGB(255, 128, 192);
 
                 }

@@ -2646,7 +2646,7 @@ namespace Balloon
 			typPInfo.FinishIndex = 0;
 			typPInfo.StartColumn = -1;
 			typPInfo.FinishColumn = -1;
-			typPInfo.PaperSize = GarleVia.TivPaperSize.tivPaperSizeA4;
+			typPInfo.PaperSize = GarleVia.TivPaperSize.tivPaperA4;
 			tvSample.PrintPreview(typPInfo);
 		}
 		private void cmdSaveFile_Click(System.Object eventSender, System.EventArgs eventArgs)

@@ -347,9 +347,9 @@ namespace Balloon
 			this.m_info.StartColumn = this._txtColumn_0.Text;
 			this.m_info.FinishColumn = this._txtColumn_1.Text;
 			if (this.chkMetaFile.CheckState == System.Windows.Forms.CheckState.Checked) {
-				this.m_fmtType = GarleVia.TivSaveFileFormat.tivMetaFile;
+				this.m_fmtType = GarleVia.TivSaveFileFormat.tivSaveFileFmtMetaFile;
 			} else {
-				this.m_fmtType = GarleVia.TivSaveFileFormat.tivBitmap;
+				this.m_fmtType = GarleVia.TivSaveFileFormat.tivSaveFileFmtBitmap;
 			}
 			this.m_bOK = true;
 

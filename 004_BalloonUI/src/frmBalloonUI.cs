@@ -218,7 +218,7 @@ namespace BalloonUI
 			b1.PosRelPoint.X = -125;
 			b1.PosRelPoint.Y = -50;
 			// The first balloon hides its resize handle.
-			b1.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexResizing).Hidden = true;
+			b1.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHBottomRight).Hidden = true;
 
 			//■2個目の吹き出しの設定
 			b2.PosRelPoint.X = 80;
@@ -234,28 +234,28 @@ namespace BalloonUI
 			b3.SizeChangeMode = TivSizeChangeMode.tivSizeChangeModeAll;
 			// BackColor takes an OLE color as an unsigned value, so the int from ToOle is
 			// converted to UInt32.
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexResizing).HandleShape.Fill.BackColor = 
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHBottomRight).HandleShape.Fill.BackColor = 
 				Convert.ToUInt32(System.Drawing.ColorTranslator.ToOle(Color.Yellow));
 
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexAnchorMove).HandleShape.Shape = TivPointShape.tivPointShapeRoundRectangle;
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexAnchorMove).Width = 10;
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexAnchorMove).Height = 10;
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHAnchorRel).HandleShape.Shape = TivPointShape.tivPointShapeRoundRectangle;
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHAnchorRel).Width = 10;
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHAnchorRel).Height = 10;
 			// The edge handles and three of the corner handles are both hidden and excluded from
 			// hit testing, so the mouse cannot grab them either.
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexLeft).Hidden = true;
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexLeft).HitTestTarget = false;
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexTop).Hidden = true;
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexTop).HitTestTarget = false;
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexRight).Hidden = true;
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexRight).HitTestTarget = false;
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexBottom).Hidden = true;
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexBottom).HitTestTarget = false;
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexTopLeft).Hidden = true;
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexTopLeft).HitTestTarget = false;
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexTopRight).Hidden = true;
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexTopRight).HitTestTarget = false;
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexBottomLeft).Hidden = true;
-			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTrackerHandleIndexBottomLeft).HitTestTarget = false;
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHLeft).Hidden = true;
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHLeft).HitTestTarget = false;
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHTop).Hidden = true;
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHTop).HitTestTarget = false;
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHRight).Hidden = true;
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHRight).HitTestTarget = false;
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHBottom).Hidden = true;
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHBottom).HitTestTarget = false;
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHTopLeft).Hidden = true;
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHTopLeft).HitTestTarget = false;
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHTopRight).Hidden = true;
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHTopRight).HitTestTarget = false;
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHBottomLeft).Hidden = true;
+			b3.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHBottomLeft).HitTestTarget = false;
 
             // Set last, so the handlers that look up Item(4) and its first piece only run once
             // both exist.
@@ -325,7 +325,7 @@ namespace BalloonUI
 				//■ピースの追加禁止
 				LanvoTorView1.AllowPieceAdd = false;
 				//■ピースの選択禁止
-				LanvoTorView1.PieceSelectMode = TivSelectMode.tivSelectModeNone;
+				LanvoTorView1.PieceSelectMode = TivSelectMode.tivSelectNone;
 			}
 			else
 			{
@@ -359,19 +359,19 @@ namespace BalloonUI
 			//■マウスの位置により、ツールチップの内容を変更
 			switch (e.result.ObjectType)
 			{
-				case TivObjectType.tivObjectTypeBalloon:
+				case TivObjectType.tivBalloon:
 					e.tipText = "吹き出しを移動します。ダブルクリックでテキストを編集できます。";
 					break;
-				case TivObjectType.tivObjectTypeBalloonTrackerHandle:
+				case TivObjectType.tivBalloonSizeUIPoint:
 					e.tipText = "吹き出しのサイズを変更できます。";
 					break;
-				case TivObjectType.tivObjectTypeBalloonAnchor:
+				case TivObjectType.tivBalloonAnchorRelUIPoint:
 					e.tipText = "吹き出しのアンカの位置を変更できます。";
 					break;
 				case TivObjectType.tivObjectTypeBalloonTrackerFrame:
 					e.tipText = "吹き出しとアンカを移動します。";
 					break;
-				case TivObjectType.tivObjectTypeChart:
+				case TivObjectType.tivPiecePane:
 					e.tipText = "「吹き出しの追加」チェックボックスをチェックすると、ドラッグで吹き出しを追加できます。";
 					break;
 			}

@@ -216,7 +216,7 @@ namespace DragDropV3
                 LanvoTorView1.Items.Add();
 
             //ドラッグドロップを許可
-            LanvoTorView1.OLEDragMode = TivOLEDragMode.tivOLEDragModeAutomatic;
+            LanvoTorView1.OLEDragMode = TivOLEDragMode.tivOLEDragAutomatic;
             // Automatic modes let pieces be dragged to, and dropped from, other running copies of
             // this sample.
             LanvoTorView1.OLEDropMode = TivOLEDropMode.tivOLEDropModeAutomatic;
@@ -248,17 +248,17 @@ namespace DragDropV3
             piece.BarShape.Fill.BackColor = Convert.ToUInt32(9419915);
             //開始点の形状：左向き矢印に設定
             piece.StartShape.Position = TivPointPosition.tivPointPositionOutsideLeft;
-            piece.StartShape.Shape = TivPointShape.tivPointShapeArrowLeft;
+            piece.StartShape.Shape = TivPointShape.tivPointShapeTriangleLeft;
             piece.StartShape.Fill.BackColor = Convert.ToUInt32(9419915);
             //終了点の形状：右向き矢印に設定
             piece.FinishShape.Position = TivPointPosition.tivPointPositionOutsideLeft;
-            piece.FinishShape.Shape = TivPointShape.tivPointShapeArrowRight;
+            piece.FinishShape.Shape = TivPointShape.tivPointShapeTriangleRight;
             piece.FinishShape.Fill.BackColor = Convert.ToUInt32(9419915);
             //進捗率分のバーを表示
             Progress progress = piece.Progresses.Add();
             progress.PercentTo = 0.5;
             progress.Shape = TivBarShape.tivBarShapeRectFrameLineMiddleExt;
-            progress.Fill.Pattern = TivFillPattern.tivFillPattern10Percent;
+            progress.Fill.Pattern = TivFillPattern.tivPattern10Percent;
             progress.Fill.BackColor = Convert.ToUInt32(11200750);
             //上部にピースのインデックスを表示
             PieceCaption caption = piece.Captions.Add();
@@ -293,11 +293,11 @@ namespace DragDropV3
         private void LanvoTorView1_OLEDragDrop(System.Object sender, AxGarleVia._DLanvoTorViewEvents_OLEDragDropEvent e)
         {
             // Drops without selected-piece data are ignored, and the effect is left as it was.
-            if (e.data.GetFormat(TivClipboardFormat.tivClipboardFormatSelectedPiece) == false)
+            if (e.data.GetFormat(TivClipboardFormat.tivCFSelectedPieces) == false)
                 return;
 
             //ドラッグされたデータオブジェクトを取得
-            SelectedPieces src = (SelectedPieces)e.data.GetData(TivClipboardFormat.tivClipboardFormatSelectedPiece);
+            SelectedPieces src = (SelectedPieces)e.data.GetData(TivClipboardFormat.tivCFSelectedPieces);
             //移動可能な項目を算出
             long delta = LanvoTorView1.CalcDragItemInterval(e.x, e.y, src.DragPiece);
             //移動する時間(分)を算出
@@ -443,7 +443,7 @@ namespace DragDropV3
             //ピースの終端に線を設置
             RelatedLine relline = pieceSrc.RelatedLines.Add();
             //直線に設定
-            relline.Style = TivRelLineStyle.tivRelLineStyleStraight;
+            relline.Style = TivRelLineStyle.tivRelLineStyleDiagonal;
             //矢印の長さ
             relline.FinishShape.Length = 10f;
             //矢印の形状
@@ -483,7 +483,7 @@ namespace DragDropV3
             Piece piece;
 
             // Only a click on the start of a related line leads to deletion.
-            if (hittestresult.ObjectType != TivObjectType.tivObjectTypeRelatedLineBegin)
+            if (hittestresult.ObjectType != TivObjectType.tivRelatedLineStart)
             {
                 //クリック位置が関係線ではない
                 return;

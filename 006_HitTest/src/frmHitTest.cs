@@ -216,17 +216,17 @@ namespace HitTest
 			reLine = LanvoTorView1.Items.Item(2).Pieces.Item(1).RelatedLines.Add();
 			// The line runs from item 2's first piece to item 1's second piece.
 			reLine.Connect(LanvoTorView1.Items.Item(1).Pieces.Item(2));
-			reLine.FinishShape.Shape = GarleVia.TivArrowShape.tivasArrow;
+			reLine.FinishShape.Shape = GarleVia.TivArrowShape.tivArrowShapeNormal;
 			reLine.FinishShape.Length = 8;
-			reLine.StartShape.Shape = GarleVia.TivArrowShape.tivasCircle;
+			reLine.StartShape.Shape = GarleVia.TivArrowShape.tivArrowShapeCircle;
 			// ToOle returns an int in BGR order. White is 16777215, which is positive, so the
 			// conversion to the control's uint color succeeds.
 			reLine.StartShape.Fill.BackColor = System.Convert.ToUInt32(System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.White));
 			reLine.StartShape.Length = 8;
 			balloon = LanvoTorView1.Items.Item(2).Pieces.Item(1).Balloons.Add();
 			balloon.Caption.Text = "吹き出し";
-			balloon.Caption.HorAlign = GarleVia.TivTextHorAlign.tivhaCenter;
-			balloon.Caption.VerAlign = GarleVia.TivTextVerAlign.tivvaCenter;
+			balloon.Caption.HorAlign = GarleVia.TivTextHorAlign.tivTextHorAlignCenter;
+			balloon.Caption.VerAlign = GarleVia.TivTextVerAlign.tivTextVerAlignCenter;
 			balloon.BalloonShape.Shape = GarleVia.TivBalloonShape.tivbsOval;
 			balloon.BalloonShape.Height = 3;
 			balloon.BalloonShape.Width = 5;
@@ -234,16 +234,16 @@ namespace HitTest
 			balloon.AnchorPoint.Y = 100;
 			balloon.PosRelPoint.X = -100;
 			balloon.PosRelPoint.Y = -10;
-			balloon.TrackerHandles.Item(GarleVia.TivBalloonTrackerHandleIndexes.tibthiPosRel).HandleShape.Fill.BackColor = System.Convert.ToUInt32(System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.Yellow));
+			balloon.TrackerHandles.Item(GarleVia.TivBalloonTrackerHandleIndexes.tivBalloonTHAnchorRel).HandleShape.Fill.BackColor = System.Convert.ToUInt32(System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.Yellow));
 			prLine = LanvoTorView1.ProgressLines.Add();
-			prLine.UpdateMode = GarleVia.TivMode.tivmUpdateGlobal;
+			prLine.UpdateMode = GarleVia.TivMode.tivModeFull;
 			// The progress line's time, +13 hours, falls after every bar above.
 			prLine.TargetTime = System.Convert.ToDateTime(LanvoTorView1.ViewTopTime).AddHours(13);
 			prPoint = prLine.ProgressPoints.Add();
 			prPoint.TargetPiece = LanvoTorView1.Items.Item(1).Pieces.Item(2);
 			// This refers to the first progress of TargetPiece, the one added above.
 			prPoint.ProgressIndex = 1;
-			prPoint.PointShape.Shape = GarleVia.TivPointShape.tivpsCircle;
+			prPoint.PointShape.Shape = GarleVia.TivPointShape.tivPointShapeCircle;
 			prPoint.Height = 10;
 			prPoint.Width = 10;
 		}
@@ -265,97 +265,97 @@ namespace HitTest
 			// tivotProgressLinePoint, show the default text.
 			switch(result.ObjectType)
 			{
-				case GarleVia.TivObjectType.tivotNone:
+				case GarleVia.TivObjectType.tivObjectNothing:
 					strOut = "オブジェクトなし";
 					break;
-				case GarleVia.TivObjectType.tivotColumnHeader:
+				case GarleVia.TivObjectType.tivColumnHeader:
 					strOut = string.Format("列見出し {0}", result.ColumnIndex);
 					break;
-				case GarleVia.TivObjectType.tivotCell:
+				case GarleVia.TivObjectType.tivCell:
 					strOut = string.Format("セル({0}, {1})", result.ItemIndex, result.ColumnIndex);
 					if(result.OnImage == true)
 					{
 						strOut = strOut + "のイメージ上";
 					}
 					break;
-				case GarleVia.TivObjectType.tivotGridResize:
+				case GarleVia.TivObjectType.tivColumnWidthUIPoint:
 					strOut = string.Format("{0}列目 列幅変更ポイント", result.ColumnIndex);
 					break;
-				case GarleVia.TivObjectType.tivotItemHeightResize:
+				case GarleVia.TivObjectType.tivItemHeightUIPoint:
 					strOut = string.Format("{0}行目にある行高変更ポイント", result.ItemIndex);
 					break;
-				case GarleVia.TivObjectType.tivotPiece:
+				case GarleVia.TivObjectType.tivPiece:
 					strOut = string.Format("ピース({0}, {1})", result.ItemIndex, result.PieceIndex);
 					break;
-				case GarleVia.TivObjectType.tivotPieceFinish:
+				case GarleVia.TivObjectType.tivPieceFinish:
 					strOut = string.Format("ピース({0}, {1})の終点", result.ItemIndex, result.PieceIndex);
 					break;
-				case GarleVia.TivObjectType.tivotPieceStart:
+				case GarleVia.TivObjectType.tivPieceStart:
 					strOut = string.Format("ピース({0}, {1})の始点", result.ItemIndex, result.PieceIndex);
 					break;
-				case GarleVia.TivObjectType.tivotPieces:
+				case GarleVia.TivObjectType.tivPiecePane:
 					strOut = string.Format("{0}行目のピースペイン。時間は、{1}。", result.ItemIndex, result.Time);
 					break;
-				case GarleVia.TivObjectType.tivotScale:
+				case GarleVia.TivObjectType.tivTimeScale:
 					strOut = string.Format("タイムスケール。時間は、{0}。", result.Time);
 					break;
-				case GarleVia.TivObjectType.tivotScaleResize:
+				case GarleVia.TivObjectType.tivWidthPerScaleUIPoint:
 					strOut = "目盛り幅変更ポイント";
 					break;
-				case GarleVia.TivObjectType.tivotRelatedLine:
+				case GarleVia.TivObjectType.tivRelatedLine:
 					strOut = string.Format("関係線({0}, {1}, {2})", result.ItemIndex, result.PieceIndex, result.RelatedLineIndex);
 					break;
-				case GarleVia.TivObjectType.tivotBalloon:
+				case GarleVia.TivObjectType.tivBalloon:
 					strOut = string.Format("吹き出し({0}, {1}, {2})", result.ItemIndex, result.PieceIndex, result.BalloonIndex);
 					break;
-				case GarleVia.TivObjectType.tivotBalloonConnector:
+				case GarleVia.TivObjectType.tivBalloonConnection:
 					strOut = string.Format("吹き出しの接続線({0}, {1}, {2})", result.ItemIndex, result.PieceIndex, result.BalloonIndex);
 					break;
-				case GarleVia.TivObjectType.tivotProgressLine:
+				case GarleVia.TivObjectType.tivProgressLine:
 					strOut = string.Format("稲妻線({0})", result.ProgressLineIndex);
 					break;
-				case GarleVia.TivObjectType.tivotCellIndentResize:
+				case GarleVia.TivObjectType.tivCellIndentUIPoint:
 					strOut = string.Format("セルインデント変更ポイント({0}, {1})", result.ItemIndex, result.ColumnIndex);
 					break;
-				case GarleVia.TivObjectType.tivotBalloonSizeResize:
+				case GarleVia.TivObjectType.tivBalloonSizeUIPoint:
 					strOut = string.Format("吹き出しサイズ変更ポイント({0}, {1}, {2})", result.ItemIndex, result.PieceIndex, result.BalloonIndex);
 					// There is no default here. Point types not listed leave the text with no
 					// position suffix.
 					switch(result.SizeUIPointType)
 					{
-						case GarleVia.TivSizeUIPointType.tivsupTopLeft:
+						case GarleVia.TivSizeUIPointType.tivSizeUIPointTypeTopLeft:
 							strOut = strOut + "の左上";
 							break;
-						case GarleVia.TivSizeUIPointType.tivsupTopMiddle:
+						case GarleVia.TivSizeUIPointType.tivSizeUIPointTypeTop:
 							strOut = strOut + "の上";
 							break;
-						case GarleVia.TivSizeUIPointType.tivsupTopRight:
+						case GarleVia.TivSizeUIPointType.tivSizeUIPointTypeTopRight:
 							strOut = strOut + "の右上";
 							break;
-						case GarleVia.TivSizeUIPointType.tivsupMiddleRight:
+						case GarleVia.TivSizeUIPointType.tivSizeUIPointTypeRight:
 							strOut = strOut + "の右";
 							break;
-						case GarleVia.TivSizeUIPointType.tivsupBottomRight:
+						case GarleVia.TivSizeUIPointType.tivSizeUIPointTypeBottomRight:
 							strOut = strOut + "の右下";
 							break;
-						case GarleVia.TivSizeUIPointType.tivsupBottomMiddle:
+						case GarleVia.TivSizeUIPointType.tivSizeUIPointTypeBottom:
 							strOut = strOut + "の下";
 							break;
-						case GarleVia.TivSizeUIPointType.tivsupBottomLeft:
+						case GarleVia.TivSizeUIPointType.tivSizeUIPointTypeBottomLeft:
 							strOut = strOut + "の左下";
 							break;
-						case GarleVia.TivSizeUIPointType.tivsupMiddleLeft:
+						case GarleVia.TivSizeUIPointType.tivSizeUIPointTypeLeft:
 							strOut = strOut + "の左";
 							break;
 					}
 					break;
-				case GarleVia.TivObjectType.tivotProgress:
+				case GarleVia.TivObjectType.tivProgress:
 					strOut = string.Format("達成率({0}, {1}, {2})", result.ItemIndex, result.PieceIndex, result.ProgressIndex);
 					break;
-				case GarleVia.TivObjectType.tivotProgressResize:
+				case GarleVia.TivObjectType.tivProgressUIPoint:
 					// Only the middle-left handle is reported as the From point. Every other point
 					// type is reported as the To point.
-					if(result.SizeUIPointType == GarleVia.TivSizeUIPointType.tivsupMiddleLeft)
+					if(result.SizeUIPointType == GarleVia.TivSizeUIPointType.tivSizeUIPointTypeLeft)
 					{
 						strOut = string.Format("達成率From変更ポイント({0}, {1}, {2})", result.ItemIndex, result.PieceIndex, result.ProgressIndex);
 					}
@@ -364,13 +364,13 @@ namespace HitTest
 						strOut = string.Format("達成率To変更ポイント({0}, {1}, {2})", result.ItemIndex, result.PieceIndex, result.ProgressIndex);
 					}
 					break;
-				case GarleVia.TivObjectType.tivotRelatedLineStart:
+				case GarleVia.TivObjectType.tivRelatedLineStart:
 					strOut = string.Format("関係線開始({0}, {1}, {2})", result.ItemIndex, result.PieceIndex, result.RelatedLineIndex);
 					break;
-				case GarleVia.TivObjectType.tivotRelatedLineFinish:
+				case GarleVia.TivObjectType.tivRelatedLineFinish:
 					strOut = string.Format("関係線終了({0}, {1}, {2})", result.ItemIndex, result.PieceIndex, result.RelatedLineIndex);
 					break;
-				case GarleVia.TivObjectType.tivotBalloonPosRelUI:
+				case GarleVia.TivObjectType.tivBalloonAnchorRelUIPoint:
 					strOut = string.Format("吹き出しのアンカー相対位置UI発生ポイント({0}, {1}, {2})", result.ItemIndex, result.PieceIndex, result.BalloonIndex);
 					break;
 				default:
@@ -401,73 +401,73 @@ namespace HitTest
 		// 該当するツールチップテキストの設定
 			switch(e.result.ObjectType)
 			{
-				case GarleVia.TivObjectType.tivotNone:
+				case GarleVia.TivObjectType.tivObjectNothing:
 					e.tipText = "オブジェクトなし";
 					break;
-				case GarleVia.TivObjectType.tivotColumnHeader:
+				case GarleVia.TivObjectType.tivColumnHeader:
 					e.tipText = "列見出し";
 					break;
-				case GarleVia.TivObjectType.tivotCell:
+				case GarleVia.TivObjectType.tivCell:
 					e.tipText = "セル";
 					break;
-				case GarleVia.TivObjectType.tivotGridResize:
+				case GarleVia.TivObjectType.tivColumnWidthUIPoint:
 					e.tipText = "列幅変更ポイント";
 					break;
-				case GarleVia.TivObjectType.tivotItemHeightResize:
+				case GarleVia.TivObjectType.tivItemHeightUIPoint:
 					e.tipText = "行高変更ポイント";
 					break;
-				case GarleVia.TivObjectType.tivotPiece:
+				case GarleVia.TivObjectType.tivPiece:
 					e.tipText = "ピース";
 					break;
-				case GarleVia.TivObjectType.tivotPieceFinish:
+				case GarleVia.TivObjectType.tivPieceFinish:
 					e.tipText = "ピースの終点";
 					break;
-				case GarleVia.TivObjectType.tivotPieceStart:
+				case GarleVia.TivObjectType.tivPieceStart:
 					e.tipText = "ピースの始点";
 					break;
-				case GarleVia.TivObjectType.tivotPieces:
+				case GarleVia.TivObjectType.tivPiecePane:
 					e.tipText = "ピースペイン";
 					break;
-				case GarleVia.TivObjectType.tivotScale:
+				case GarleVia.TivObjectType.tivTimeScale:
 					e.tipText = "タイムスケール";
 					break;
-				case GarleVia.TivObjectType.tivotScaleResize:
+				case GarleVia.TivObjectType.tivWidthPerScaleUIPoint:
 					e.tipText = "目盛り幅変更ポイント";
 					break;
-				case GarleVia.TivObjectType.tivotRelatedLine:
+				case GarleVia.TivObjectType.tivRelatedLine:
 					e.tipText = "関係線";
 					break;
-				case GarleVia.TivObjectType.tivotBalloon:
+				case GarleVia.TivObjectType.tivBalloon:
 					e.tipText = "吹き出し";
 					break;
-				case GarleVia.TivObjectType.tivotBalloonConnector:
+				case GarleVia.TivObjectType.tivBalloonConnection:
 					e.tipText = "吹き出しの接続線";
 					break;
-				case GarleVia.TivObjectType.tivotProgressLine:
+				case GarleVia.TivObjectType.tivProgressLine:
 					e.tipText = "稲妻線";
 					break;
-				case GarleVia.TivObjectType.tivotCellIndentResize:
+				case GarleVia.TivObjectType.tivCellIndentUIPoint:
 					e.tipText = "セルインデント変更ポイント";
 					break;
-				case GarleVia.TivObjectType.tivotBalloonSizeResize:
+				case GarleVia.TivObjectType.tivBalloonSizeUIPoint:
 					e.tipText = "吹き出しサイズ変更ポイント";
 					break;
-				case GarleVia.TivObjectType.tivotProgress:
+				case GarleVia.TivObjectType.tivProgress:
 					e.tipText = "達成率";
 					break;
-				case GarleVia.TivObjectType.tivotProgressResize:
+				case GarleVia.TivObjectType.tivProgressUIPoint:
 					e.tipText = "達成率変更ポイント";
 					break;
-				case GarleVia.TivObjectType.tivotRelatedLineStart:
+				case GarleVia.TivObjectType.tivRelatedLineStart:
 					e.tipText = "関係線開始";
 					break;
-				case GarleVia.TivObjectType.tivotRelatedLineFinish:
+				case GarleVia.TivObjectType.tivRelatedLineFinish:
 					e.tipText = "関係線終了";
 					break;
-				case GarleVia.TivObjectType.tivotBalloonPosRelUI:
+				case GarleVia.TivObjectType.tivBalloonAnchorRelUIPoint:
 					e.tipText = "吹き出しのアンカー相対位置UI発生ポイント";
 					break;
-				case GarleVia.TivObjectType.tivotProgressLinePoint:
+				case GarleVia.TivObjectType.tivProgressPoint:
 					e.tipText = "稲妻線の達成率ポイント";
 					break;
 				default:

@@ -184,7 +184,7 @@ namespace GarleVia {
     [System.Reflection.DefaultMemberAttribute("Value")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("05555586-7D5F-11D2-A1C7-006008E3229E")]
-    public interface IItem {
+    public partial interface IItem {
         
         /// <summary>
         /// Date is passed as a VARIANT, so a DateTime is marshalled as a COM date. The result is a
@@ -203,7 +203,7 @@ namespace GarleVia {
     [System.Reflection.DefaultMemberAttribute("Item")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("05555587-7D5F-11D2-A1C7-006008E3229E")]
-    public interface IItems : System.Collections.IEnumerable {
+    public partial interface IItems : System.Collections.IEnumerable {
         
         /// <summary>
         /// The standard DISPID_NEWENUM enumerator, wrapped as an IEnumerator.
@@ -300,7 +300,7 @@ namespace GarleVia {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("0555556C-7D5F-11D2-A1C7-006008E3229E")]
-    public interface ILetterScale {
+    public partial interface ILetterScale {
         
         /// <summary>
         /// Takes a StdFont as an interface pointer, as in IDragTip.let_Font.
@@ -350,7 +350,7 @@ namespace GarleVia {
     [System.Reflection.DefaultMemberAttribute("Value")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("05555580-7D5F-11D2-A1C7-006008E3229E")]
-    public interface IPiece {
+    public partial interface IPiece {
         
         /// <summary>
         /// hdc and the four edges are passed as 32-bit integers to the native drawing call. The
@@ -383,7 +383,7 @@ namespace GarleVia {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("0555557C-7D5F-11D2-A1C7-006008E3229E")]
-    public interface IPieceCaption {
+    public partial interface IPieceCaption {
         
         /// <summary>
         /// Takes a BSTR image-list key and a BSTR image key, as in IMarkShape.Image, but at DispId
@@ -401,7 +401,7 @@ namespace GarleVia {
     [System.Reflection.DefaultMemberAttribute("Item")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("0555557D-7D5F-11D2-A1C7-006008E3229E")]
-    public interface IPieceCaptions : System.Collections.IEnumerable {
+    public partial interface IPieceCaptions : System.Collections.IEnumerable {
         
         /// <summary>
         /// The standard DISPID_NEWENUM enumerator, wrapped as an IEnumerator.
@@ -452,7 +452,7 @@ namespace GarleVia {
     [System.Reflection.DefaultMemberAttribute("Item")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("05555581-7D5F-11D2-A1C7-006008E3229E")]
-    public interface IPieces : System.Collections.IEnumerable {
+    public partial interface IPieces : System.Collections.IEnumerable {
         
         /// <summary>
         /// The standard DISPID_NEWENUM enumerator, wrapped as an IEnumerator.
@@ -534,7 +534,7 @@ namespace GarleVia {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("0555557F-7D5F-11D2-A1C7-006008E3229E")]
-    public interface IPointShape {
+    public partial interface IPointShape {
         
         /// <summary>
         /// Takes a BSTR image-list key and a BSTR image key.
@@ -550,7 +550,7 @@ namespace GarleVia {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("0555557A-7D5F-11D2-A1C7-006008E3229E")]
-    public interface IProgress {
+    public partial interface IProgress {
         
         /// <summary>
         /// Value is a VARIANT, so any numeric type can be passed. The return value is marshalled

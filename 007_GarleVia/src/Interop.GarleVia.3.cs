@@ -53,7 +53,7 @@ namespace GarleVia
     [GuidAttribute("055555A2-7D5F-11D2-A1C7-006008E3229E")]
     [DefaultMemberAttribute("Value")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class ItemClass : IItem, Item
+    public partial class ItemClass : IItem, Item
     {
         /// <summary>
         /// Date goes across as a VARIANT, so any value COM can convert to a date can be passed.
@@ -68,7 +68,7 @@ namespace GarleVia
     [GuidAttribute("055555A3-7D5F-11D2-A1C7-006008E3229E")]
     [DefaultMemberAttribute("Item")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class ItemsClass : IItems, Items, System.Collections.IEnumerable
+    public partial class ItemsClass : IItems, Items, System.Collections.IEnumerable
     {
         [DispId(-4)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -138,7 +138,7 @@ namespace GarleVia
     [ComSourceInterfacesAttribute("GarleVia._DLanvoTorViewEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FLicensed | TypeLibTypeFlags.FControl)]
-    public class LanvoTorViewClass : _DLanvoTorView, LanvoTorView, _DLanvoTorViewEvents_Event
+    public partial class LanvoTorViewClass : _DLanvoTorView, LanvoTorView, _DLanvoTorViewEvents_Event
     {
         /// <summary>
         /// PreserveSig means a failing HRESULT from the control is not turned into a .NET exception
@@ -297,7 +297,7 @@ namespace GarleVia
     [ComImport()]
     [GuidAttribute("0555559C-7D5F-11D2-A1C7-006008E3229E")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class LetterScaleClass : ILetterScale, LetterScale
+    public partial class LetterScaleClass : ILetterScale, LetterScale
     {
         /// <summary>
         /// let_ is the COM by-value property setter; SpecialName keeps it treated as a property
@@ -334,7 +334,7 @@ namespace GarleVia
     [ComImport()]
     [GuidAttribute("05555596-7D5F-11D2-A1C7-006008E3229E")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class PieceCaptionClass : IPieceCaption, PieceCaption
+    public partial class PieceCaptionClass : IPieceCaption, PieceCaption
     {
         [DispId(9)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -345,7 +345,7 @@ namespace GarleVia
     [GuidAttribute("05555597-7D5F-11D2-A1C7-006008E3229E")]
     [DefaultMemberAttribute("Item")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class PieceCaptionsClass : IPieceCaptions, PieceCaptions, System.Collections.IEnumerable
+    public partial class PieceCaptionsClass : IPieceCaptions, PieceCaptions, System.Collections.IEnumerable
     {
         [DispId(-4)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -375,7 +375,7 @@ namespace GarleVia
     [GuidAttribute("0555559D-7D5F-11D2-A1C7-006008E3229E")]
     [ClassInterface(ClassInterfaceType.None)]
     [DefaultMemberAttribute("Value")]
-    public class PieceClass : IPiece, Piece
+    public partial class PieceClass : IPiece, Piece
     {
         /// <summary>
         /// hdc is passed as a 32-bit int, so a handle that does not fit in 32 bits cannot be passed

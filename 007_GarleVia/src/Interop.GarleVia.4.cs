@@ -11,7 +11,7 @@ namespace GarleVia
     /// the indexer, so late-bound callers can write pieces[i] or pieces["key"].
     /// </summary>
     [ComImport, Guid("0555559E-7D5F-11D2-A1C7-006008E3229E"), ClassInterface(ClassInterfaceType.None), DefaultMember("Item")]
-    public class PiecesClass : IPieces, Pieces, IEnumerable
+    public partial class PiecesClass : IPieces, Pieces, IEnumerable
     {
         /// <summary>
         /// Collections expose their items to foreach through COM's standard enumerator slot (DispId
@@ -68,7 +68,7 @@ namespace GarleVia
     }
 
     [ComImport, Guid("0555559B-7D5F-11D2-A1C7-006008E3229E"), ClassInterface(ClassInterfaceType.None)]
-    public class PointShapeClass : IPointShape, PointShape
+    public partial class PointShapeClass : IPointShape, PointShape
     {
         /// <summary>
         /// Both keys are passed as BSTRs and are not checked here; the image is looked up by image
@@ -79,7 +79,7 @@ namespace GarleVia
     }
 
     [ComImport, Guid("05555594-7D5F-11D2-A1C7-006008E3229E"), ClassInterface(ClassInterfaceType.None)]
-    public class ProgressClass : IProgress, Progress
+    public partial class ProgressClass : IProgress, Progress
     {
         /// <summary>
         /// Value is a VARIANT, so a number, a string or a date may be passed; conversion happens on
@@ -160,7 +160,7 @@ namespace GarleVia
     /// class.
     /// </summary>
     [ComImport, Guid("05555595-7D5F-11D2-A1C7-006008E3229E"), ClassInterface(ClassInterfaceType.None), DefaultMember("Item")]
-    public class ProgressesClass : IProgresses, Progresses, IEnumerable
+    public partial class ProgressesClass : IProgresses, Progresses, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
@@ -271,7 +271,7 @@ namespace GarleVia
     }
 
     [ComImport, Guid("05555590-7D5F-11D2-A1C7-006008E3229E"), ClassInterface(ClassInterfaceType.None)]
-    public class TimeScaleClass : ITimeScale, TimeScale
+    public partial class TimeScaleClass : ITimeScale, TimeScale
     {
         /// <summary>
         /// Start and Finish are VARIANTs, so dates or strings may be passed; no ordering between
@@ -307,7 +307,9 @@ namespace GarleVia
         tivArrowShapeNull = 0,
         tivArrowShapeNormal = 1,
         tivArrowShapeTriangle = 2,
-        tivArrowShapeCircle = 3
+        tivArrowShapeCircle = 3,
+        tivArrowShapeArrowReverseOne = 4,
+        TivArrowShapeRefTriPosV = 5
     }
 
     /// <summary>

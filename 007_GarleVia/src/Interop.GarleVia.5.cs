@@ -53,6 +53,8 @@ namespace GarleVia {
     tivBalloonShapeRect = 1,
     
     tivBalloonShapeRoundRect = 2,
+    
+    tivbsOval = 3,
   }
   
   [GuidAttribute("EFB6ACFD-CDC5-11D4-8853-006008E3229E")]
@@ -104,6 +106,46 @@ namespace GarleVia {
     tivBarShapeThinLine = 8,
     
     tivBarShapeLowerThinLine = 9,
+    
+    TivBarShapeFlat = 10,
+    
+    TivBarShape2D = 11,
+    
+    TivBarShapeHalfFlat = 12,
+    
+    TivBarShapeCross = 13,
+    
+    tivBarShapeRectFrameLineMiddleExt = 14,
+    
+    tivBarNothing = 15,
+    
+    tivProgress = 16,
+    
+    tivValue = 17,
+    
+    tivBarStraight = 18,
+    
+    tivBarRound = 19,
+    
+    tivBarStripe = 20,
+    
+    tivBarArrayDiagonal1 = 21,
+    
+    tivBarArrayDiagonal2 = 22,
+    
+    tivBarArrayVertical = 23,
+    
+    tivBarArrayHorizontal = 24,
+    
+    tivBarArrayMesh = 25,
+    
+    tivBarArrayLattice = 26,
+    
+    tivBarShapeSandClockOutline = 27,
+    
+    tivFillStatusBar = 28,
+    
+    tivFillBottomCenterCurveLine = 29,
   }
   
   [GuidAttribute("05555553-7D5F-11D2-A1C7-006008E3229E")]
@@ -233,6 +275,14 @@ namespace GarleVia {
     tivPatternHorizontalGradation = 18,
     
     tivPattern3D = 19,
+    
+    TivFillSemiLightDiagCross = 20,
+    
+    TivFillDarkDownDiag = 21,
+    
+    tivHollowDiagLr = 22,
+    
+    tivDkUpwardDiagonal = 23,
   }
   
   [GuidAttribute("14CDDFE0-7350-11D4-AFBB-006008E3229E")]
@@ -259,6 +309,10 @@ namespace GarleVia {
     tivImagePositionLeft = 0,
     
     tivImagePositionRight = 1,
+    
+    tivBelowItem = 2,
+    
+    TivImagePositionInCell = 3,
   }
   
   [GuidAttribute("05555559-7D5F-11D2-A1C7-006008E3229E")]
@@ -285,6 +339,8 @@ namespace GarleVia {
     tivMergeRestrict = 1,
     
     tivMergeFree = 2,
+    
+    tivShrink = 3,
   }
   
   [GuidAttribute("B66413C0-C35F-11D3-A412-006008E3229E")]
@@ -310,6 +366,12 @@ namespace GarleVia {
     tivManual = 0,
     
     tivAutomatic = 1,
+    
+    tivModeDisplay = 2,
+    
+    tivModeEdit = 3,
+    
+    tivModeFull = 4,
   }
   
   [GuidAttribute("0555555E-7D5F-11D2-A1C7-006008E3229E")]
@@ -326,6 +388,8 @@ namespace GarleVia {
     tivOLEDropNone = 0,
     
     tivOLEDropManual = 1,
+    
+    tivOLEDropModeAutomatic = 2,
   }
   
   [GuidAttribute("0555555D-7D5F-11D2-A1C7-006008E3229E")]
@@ -375,6 +439,9 @@ namespace GarleVia {
     tivBalloonAnchorRelUIPoint = 20,
     tivBalloonConnection = 21,
     tivProgressPoint = 22,
+    tivObjectTypeBalloonTrackerFrame = 23,
+    TivObjectBalloonCaption = 24,
+    TivObjectBalloonShape = 25,
   }
   
   [GuidAttribute("02E0C360-38A9-11D4-AB96-006008E3229E")]
@@ -404,6 +471,16 @@ namespace GarleVia {
     tivPieceLeft = 3,
     
     tivPieceRight = 4,
+    
+    tivPieceCaptionPositionTopRight = 5,
+    
+    tivPieceCaptionPositionBottomRight = 6,
+    
+    tivCaptionTopLeft = 7,
+    
+    tivPieceCaptionInOuterLeftEdge = 8,
+    
+    TivPieceCaptionPositionBottomLeft = 9,
   }
   
   [GuidAttribute("05555557-7D5F-11D2-A1C7-006008E3229E")]
@@ -430,6 +507,20 @@ namespace GarleVia {
     tivPieceCaptionProgress3To = 10,
     tivPieceCaptionProgress3FromTo = 11,
     tivPieceCaptionKey = 12,
+    TivCaptionValue = 13,
+    tivPieceCaptionTypeWithLine = 14,
+    tivPieceCaptionTypeWithoutLine = 15,
+    tivAppend = 16,
+    tivInternal = 17,
+    tivPrepend = 18,
+    tivPieceCaptionCost = 19,
+    tivPieceCaptionName = 20,
+    tivPieceCaptionStartAndFinish = 21,
+  }
+  
+  public enum TivPieceCaptionsIndexes {
+    
+    tivpciCenter = 1,
   }
   
   [GuidAttribute("8C8676E0-AA3E-11D4-882C-006008E3229E")]
@@ -456,6 +547,8 @@ namespace GarleVia {
     tivPointPositionCenter = 0,
     
     tivPointPositionInset = 1,
+    
+    tivPointPositionOutsideLeft = 2,
   }
   
   [GuidAttribute("05555561-7D5F-11D2-A1C7-006008E3229E")]
@@ -484,6 +577,34 @@ namespace GarleVia {
     tivPointShapeTriangleRight = 10,
     
     tivPointShapeImage = 11,
+    
+    TivPointTriangle = 12,
+    
+    TivPointCocoon = 13,
+    
+    tivPointShapeRoundRectangle = 14,
+    
+    tivStarEx = 15,
+    
+    tivStarEx2 = 16,
+    
+    tivTriangleUpEx = 17,
+    
+    tivStar3 = 18,
+    
+    tivMail = 19,
+    
+    tivPointStraight = 20,
+    
+    tivPointPentagon = 21,
+    
+    tivPointHexagon = 22,
+    
+    tivPointDirectionUpDown = 23,
+    
+    tivPointShapeRightFreeness = 24,
+    
+    TivPointShapeLongDia = 25,
   }
   
   [GuidAttribute("63D8C652-6F5D-11D4-B35E-006008E3229E")]
@@ -577,6 +698,10 @@ namespace GarleVia {
     tivRelLineStyleBreakLater2 = 4,
     
     tivRelLineStyleThroughUnder2 = 5,
+    
+    TivRelLineLine = 6,
+    
+    TivRelLineLBL = 7,
   }
   
   [GuidAttribute("EFB6ACF9-CDC5-11D4-8853-006008E3229E")]
@@ -649,6 +774,8 @@ namespace GarleVia {
     tivSelectSingle = 1,
     
     tivSelectMultiple = 2,
+    
+    tivSelectModeDblClk = 3,
   }
   
   [GuidAttribute("EFB6ACFC-CDC5-11D4-8853-006008E3229E")]
@@ -657,6 +784,10 @@ namespace GarleVia {
     tivSizeTracker = 0,
     
     tivSizeEdge = 1,
+    
+    tivSizeChangeModeAll = 2,
+    
+    TivSizeChangeModeHidden = 3,
   }
   
   [GuidAttribute("EFB6ACFA-CDC5-11D4-8853-006008E3229E")]

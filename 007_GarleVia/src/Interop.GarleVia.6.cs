@@ -11,7 +11,7 @@ namespace GarleVia {
     [System.Runtime.InteropServices.GuidAttribute("0555558C-7D5F-11D2-A1C7-006008E3229E")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-    public interface _DLanvoTorView {
+    public partial interface _DLanvoTorView {
         [System.Runtime.InteropServices.DispIdAttribute(24)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         HitTestResult HitTest(float X, float Y);

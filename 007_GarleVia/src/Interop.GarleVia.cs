@@ -32,7 +32,7 @@ namespace GarleVia
     [Guid("DE398C7D-EBCF-4B78-B0E6-72035925C693")]
     [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Item")]
-    public interface IBalloons : IEnumerable
+    public partial interface IBalloons : IEnumerable
     {
         /// <summary>
         /// DispId -4 is the standard OLE Automation DISPID_NEWENUM; the custom marshaler wraps the
@@ -117,7 +117,7 @@ namespace GarleVia
     [Guid("05555583-7D5F-11D2-A1C7-006008E3229E")]
     [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Value")]
-    public interface ICell
+    public partial interface ICell
     {
         /// <summary>
         /// Both keys are passed as BSTRs: the first picks the image list, the second the image
@@ -132,7 +132,7 @@ namespace GarleVia
     [Guid("05555584-7D5F-11D2-A1C7-006008E3229E")]
     [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Item")]
-    public interface ICells : IEnumerable
+    public partial interface ICells : IEnumerable
     {
         /// <summary>
         /// Same DISPID_NEWENUM contract as the other collections: the marshaler turns the native
@@ -157,7 +157,7 @@ namespace GarleVia
     [ComImport]
     [Guid("05555578-7D5F-11D2-A1C7-006008E3229E")]
     [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-    public interface IColumnHeader
+    public partial interface IColumnHeader
     {
         [DispId(2)]
         [SpecialName]
@@ -182,7 +182,7 @@ namespace GarleVia
     [Guid("05555579-7D5F-11D2-A1C7-006008E3229E")]
     [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Item")]
-    public interface IColumnHeaders : IEnumerable
+    public partial interface IColumnHeaders : IEnumerable
     {
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -244,7 +244,7 @@ namespace GarleVia
     [ClassInterface(ClassInterfaceType.None)]
     [DefaultMember("Item")]
     [ComImport]
-    public class BalloonsClass : IBalloons, Balloons, IEnumerable
+    public partial class BalloonsClass : IBalloons, Balloons, IEnumerable
     {
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -295,7 +295,7 @@ namespace GarleVia
     [ClassInterface(ClassInterfaceType.None)]
     [DefaultMember("Value")]
     [ComImport]
-    public class CellClass : ICell, Cell
+    public partial class CellClass : ICell, Cell
     {
         [DispId(11)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -306,7 +306,7 @@ namespace GarleVia
     [ClassInterface(ClassInterfaceType.None)]
     [DefaultMember("Item")]
     [ComImport]
-    public class CellsClass : ICells, Cells, IEnumerable
+    public partial class CellsClass : ICells, Cells, IEnumerable
     {
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -323,7 +323,7 @@ namespace GarleVia
     [Guid("05555592-7D5F-11D2-A1C7-006008E3229E")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    public class ColumnHeaderClass : IColumnHeader, ColumnHeader
+    public partial class ColumnHeaderClass : IColumnHeader, ColumnHeader
     {
         [DispId(2)]
         [SpecialName]
@@ -348,7 +348,7 @@ namespace GarleVia
     [ClassInterface(ClassInterfaceType.None)]
     [DefaultMember("Item")]
     [ComImport]
-    public class ColumnHeadersClass : IColumnHeaders, ColumnHeaders, IEnumerable
+    public partial class ColumnHeadersClass : IColumnHeaders, ColumnHeaders, IEnumerable
     {
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]

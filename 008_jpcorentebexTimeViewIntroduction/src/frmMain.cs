@@ -175,7 +175,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 			bTextSet = true;    // タイムスケールの文字を表示させるかどうか
 
 			//時間目盛(大:月)の設定
-			axLanvoTorView1.TimeScale.Large.Unit = TivScaleUnit.tivMonth;
+			axLanvoTorView1.TimeScale.Large.Unit = TivScaleUnit.tivScaleUnitMonth;
 			if(bTextSet == true)
 				axLanvoTorView1.TimeScale.Large.Format = "m月d日";
 			else
@@ -188,7 +188,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 			}
 
 			//時間目盛(中:週)の設定
-			axLanvoTorView1.TimeScale.Medium.Unit = TivScaleUnit.tivWeek;
+			axLanvoTorView1.TimeScale.Medium.Unit = TivScaleUnit.tivScaleUnitWeek;
 			if(bTextSet == true)
 				axLanvoTorView1.TimeScale.Medium.Format = "aaa";
 			else
@@ -201,9 +201,9 @@ namespace jp.co.rentebex.TimeView.Introduction
 			}
 
 			//時間目盛(小:日)の設定
-			axLanvoTorView1.TimeScale.Small.Unit = TivScaleUnit.tivWeek;
+			axLanvoTorView1.TimeScale.Small.Unit = TivScaleUnit.tivScaleUnitWeek;
 			axLanvoTorView1.TimeScale.Small.Interval = 1;
-			axLanvoTorView1.TimeScale.Small.SubUnit = TivScaleUnit.tivHour;
+			axLanvoTorView1.TimeScale.Small.SubUnit = TivScaleUnit.tivScaleUnitHour;
 			// A 12-hour sub-interval puts sub-lines at 0:00 and 12:00. This aligns them with the
 			// 12:00 start points used in rows 3 and 6.
 			axLanvoTorView1.TimeScale.Small.SubInterval = 12;
@@ -216,7 +216,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 			
 			// 画面表示されている開始日時の設定
 			axLanvoTorView1.ViewTopTime = "2001/8/16";
-			axLanvoTorView1.CurrentTime.UpdateMode = TivMode.tivUpdateUp;
+			axLanvoTorView1.CurrentTime.UpdateMode = TivMode.tivManual;
 			axLanvoTorView1.CurrentTime.Time = "2001/8/28 15:00";
 			axLanvoTorView1.CurrentTime.Line.Color = RGB(0,0,255);			
 
@@ -226,8 +226,8 @@ namespace jp.co.rentebex.TimeView.Introduction
 			stSpecialTime = stSpecialTimeSet.SpecialTimes.Add(null, null);
 			if (bReNew == true)
 				stSpecialTime.Fill.BackColor = RGB(255,206,255);
-			stSpecialTime.Pattern = TivSpecialTime.tivWeek;
-			stSpecialTime.Target = TivDayOfWeek.tivSun;
+			stSpecialTime.Pattern = TivSpecialTime.tivSpecialTimeWeekly;
+			stSpecialTime.Target = TivDayOfWeek.tivSunday;
 			stSpecialTime.Start = "0:00";
 			stSpecialTime.Finish = "0:00";
 
@@ -236,7 +236,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 			// The Sunday set shades both the medium and small time scales and, below, the whole
 			// piece pane.
 			axLanvoTorView1.TimeScale.Small.SpecialTimeSet = (SpecialTimeSet)stSpecialTimeSet;
-			axLanvoTorView1.TimeScale.DayOfWeekColor(TivDayOfWeek.tivSun, RGB(255,0,0));			
+			axLanvoTorView1.TimeScale.DayOfWeekColor(TivDayOfWeek.tivSunday, RGB(255,0,0));			
 			
 			// 特殊時間の設定
 			// 休日を設定
@@ -244,8 +244,8 @@ namespace jp.co.rentebex.TimeView.Introduction
 			stSpecialTime = stSpecialTimeSet2.SpecialTimes.Add(null, null);
 			if (bReNew == true)
 				stSpecialTime.Fill.BackColor = RGB(204,255,255);
-			stSpecialTime.Pattern = TivSpecialTime.tivWeek;
-			stSpecialTime.Target = TivDayOfWeek.tivSat;
+			stSpecialTime.Pattern = TivSpecialTime.tivSpecialTimeWeekly;
+			stSpecialTime.Target = TivDayOfWeek.tivSaturday;
 			stSpecialTime.Start = "0:00";
 			stSpecialTime.Finish = "0:00";
 			
@@ -273,8 +273,8 @@ namespace jp.co.rentebex.TimeView.Introduction
 				chHeader.Fill.ForeColor = axLanvoTorView1.TimeScale.Large.Fill.BackColor;
 				chHeader.Fill.BackColor = axLanvoTorView1.TimeScale.Medium.Fill.BackColor;
 				chHeader.Color = RGB(255,255,255);
-				chHeader.HorAlign = TivTextHorAlign.tivLeft;
-				chHeader.RightBorder.Style = TivLineStyle.tivLineSingle;
+				chHeader.HorAlign = TivTextHorAlign.tivTextHorAlignLeft;
+				chHeader.RightBorder.Style = TivLineStyle.tivLineSolid;
 			}
 			
 			// 縦罫線(項目)の作成…２
@@ -290,7 +290,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 				chHeader.Fill.ForeColor = axLanvoTorView1.ColumnHeaders.Item(1).Fill.ForeColor;
 				chHeader.Fill.BackColor = axLanvoTorView1.ColumnHeaders.Item(1).Fill.BackColor;
 				chHeader.Color = axLanvoTorView1.ColumnHeaders.Item(1).Color;
-				chHeader.RightBorder.Style = TivLineStyle.tivLineSingle;
+				chHeader.RightBorder.Style = TivLineStyle.tivLineSolid;
 			}
 			
 			// 縦罫線(項目)の作成…３
@@ -304,7 +304,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 				chHeader.Fill.ForeColor = axLanvoTorView1.ColumnHeaders.Item(1).Fill.ForeColor;
 				chHeader.Fill.BackColor = axLanvoTorView1.ColumnHeaders.Item(1).Fill.BackColor;
 				chHeader.Color = axLanvoTorView1.ColumnHeaders.Item(1).Color;
-				chHeader.RightBorder.Style = TivLineStyle.tivLineSingle;
+				chHeader.RightBorder.Style = TivLineStyle.tivLineSolid;
 			}
 			
 			// 縦罫線(項目)の作成…４
@@ -318,7 +318,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 				chHeader.Fill.ForeColor = axLanvoTorView1.ColumnHeaders.Item(1).Fill.ForeColor;
 				chHeader.Fill.BackColor = axLanvoTorView1.ColumnHeaders.Item(1).Fill.BackColor;
 				chHeader.Color = axLanvoTorView1.ColumnHeaders.Item(1).Color;
-				chHeader.RightBorder.Style = TivLineStyle.tivLineSingle;
+				chHeader.RightBorder.Style = TivLineStyle.tivLineSolid;
 			}
 			
 			// 縦罫線(項目)の作成…５
@@ -332,7 +332,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 				chHeader.Fill.ForeColor = axLanvoTorView1.ColumnHeaders.Item(1).Fill.ForeColor;
 				chHeader.Fill.BackColor = axLanvoTorView1.ColumnHeaders.Item(1).Fill.BackColor;
 				chHeader.Color = axLanvoTorView1.ColumnHeaders.Item(1).Color;
-				chHeader.RightBorder.Style = TivLineStyle.tivLineSingle;
+				chHeader.RightBorder.Style = TivLineStyle.tivLineSolid;
 			}
 			
 			// 縦罫線(項目)の作成…６
@@ -346,7 +346,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 				chHeader.Fill.ForeColor = axLanvoTorView1.ColumnHeaders.Item(1).Fill.ForeColor;
 				chHeader.Fill.BackColor = axLanvoTorView1.ColumnHeaders.Item(1).Fill.BackColor;
 				chHeader.Color = axLanvoTorView1.ColumnHeaders.Item(1).Color;
-				chHeader.RightBorder.Style = TivLineStyle.tivLineSingle;
+				chHeader.RightBorder.Style = TivLineStyle.tivLineSolid;
 			}
 
 			// 固定列数
@@ -403,16 +403,16 @@ namespace jp.co.rentebex.TimeView.Introduction
 			if (bTextSet == true)
 			{
 				axLanvoTorView1.Cell(1, 1).Value = "新宿駅周辺";
-				axLanvoTorView1.Cell(1, 1).HorAlign = TivTextHorAlign.tivLeft;
-				axLanvoTorView1.Cell(1, 1).VerAlign = TivTextVerAlign.tivTop;
+				axLanvoTorView1.Cell(1, 1).HorAlign = TivTextHorAlign.tivTextHorAlignLeft;
+				axLanvoTorView1.Cell(1, 1).VerAlign = TivTextVerAlign.tivTextVerAlignTop;
 			}
 			if (bReNew == true)
 			{
-				axLanvoTorView1.Cell(1, 1).Fill.Pattern = TivFillPattern.tivCrossCheck;
+				axLanvoTorView1.Cell(1, 1).Fill.Pattern = TivFillPattern.tivPatternCross;
 				axLanvoTorView1.Cell(1, 1).Fill.BackColor = RGB(255,242,202);
-				axLanvoTorView1.Cell(1, 1).BottomBorder.Style = TivLineStyle.tivLineSingle;
+				axLanvoTorView1.Cell(1, 1).BottomBorder.Style = TivLineStyle.tivLineSolid;
 				axLanvoTorView1.Cell(1, 1).BottomBorder.Color = RGB(0,255,255);
-				axLanvoTorView1.Cell(1, 1).RightBorder.Style = TivLineStyle.tivLineSingle;
+				axLanvoTorView1.Cell(1, 1).RightBorder.Style = TivLineStyle.tivLineSolid;
 			}
 			
 			if (bTextSet == true)
@@ -425,7 +425,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 			{
 				axLanvoTorView1.Cell(1, 2).Fill.ForeColor = RGB(0,76,165);
 				axLanvoTorView1.Cell(1, 2).Fill.BackColor = RGB(68,173,220);
-				axLanvoTorView1.Cell(1, 2).Fill.Pattern = TivFillPattern.tivTransparent;
+				axLanvoTorView1.Cell(1, 2).Fill.Pattern = TivFillPattern.tivPatternNull;
 				axLanvoTorView1.Cell(1, 2).Color = RGB(255,255,255);
 				axLanvoTorView1.Items.Item(1).PiecePane.BottomBorder.Color = RGB(0,128,192);
 			}
@@ -435,8 +435,8 @@ namespace jp.co.rentebex.TimeView.Introduction
 			{
 				axLanvoTorView1.Cell(2, 1).Value = "新宿駅周辺";
 				axLanvoTorView1.Cell(2, 2).Value = "植物の\r植込み";
-				axLanvoTorView1.Cell(2, 2).HorAlign = TivTextHorAlign.tivLeft;
-				axLanvoTorView1.Cell(2, 2).VerAlign = TivTextVerAlign.tivTop;
+				axLanvoTorView1.Cell(2, 2).HorAlign = TivTextHorAlign.tivTextHorAlignLeft;
+				axLanvoTorView1.Cell(2, 2).VerAlign = TivTextVerAlign.tivTextVerAlignTop;
 				axLanvoTorView1.Cell(2, 2).Image("ImageList", "Tree");
 				axLanvoTorView1.Cell(2, 2).ImagePosition = TivImagePosition.tivBelowItem;
 			}
@@ -444,7 +444,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 			{
 				axLanvoTorView1.Cell(2, 2).Fill.ForeColor = RGB(10,128,75);
 				axLanvoTorView1.Cell(2, 2).Fill.BackColor = RGB(34,166,45);
-				axLanvoTorView1.Cell(2, 2).Fill.Pattern = TivFillPattern.tivTransparent;
+				axLanvoTorView1.Cell(2, 2).Fill.Pattern = TivFillPattern.tivPatternNull;
 				axLanvoTorView1.Cell(2, 2).Color = RGB(255,255,255);
 				axLanvoTorView1.Items.Item(2).PiecePane.BottomBorder.Color = RGB(0,64,64);
 			}
@@ -454,8 +454,8 @@ namespace jp.co.rentebex.TimeView.Introduction
 			{
 				axLanvoTorView1.Cell(3, 1).Value = "新宿駅周辺";
 				axLanvoTorView1.Cell(3, 2).Value = "経過\r報告日";
-				axLanvoTorView1.Cell(3, 2).HorAlign = TivTextHorAlign.tivRight;
-				axLanvoTorView1.Cell(3, 2).VerAlign = TivTextVerAlign.tivBottom;
+				axLanvoTorView1.Cell(3, 2).HorAlign = TivTextHorAlign.tivTextHorAlignRight;
+				axLanvoTorView1.Cell(3, 2).VerAlign = TivTextVerAlign.tivTextVerAlignBottom;
 				axLanvoTorView1.Cell(3, 2).Image("ImageList", "Calendar");
 				axLanvoTorView1.Cell(3, 2).ImagePosition = TivImagePosition.tivBelowItem;
 			}
@@ -463,7 +463,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 			{
 				axLanvoTorView1.Cell(3, 2).Fill.ForeColor = RGB(255,203,0);
 				axLanvoTorView1.Cell(3, 2).Fill.BackColor = RGB(255,235,56);
-				axLanvoTorView1.Cell(3, 2).Fill.Pattern = TivFillPattern.tivTransparent;
+				axLanvoTorView1.Cell(3, 2).Fill.Pattern = TivFillPattern.tivPatternNull;
 				axLanvoTorView1.Cell(3, 2).Color = RGB(0,0,0);
 				axLanvoTorView1.Items.Item(3).PiecePane.BottomBorder.Color = RGB(255,128,0);
 			}
@@ -472,8 +472,8 @@ namespace jp.co.rentebex.TimeView.Introduction
 			if (bTextSet == true)
 			{
 				axLanvoTorView1.Cell(4, 1).Value = "駒沢公園";
-				axLanvoTorView1.Cell(4, 1).HorAlign = TivTextHorAlign.tivLeft;
-				axLanvoTorView1.Cell(4, 1).VerAlign = TivTextVerAlign.tivTop;
+				axLanvoTorView1.Cell(4, 1).HorAlign = TivTextHorAlign.tivTextHorAlignLeft;
+				axLanvoTorView1.Cell(4, 1).VerAlign = TivTextVerAlign.tivTextVerAlignTop;
 			}
 			if (bReNew == true)
 			{
@@ -484,7 +484,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 				axLanvoTorView1.Cell(4, 1).Fill.BackColor = axLanvoTorView1.Cell(1, 1).Fill.BackColor;
 				axLanvoTorView1.Cell(4, 1).BottomBorder.Style = axLanvoTorView1.Cell(1, 1).BottomBorder.Style;
 				axLanvoTorView1.Cell(4, 1).BottomBorder.Color = axLanvoTorView1.Cell(1, 1).BottomBorder.Color;
-				axLanvoTorView1.Cell(4, 1).RightBorder.Style = TivLineStyle.tivLineSingle;
+				axLanvoTorView1.Cell(4, 1).RightBorder.Style = TivLineStyle.tivLineSolid;
 			}
 			if (bTextSet == true)
 			{
@@ -508,8 +508,8 @@ namespace jp.co.rentebex.TimeView.Introduction
 			{
 				axLanvoTorView1.Cell(5, 1).Value = "駒沢公園";
 				axLanvoTorView1.Cell(5, 2).Value = "植物の\r植込み";
-				axLanvoTorView1.Cell(5, 2).HorAlign = TivTextHorAlign.tivLeft;
-				axLanvoTorView1.Cell(5, 2).VerAlign = TivTextVerAlign.tivTop;
+				axLanvoTorView1.Cell(5, 2).HorAlign = TivTextHorAlign.tivTextHorAlignLeft;
+				axLanvoTorView1.Cell(5, 2).VerAlign = TivTextVerAlign.tivTextVerAlignTop;
 				axLanvoTorView1.Cell(5, 2).Image("ImageList", "Tree");
 				axLanvoTorView1.Cell(5, 2).ImagePosition = TivImagePosition.tivBelowItem;
 			}
@@ -527,8 +527,8 @@ namespace jp.co.rentebex.TimeView.Introduction
 			{
 				axLanvoTorView1.Cell(6, 1).Value = "駒沢公園";
 				axLanvoTorView1.Cell(6, 2).Value = "経過\r報告日";
-				axLanvoTorView1.Cell(6, 2).HorAlign = TivTextHorAlign.tivRight;
-				axLanvoTorView1.Cell(6, 2).VerAlign = TivTextVerAlign.tivBottom;
+				axLanvoTorView1.Cell(6, 2).HorAlign = TivTextHorAlign.tivTextHorAlignRight;
+				axLanvoTorView1.Cell(6, 2).VerAlign = TivTextVerAlign.tivTextVerAlignBottom;
 				axLanvoTorView1.Cell(6, 2).Image("ImageList", "Calendar");
 				axLanvoTorView1.Cell(6, 2).ImagePosition = TivImagePosition.tivBelowItem;
 			}
@@ -556,8 +556,8 @@ namespace jp.co.rentebex.TimeView.Introduction
 						// Column 1 gets only a right border here. Its bottom border is set
 						// explicitly on rows 1 and 4 instead, where each region's rows begin.
 						if (clCell.Index != 1)
-							clCell.BottomBorder.Style = TivLineStyle.tivLineSingle;
-						clCell.RightBorder.Style = TivLineStyle.tivLineSingle;
+							clCell.BottomBorder.Style = TivLineStyle.tivLineSolid;
+						clCell.RightBorder.Style = TivLineStyle.tivLineSolid;
 					}
 				}     
 			}
@@ -582,10 +582,10 @@ namespace jp.co.rentebex.TimeView.Introduction
 			csPieceCaption = pePiece.Captions.Add(null, null);
 			pePiece.Start = "2001/8/18";
 			pePiece.Finish = "2001/8/21";
-			pePiece.BarShape.Shape = TivBarShape.tivNone;
+			pePiece.BarShape.Shape = TivBarShape.tivBarNothing;
 			if (bReNew == true)
 			{
-				pePiece.BarShape.Fill.Pattern = TivFillPattern.tivCrossCheck;
+				pePiece.BarShape.Fill.Pattern = TivFillPattern.tivPatternCross;
 				pePiece.BarShape.Fill.BackColor = RGB(51,0,153);
 			}
 			pePiece.StartShape.Shape = TivPointShape.tivStarEx;
@@ -604,12 +604,12 @@ namespace jp.co.rentebex.TimeView.Introduction
 			prProgress.Shape = TivBarShape.tivProgress;
 			if (bReNew == true)
 			{
-				prProgress.Fill.Pattern = TivFillPattern.tivCrossCheck;
+				prProgress.Fill.Pattern = TivFillPattern.tivPatternCross;
 				prProgress.Fill.BackColor = RGB(102, 255, 204);
 			}
 			if (bTextSet == true)
 			{
-				csPieceCaption.Position = TivPieceCaptionPosition.tivBottom;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceBottom;
 				csPieceCaption.Type = TivPieceCaptionType.tivAppend;
 			}
 			
@@ -619,10 +619,10 @@ namespace jp.co.rentebex.TimeView.Introduction
 			csPieceCaption = pePiece.Captions.Add(null, null);
 			pePiece.Start = "2001/8/26 12:00";
 			pePiece.Finish = "2001/8/30 12:00";
-			pePiece.BarShape.Shape = TivBarShape.tivNone;
+			pePiece.BarShape.Shape = TivBarShape.tivBarNothing;
 			if (bReNew == true)
 			{
-				pePiece.BarShape.Fill.Pattern = TivFillPattern.tivCrossCheck;
+				pePiece.BarShape.Fill.Pattern = TivFillPattern.tivPatternCross;
 				pePiece.BarShape.Fill.BackColor = RGB(51,0,153);
 			}
 			pePiece.StartShape.Shape = TivPointShape.tivStarEx;
@@ -641,12 +641,12 @@ namespace jp.co.rentebex.TimeView.Introduction
 			prProgress.PercentTo = 0.4;
 			if (bReNew == true)
 			{
-				prProgress.Fill.Pattern = TivFillPattern.tivCrossCheck;
+				prProgress.Fill.Pattern = TivFillPattern.tivPatternCross;
 				prProgress.Fill.BackColor = RGB(102, 255, 204);
 			}
 			if (bTextSet == true)
 			{
-				csPieceCaption.Position = TivPieceCaptionPosition.tivBottom;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceBottom;
 				csPieceCaption.Type = TivPieceCaptionType.tivAppend;
 			}
 			
@@ -656,10 +656,10 @@ namespace jp.co.rentebex.TimeView.Introduction
 			csPieceCaption = pePiece.Captions.Add(null, null);
 			pePiece.Start = "2001/9/5";
 			pePiece.Finish = "2001/9/8";
-			pePiece.BarShape.Shape = TivBarShape.tivNone;
+			pePiece.BarShape.Shape = TivBarShape.tivBarNothing;
 			if (bReNew == true)
 			{
-				pePiece.BarShape.Fill.Pattern = TivFillPattern.tivCrossCheck;
+				pePiece.BarShape.Fill.Pattern = TivFillPattern.tivPatternCross;
 				pePiece.BarShape.Fill.BackColor = RGB(51,0,153);
 			}
 			pePiece.StartShape.Shape = TivPointShape.tivStarEx;
@@ -678,12 +678,12 @@ namespace jp.co.rentebex.TimeView.Introduction
 			prProgress.Shape = TivBarShape.tivProgress;
 			if (bReNew == true)
 			{
-				prProgress.Fill.Pattern = TivFillPattern.tivCrossCheck;
+				prProgress.Fill.Pattern = TivFillPattern.tivPatternCross;
 				prProgress.Fill.BackColor = RGB(102, 255, 204);
 			}
 			if (bTextSet == true)
 			{
-				csPieceCaption.Position = TivPieceCaptionPosition.tivBottom;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceBottom;
 				csPieceCaption.Type = TivPieceCaptionType.tivAppend;
 			}
 			
@@ -696,7 +696,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 			// without reaching the next. Here it runs from 8/18 0:00 to 8/19 23:59, nearly two
 			// full days.
 			pePiece.Finish = "2001/8/19 23:59";
-			pePiece.BarShape.Shape = TivBarShape.tivRectange;
+			pePiece.BarShape.Shape = TivBarShape.tivBarShapeRectangle;
 			if (bReNew == true)
 			{
 				pePiece.BarShape.Fill.BackColor = RGB(255,255,153);
@@ -713,17 +713,17 @@ namespace jp.co.rentebex.TimeView.Introduction
 			}
 			if (bTextSet == true)
 			{
-				csPieceCaption.Position = TivPieceCaptionPosition.tivBottom;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceBottom;
 				csPieceCaption.Type = TivPieceCaptionType.tivAppend;
 				csPieceCaption = pePiece.Captions.Add(null, null);
-				csPieceCaption.Position = TivPieceCaptionPosition.tivRight;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceRight;
 				// Row 2 and row 5 pieces each carry three captions: appended at the bottom,
 				// internal on the right, and text on the left.
 				csPieceCaption.Type = TivPieceCaptionType.tivInternal;
 				csPieceCaption = pePiece.Captions.Add(null, null);
-				csPieceCaption.Position = TivPieceCaptionPosition.tivLeft;
-				csPieceCaption.HorAlign = TivTextHorAlign.tivRight;
-				csPieceCaption.Type = TivPieceCaptionType.tivText;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceLeft;
+				csPieceCaption.HorAlign = TivTextHorAlign.tivTextHorAlignRight;
+				csPieceCaption.Type = TivPieceCaptionType.tivPieceCaptionText;
 			}
 			
 			// 作業2…２
@@ -732,7 +732,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 			csPieceCaption = pePiece.Captions.Add(null, null);
 			pePiece.Start = "2001/8/25";
 			pePiece.Finish = "2001/8/26 23:59";
-			pePiece.BarShape.Shape = TivBarShape.tivRectange;
+			pePiece.BarShape.Shape = TivBarShape.tivBarShapeRectangle;
 			if (bReNew == true)
 			{
 				pePiece.BarShape.Fill.BackColor = RGB(255,255,153);
@@ -749,15 +749,15 @@ namespace jp.co.rentebex.TimeView.Introduction
 			}
 			if (bTextSet == true)
 			{
-				csPieceCaption.Position = TivPieceCaptionPosition.tivBottom;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceBottom;
 				csPieceCaption.Type = TivPieceCaptionType.tivAppend;
 				csPieceCaption = pePiece.Captions.Add(null, null);
-				csPieceCaption.Position = TivPieceCaptionPosition.tivRight;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceRight;
 				csPieceCaption.Type = TivPieceCaptionType.tivInternal;
 				csPieceCaption = pePiece.Captions.Add(null, null);
-				csPieceCaption.Position = TivPieceCaptionPosition.tivLeft;
-				csPieceCaption.HorAlign = TivTextHorAlign.tivRight;
-				csPieceCaption.Type = TivPieceCaptionType.tivText;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceLeft;
+				csPieceCaption.HorAlign = TivTextHorAlign.tivTextHorAlignRight;
+				csPieceCaption.Type = TivPieceCaptionType.tivPieceCaptionText;
 			}
 			
 			// 作業2…３
@@ -766,7 +766,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 			csPieceCaption = pePiece.Captions.Add(null, null);
 			pePiece.Start = "2001/9/1";
 			pePiece.Finish = "2001/9/2 23:59";
-			pePiece.BarShape.Shape = TivBarShape.tivRectange;
+			pePiece.BarShape.Shape = TivBarShape.tivBarShapeRectangle;
 			if (bReNew == true)
 			{
 				pePiece.BarShape.Fill.BackColor = RGB(255,255,153);
@@ -783,15 +783,15 @@ namespace jp.co.rentebex.TimeView.Introduction
 			}
 			if (bTextSet == true)
 			{
-				csPieceCaption.Position = TivPieceCaptionPosition.tivBottom;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceBottom;
 				csPieceCaption.Type = TivPieceCaptionType.tivAppend;
 				csPieceCaption = pePiece.Captions.Add(null, null);
-				csPieceCaption.Position = TivPieceCaptionPosition.tivRight;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceRight;
 				csPieceCaption.Type = TivPieceCaptionType.tivInternal;
 				csPieceCaption = pePiece.Captions.Add(null, null);
-				csPieceCaption.Position = TivPieceCaptionPosition.tivLeft;
-				csPieceCaption.HorAlign = TivTextHorAlign.tivRight;
-				csPieceCaption.Type = TivPieceCaptionType.tivText;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceLeft;
+				csPieceCaption.HorAlign = TivTextHorAlign.tivTextHorAlignRight;
+				csPieceCaption.Type = TivPieceCaptionType.tivPieceCaptionText;
 			}
 
 			// 作業3…１
@@ -801,14 +801,14 @@ namespace jp.co.rentebex.TimeView.Introduction
 			pePiece.StartShape.Shape = TivPointShape.tivTriangleUpEx;
 			if (bReNew == true)
 			{
-				pePiece.StartShape.Fill.Pattern = TivFillPattern.tivTransparent;
+				pePiece.StartShape.Fill.Pattern = TivFillPattern.tivPatternNull;
 				pePiece.StartShape.Fill.BackColor = RGB(255,204,0);
 				pePiece.StartShape.Fill.ForeColor = RGB(255,0,0);
-				pePiece.StartShape.Line.Style = TivLineStyle.tivLineSingle;
+				pePiece.StartShape.Line.Style = TivLineStyle.tivLineSolid;
 			}
 			if (bTextSet == true)
 			{
-				csPieceCaption.Position = TivPieceCaptionPosition.tivBottom;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceBottom;
 				csPieceCaption.Type = TivPieceCaptionType.tivPrepend;
 				csPieceCaption.Text = "重要な知らせアリ\r時間厳守!";
 			}
@@ -831,8 +831,8 @@ namespace jp.co.rentebex.TimeView.Introduction
 			}
 			if (bTextSet == true)
 			{
-				csPieceCaption.Position = TivPieceCaptionPosition.tivRight;
-				csPieceCaption.HorAlign = TivTextHorAlign.tivLeft;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceRight;
+				csPieceCaption.HorAlign = TivTextHorAlign.tivTextHorAlignLeft;
 				csPieceCaption.Type = TivPieceCaptionType.tivPrepend;
 				csPieceCaption.Text = "種の受け渡し";
 			}
@@ -859,8 +859,8 @@ namespace jp.co.rentebex.TimeView.Introduction
 			}
 			if (bTextSet == true)
 			{
-				csPieceCaption.Position = TivPieceCaptionPosition.tivRight;
-				csPieceCaption.HorAlign = TivTextHorAlign.tivLeft;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceRight;
+				csPieceCaption.HorAlign = TivTextHorAlign.tivTextHorAlignLeft;
 				csPieceCaption.Type = TivPieceCaptionType.tivPrepend;
 				csPieceCaption.Text = "種の受け渡し";
 			}
@@ -871,10 +871,10 @@ namespace jp.co.rentebex.TimeView.Introduction
 			csPieceCaption = pePiece.Captions.Add(null, null);
 			pePiece.Start = "2001/8/16";
 			pePiece.Finish = "2001/8/19";
-			pePiece.BarShape.Shape = TivBarShape.tivNone;
+			pePiece.BarShape.Shape = TivBarShape.tivBarNothing;
 			if (bReNew == true)
 			{
-				pePiece.BarShape.Fill.Pattern = TivFillPattern.tivCrossCheck;
+				pePiece.BarShape.Fill.Pattern = TivFillPattern.tivPatternCross;
 				pePiece.BarShape.Fill.BackColor = RGB(51,0,153);
 			}
 			pePiece.StartShape.Shape = TivPointShape.tivStarEx;
@@ -893,12 +893,12 @@ namespace jp.co.rentebex.TimeView.Introduction
 			prProgress.Shape = TivBarShape.tivProgress;
 			if (bReNew == true)
 			{
-				prProgress.Fill.Pattern = TivFillPattern.tivCrossCheck;
+				prProgress.Fill.Pattern = TivFillPattern.tivPatternCross;
 				prProgress.Fill.BackColor = RGB(102, 255, 204);
 			}
 			if (bTextSet == true)
 			{
-				csPieceCaption.Position = TivPieceCaptionPosition.tivBottom;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceBottom;
 				csPieceCaption.Type = TivPieceCaptionType.tivAppend;
 			}
 			// 作業4…２
@@ -907,10 +907,10 @@ namespace jp.co.rentebex.TimeView.Introduction
 			csPieceCaption = pePiece.Captions.Add(null, null);
 			pePiece.Start = "2001/8/23";
 			pePiece.Finish = "2001/8/26";
-			pePiece.BarShape.Shape = TivBarShape.tivNone;
+			pePiece.BarShape.Shape = TivBarShape.tivBarNothing;
 			if (bReNew == true)
 			{
-				pePiece.BarShape.Fill.Pattern = TivFillPattern.tivCrossCheck;
+				pePiece.BarShape.Fill.Pattern = TivFillPattern.tivPatternCross;
 				pePiece.BarShape.Fill.BackColor = RGB(51,0,153);
 			}
 			pePiece.StartShape.Shape = TivPointShape.tivStarEx;
@@ -929,12 +929,12 @@ namespace jp.co.rentebex.TimeView.Introduction
 			prProgress.Shape = TivBarShape.tivProgress;
 			if (bReNew == true)
 			{
-				prProgress.Fill.Pattern = TivFillPattern.tivCrossCheck;
+				prProgress.Fill.Pattern = TivFillPattern.tivPatternCross;
 				prProgress.Fill.BackColor = RGB(102,255,204);
 			}
 			if (bTextSet == true)
 			{
-				csPieceCaption.Position = TivPieceCaptionPosition.tivBottom;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceBottom;
 				csPieceCaption.Type = TivPieceCaptionType.tivAppend;
 			}
 			
@@ -944,10 +944,10 @@ namespace jp.co.rentebex.TimeView.Introduction
 			csPieceCaption = pePiece.Captions.Add(null, null);
 			pePiece.Start = "2001/8/30";
 			pePiece.Finish = "2001/9/2";
-			pePiece.BarShape.Shape = TivBarShape.tivNone;
+			pePiece.BarShape.Shape = TivBarShape.tivBarNothing;
 			if (bReNew == true)
 			{
-				pePiece.BarShape.Fill.Pattern = TivFillPattern.tivCrossCheck;
+				pePiece.BarShape.Fill.Pattern = TivFillPattern.tivPatternCross;
 				pePiece.BarShape.Fill.BackColor = RGB(51,0,153);
 			}
 			pePiece.StartShape.Shape = TivPointShape.tivStarEx;
@@ -965,12 +965,12 @@ namespace jp.co.rentebex.TimeView.Introduction
 			prProgress.Shape = TivBarShape.tivProgress;
 			if (bReNew == true)
 			{
-				prProgress.Fill.Pattern = TivFillPattern.tivCrossCheck;
+				prProgress.Fill.Pattern = TivFillPattern.tivPatternCross;
 				prProgress.Fill.BackColor = RGB(102,255,204);
 			}
 			if (bTextSet == true)
 			{
-				csPieceCaption.Position = TivPieceCaptionPosition.tivBottom;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceBottom;
 				csPieceCaption.Type = TivPieceCaptionType.tivAppend;
 			}
 
@@ -980,7 +980,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 			csPieceCaption = pePiece.Captions.Add(null, null);
 			pePiece.Start = "2001/8/20";
 			pePiece.Finish = "2001/8/22 23:59";
-			pePiece.BarShape.Shape = TivBarShape.tivRectange;
+			pePiece.BarShape.Shape = TivBarShape.tivBarShapeRectangle;
 			if (bReNew == true)
 			{
 				pePiece.BarShape.Fill.BackColor = RGB(255,255,153);
@@ -997,15 +997,15 @@ namespace jp.co.rentebex.TimeView.Introduction
 			}
 			if (bTextSet == true)
 			{
-				csPieceCaption.Position = TivPieceCaptionPosition.tivBottom;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceBottom;
 				csPieceCaption.Type = TivPieceCaptionType.tivAppend;
 				csPieceCaption = pePiece.Captions.Add(null, null);
-				csPieceCaption.Position = TivPieceCaptionPosition.tivRight;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceRight;
 				csPieceCaption.Type = TivPieceCaptionType.tivInternal;
 				csPieceCaption = pePiece.Captions.Add(null, null);
-				csPieceCaption.Position = TivPieceCaptionPosition.tivLeft;
-				csPieceCaption.HorAlign = TivTextHorAlign.tivRight;
-				csPieceCaption.Type = TivPieceCaptionType.tivText;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceLeft;
+				csPieceCaption.HorAlign = TivTextHorAlign.tivTextHorAlignRight;
+				csPieceCaption.Type = TivPieceCaptionType.tivPieceCaptionText;
 			}
 			
 			// 作業5…２
@@ -1014,7 +1014,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 			csPieceCaption = pePiece.Captions.Add(null, null);
 			pePiece.Start = "2001/8/27";
 			pePiece.Finish = "2001/9/2 23:59";
-			pePiece.BarShape.Shape = TivBarShape.tivRectange;
+			pePiece.BarShape.Shape = TivBarShape.tivBarShapeRectangle;
 			if (bReNew == true)
 			{
 				pePiece.BarShape.Fill.BackColor = RGB(255,255,153);
@@ -1031,15 +1031,15 @@ namespace jp.co.rentebex.TimeView.Introduction
 			}
 			if (bTextSet == true)
 			{
-				csPieceCaption.Position = TivPieceCaptionPosition.tivBottom;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceBottom;
 				csPieceCaption.Type = TivPieceCaptionType.tivAppend;
 				csPieceCaption = pePiece.Captions.Add(null, null);
-				csPieceCaption.Position = TivPieceCaptionPosition.tivRight;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceRight;
 				csPieceCaption.Type = TivPieceCaptionType.tivInternal;
 				csPieceCaption = pePiece.Captions.Add(null, null);
-				csPieceCaption.Position = TivPieceCaptionPosition.tivLeft;
-				csPieceCaption.HorAlign = TivTextHorAlign.tivRight;
-				csPieceCaption.Type = TivPieceCaptionType.tivText;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceLeft;
+				csPieceCaption.HorAlign = TivTextHorAlign.tivTextHorAlignRight;
+				csPieceCaption.Type = TivPieceCaptionType.tivPieceCaptionText;
 			}
 
 			// 作業6…１
@@ -1054,8 +1054,8 @@ namespace jp.co.rentebex.TimeView.Introduction
 			}
 			if (bTextSet == true)
 			{
-				csPieceCaption.Position = TivPieceCaptionPosition.tivRight;
-				csPieceCaption.HorAlign = TivTextHorAlign.tivLeft;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceRight;
+				csPieceCaption.HorAlign = TivTextHorAlign.tivTextHorAlignLeft;
 				csPieceCaption.Type = TivPieceCaptionType.tivPrepend;
 				csPieceCaption.Text = "種の受け渡し";
 			}
@@ -1069,12 +1069,12 @@ namespace jp.co.rentebex.TimeView.Introduction
 			{
 				// With appearance enabled, the mail shape set just above is replaced by the
 				// "Trush" image. It remains a mail shape only when bReNew is false.
-				pePiece.StartShape.Shape = TivPointShape.tivUserDefined;
+				pePiece.StartShape.Shape = TivPointShape.tivPointShapeImage;
 				pePiece.StartShape.Image("ImageList", "Trush");
 			}
 			if (bTextSet == true)
 			{
-				csPieceCaption.Position = TivPieceCaptionPosition.tivTop;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceTop;
 				csPieceCaption.Type = TivPieceCaptionType.tivPrepend;
 				csPieceCaption.Text = "資源ごみ回収";
 			}
@@ -1087,21 +1087,21 @@ namespace jp.co.rentebex.TimeView.Introduction
 			pePiece = axLanvoTorView1.Items.Item(6).Pieces.Item(3);
 			csPieceCaption = pePiece.Captions.Add(null, null);
 			pePiece.Start = "2001/9/2 12:00";
-			pePiece.StartShape.Shape = TivPointShape.tivUserDefined;
+			pePiece.StartShape.Shape = TivPointShape.tivPointShapeImage;
 			// The image key must match one of the keys assigned to the image list above exactly,
 			// including its spelling.
 			pePiece.StartShape.Image("ImageList", "Smile");
 			if (bReNew == true)
 			{
-				pePiece.StartShape.Fill.Pattern = TivFillPattern.tivTransparent;
+				pePiece.StartShape.Fill.Pattern = TivFillPattern.tivPatternNull;
 				pePiece.StartShape.Fill.BackColor = RGB(255,204,0);
 				pePiece.StartShape.Fill.ForeColor = RGB(255,0,0);
-				pePiece.StartShape.Line.Style = TivLineStyle.tivLineSingle;
+				pePiece.StartShape.Line.Style = TivLineStyle.tivLineSolid;
 				pePiece.StartShape.Line.Color = RGB(255,204,0);
 			}
 			if (bTextSet == true)
 			{
-				csPieceCaption.Position = TivPieceCaptionPosition.tivBottom;
+				csPieceCaption.Position = TivPieceCaptionPosition.tivPieceBottom;
 				csPieceCaption.Type = TivPieceCaptionType.tivPrepend;
 				csPieceCaption.Text = "お疲れ様!";
 			}
@@ -1153,16 +1153,16 @@ namespace jp.co.rentebex.TimeView.Introduction
 					{
 						if (bSetText == true)
 						{
-							axLanvoTorView1.Cell(sdst, cwin).HorAlign = TivTextHorAlign.tivLeft;
-							axLanvoTorView1.Cell(sdst, cwin).VerAlign = TivTextVerAlign.tivTop;
+							axLanvoTorView1.Cell(sdst, cwin).HorAlign = TivTextHorAlign.tivTextHorAlignLeft;
+							axLanvoTorView1.Cell(sdst, cwin).VerAlign = TivTextVerAlign.tivTextVerAlignTop;
 						}
 						if (bSetAppearance == true)
 						{
-							axLanvoTorView1.Cell(sdst, cwin).Fill.Pattern = TivFillPattern.tivCrossCheck;
+							axLanvoTorView1.Cell(sdst, cwin).Fill.Pattern = TivFillPattern.tivPatternCross;
 							axLanvoTorView1.Cell(sdst, cwin).Fill.BackColor = RGB(255,242,202);
-							axLanvoTorView1.Cell(sdst, cwin).BottomBorder.Style = TivLineStyle.tivLineSingle;
+							axLanvoTorView1.Cell(sdst, cwin).BottomBorder.Style = TivLineStyle.tivLineSolid;
 							axLanvoTorView1.Cell(sdst, cwin).BottomBorder.Color = RGB(255,255,0);
-							axLanvoTorView1.Cell(sdst, cwin).RightBorder.Style = TivLineStyle.tivLineSingle;
+							axLanvoTorView1.Cell(sdst, cwin).RightBorder.Style = TivLineStyle.tivLineSolid;
 						}
 					}
 					// The (DateTime) cast needs the first piece of every row to have a Start set
@@ -1219,14 +1219,14 @@ namespace jp.co.rentebex.TimeView.Introduction
 			if (frm.Orientation != -1)
 				iPrintInfo.Orientation = (TivPrintOrientation)frm.Orientation;
 			else
-				iPrintInfo.Orientation = TivPrintOrientation.tivPortrait;
+				iPrintInfo.Orientation = TivPrintOrientation.tivPrintPortrait;
 			// 用紙の種類を設定
 			if (frm.PaperSize != -1)
 				iPrintInfo.PaperSize = (TivPaperSize)frm.PaperSize;
 			else
-				iPrintInfo.PaperSize = TivPaperSize.tivA4;
+				iPrintInfo.PaperSize = TivPaperSize.tivPaperA4;
 			// 外枠の境界線スタイル設定
-			iPrintInfo.ChartBorder.Style = TivLineStyle.tivLineThin;
+			iPrintInfo.ChartBorder.Style = TivLineStyle.tivLineSolid;
 
 			//列 
 			if (frm.col)

@@ -246,15 +246,15 @@ namespace Piece
 			this.axLanvoTorView1.ViewTopTime = viewTopTime;
 
 			// set time scale
-			this.axLanvoTorView1.TimeScale.Large.Unit = TivScaleUnit.tivScaleYear;
+			this.axLanvoTorView1.TimeScale.Large.Unit = TivScaleUnit.tivScaleUnitYear;
 			this.axLanvoTorView1.TimeScale.Large.Interval = 1;
 			this.axLanvoTorView1.TimeScale.Large.Format = "yyyy年m月d日";
-			this.axLanvoTorView1.TimeScale.Medium.Unit = TivScaleUnit.tivScaleMonth;
+			this.axLanvoTorView1.TimeScale.Medium.Unit = TivScaleUnit.tivScaleUnitMonth;
 			this.axLanvoTorView1.TimeScale.Medium.Interval = 1;
 			this.axLanvoTorView1.TimeScale.Medium.Format = "d";
-			this.axLanvoTorView1.TimeScale.Small.Unit = TivScaleUnit.tivScaleMonth;
+			this.axLanvoTorView1.TimeScale.Small.Unit = TivScaleUnit.tivScaleUnitMonth;
 			this.axLanvoTorView1.TimeScale.Small.Interval = 1;
-			this.axLanvoTorView1.TimeScale.Small.SubUnit = TivScaleUnit.tivScaleDate;
+			this.axLanvoTorView1.TimeScale.Small.SubUnit = TivScaleUnit.tivScaleUnitDay;
 			this.axLanvoTorView1.TimeScale.Small.SubInterval = 12;
 			this.axLanvoTorView1.TimeScale.WidthPerScale = 20;
 			
@@ -298,8 +298,8 @@ namespace Piece
 			piece.Finish = "2001/8/2";
 			piece.BarShape.Shape = TivBarShape.tivBarStraight;
 			caption = piece.Captions.Add(null, null);
-			caption.Position = TivPieceCaptionPosition.tivCaptionTopRight;
-			caption.Type = TivPieceCaptionType.tivCaptionText;
+			caption.Position = TivPieceCaptionPosition.tivPieceCaptionPositionTopRight;
+			caption.Type = TivPieceCaptionType.tivPieceCaptionText;
 			caption.Text = "ピース バー形状の全パターン。";
 
 			piece = this.axLanvoTorView1.Items.Item(1).Pieces.Add(null, null);
@@ -354,27 +354,27 @@ namespace Piece
 			// This starts on the same day as ViewTopTime, so the first point shape sits at the
 			// left edge of the view.
 			piece.Start = "2001/7/31";
-			piece.StartShape.Shape = TivPointShape.tivPointNothing;
+			piece.StartShape.Shape = TivPointShape.tivPointShapeNull;
 
 			piece = this.axLanvoTorView1.Items.Item(2).Pieces.Add(null, null);
 			piece.Start = "2001/8/1";
 			piece.StartShape.Shape = TivPointShape.tivPointStraight;
 			caption = piece.Captions.Add(null, null);
-			caption.Position = TivPieceCaptionPosition.tivCaptionTopRight;
-			caption.Type = TivPieceCaptionType.tivCaptionText;
+			caption.Position = TivPieceCaptionPosition.tivPieceCaptionPositionTopRight;
+			caption.Type = TivPieceCaptionType.tivPieceCaptionText;
 			caption.Text = "開始日時、終了日時形状の全パターン。";
 
 			piece = this.axLanvoTorView1.Items.Item(2).Pieces.Add(null, null);
 			piece.Start = "2001/8/3";
-			piece.StartShape.Shape = TivPointShape.tivPointDirectionRight;
+			piece.StartShape.Shape = TivPointShape.tivPointShapeTriangleRight;
 
 			piece = this.axLanvoTorView1.Items.Item(2).Pieces.Add(null, null);
 			piece.Start = "2001/8/5";
-			piece.StartShape.Shape = TivPointShape.tivPointDown;
+			piece.StartShape.Shape = TivPointShape.tivPointShapeTriangleDown;
 
 			piece = this.axLanvoTorView1.Items.Item(2).Pieces.Add(null, null);
 			piece.Start = "2001/8/7";
-			piece.StartShape.Shape = TivPointShape.tivPointRound;
+			piece.StartShape.Shape = TivPointShape.tivPointShapeCircle;
 
 			piece = this.axLanvoTorView1.Items.Item(2).Pieces.Add(null, null);
 			piece.Start = "2001/8/9";
@@ -382,7 +382,7 @@ namespace Piece
 
 			piece = this.axLanvoTorView1.Items.Item(2).Pieces.Add(null, null);
 			piece.Start = "2001/8/11";
-			piece.StartShape.Shape = TivPointShape.tivPointDirectionLeft;
+			piece.StartShape.Shape = TivPointShape.tivPointShapeTriangleLeft;
 
 			piece = this.axLanvoTorView1.Items.Item(2).Pieces.Add(null, null);
 			piece.Start = "2001/8/13";
@@ -390,11 +390,11 @@ namespace Piece
 
 			piece = this.axLanvoTorView1.Items.Item(2).Pieces.Add(null, null);
 			piece.Start = "2001/8/15";
-			piece.StartShape.Shape = TivPointShape.tivPointUp;
+			piece.StartShape.Shape = TivPointShape.tivPointShapeTriangleUp;
 
 			piece = this.axLanvoTorView1.Items.Item(2).Pieces.Add(null, null);
 			piece.Start = "2001/8/17";
-			piece.StartShape.Shape = TivPointShape.tivPointDiamond;
+			piece.StartShape.Shape = TivPointShape.tivPointShapeDiamond;
 
 			piece = this.axLanvoTorView1.Items.Item(2).Pieces.Add(null, null);
 			piece.Start = "2001/8/19";
@@ -410,9 +410,9 @@ namespace Piece
 			// two strings must stay in step.
 			imageList.Images.Item(1).Key = "light";
 			piece.StartShape.Image("ImageList", "light");
-			piece.StartShape.Shape = TivPointShape.tivPointUser;
+			piece.StartShape.Shape = TivPointShape.tivPointShapeImage;
 			caption = piece.Captions.Add(null, null);
-			caption.Position = TivPieceCaptionPosition.tivCaptionTopRight;
+			caption.Position = TivPieceCaptionPosition.tivPieceCaptionPositionTopRight;
 			caption.Text = "イメージ";
 			#endregion
 
@@ -421,18 +421,18 @@ namespace Piece
 			piece.Start = "2001/8/1";
 			piece.Finish = "2001/8/3";
 			piece.BarShape.Shape = TivBarShape.tivBarArrayDiagonal1;
-			piece.StartShape.Shape = TivPointShape.tivPointRound;
-			piece.FinishShape.Shape = TivPointShape.tivPointRound;
+			piece.StartShape.Shape = TivPointShape.tivPointShapeCircle;
+			piece.FinishShape.Shape = TivPointShape.tivPointShapeCircle;
 			caption = piece.Captions.Add(null, null);
-			caption.Position = TivPieceCaptionPosition.tivCaptionTopRight;
-			caption.Type = TivPieceCaptionType.tivCaptionText;
+			caption.Position = TivPieceCaptionPosition.tivPieceCaptionPositionTopRight;
+			caption.Type = TivPieceCaptionType.tivPieceCaptionText;
 			caption.Text = "ピース バー、開始日時、終了日時の形状の組み合わせは自由です。";
 
 			piece = this.axLanvoTorView1.Items.Item(3).Pieces.Add(null, null);
 			piece.Start = "2001/8/4";
 			piece.Finish = "2001/8/6";
 			piece.BarShape.Shape = TivBarShape.tivBarArrayDiagonal1;
-			piece.StartShape.Shape = TivPointShape.tivPointRound;
+			piece.StartShape.Shape = TivPointShape.tivPointShapeCircle;
 			piece.FinishShape.Shape = TivPointShape.tivPointPentagon;
 
 			piece = this.axLanvoTorView1.Items.Item(3).Pieces.Add(null, null);
@@ -445,54 +445,54 @@ namespace Piece
 			piece.Start = "2001/8/10";
 			piece.Finish = "2001/8/12";
 			piece.BarShape.Shape = TivBarShape.tivBarNothing;
-			piece.FinishShape.Shape = TivPointShape.tivPointDirectionRight;
+			piece.FinishShape.Shape = TivPointShape.tivPointShapeTriangleRight;
 
 			piece = this.axLanvoTorView1.Items.Item(3).Pieces.Add(null, null);
 			piece.Start = "2001/8/13";
 			piece.Finish = "2001/8/15";
 			piece.BarShape.Shape = TivBarShape.tivBarStripe;
-			piece.StartShape.Shape = TivPointShape.tivPointDirectionLeft;
-			piece.FinishShape.Shape = TivPointShape.tivPointDirectionLeft;
+			piece.StartShape.Shape = TivPointShape.tivPointShapeTriangleLeft;
+			piece.FinishShape.Shape = TivPointShape.tivPointShapeTriangleLeft;
 
 			piece = this.axLanvoTorView1.Items.Item(3).Pieces.Add(null, null);
 			piece.Start = "2001/8/16";
 			piece.Finish = "2001/8/17";
 			piece.BarShape.Shape = TivBarShape.tivBarNothing;
-			piece.StartShape.Shape = TivPointShape.tivPointUp;
-			piece.FinishShape.Shape = TivPointShape.tivPointDown;
+			piece.StartShape.Shape = TivPointShape.tivPointShapeTriangleUp;
+			piece.FinishShape.Shape = TivPointShape.tivPointShapeTriangleDown;
 			#endregion
 
 			#region caption text
 			piece = this.axLanvoTorView1.Items.Item(4).Pieces.Add(null, null);
 			piece.Start = "2001/8/6";
 			piece.Finish = "2001/8/12";
-			piece.StartShape.Shape = TivPointShape.tivPointDown;
-			piece.FinishShape.Shape = TivPointShape.tivPointDown;
+			piece.StartShape.Shape = TivPointShape.tivPointShapeTriangleDown;
+			piece.FinishShape.Shape = TivPointShape.tivPointShapeTriangleDown;
 			caption = piece.Captions.Add(null, null);
-			caption.Position = TivPieceCaptionPosition.tivCaptionInside;
-			caption.Type = TivPieceCaptionType.tivCaptionText;
+			caption.Position = TivPieceCaptionPosition.tivPieceCenter;
+			caption.Type = TivPieceCaptionType.tivPieceCaptionText;
 			caption.Text = "ピース バーの中もＯＫ";
 			caption = piece.Captions.Add(null, null);
-			caption.Position = TivPieceCaptionPosition.tivCaptionBottomCenter;
-			caption.Type = TivPieceCaptionType.tivCaptionText;
+			caption.Position = TivPieceCaptionPosition.tivPieceBottom;
+			caption.Type = TivPieceCaptionType.tivPieceCaptionText;
 			// \r starts a new line inside a caption.
 			caption.Text = "これらの文字列が\rピース キャプションです。";
 			caption.Color = RGB(255,0,0);
 			caption = piece.Captions.Add(null, null);
-			caption.Position = TivPieceCaptionPosition.tivCaptionRightCenter;
-			caption.Type = TivPieceCaptionType.tivCaptionText;
-			caption.VerAlign = TivTextVerAlign.tivTextMiddle;
+			caption.Position = TivPieceCaptionPosition.tivPieceRight;
+			caption.Type = TivPieceCaptionType.tivPieceCaptionText;
+			caption.VerAlign = TivTextVerAlign.tivTextVerAlignCenter;
 			caption.Text = "縦方向を\r中央揃えにすると\rこうなります";
 			caption = piece.Captions.Add(null, null);
-			caption.Position = TivPieceCaptionPosition.tivCaptionTopRight;
-			caption.Type = TivPieceCaptionType.tivCaptionText;
-			caption.HorAlign = TivTextHorAlign.tivTextCenter;
+			caption.Position = TivPieceCaptionPosition.tivPieceCaptionPositionTopRight;
+			caption.Type = TivPieceCaptionType.tivPieceCaptionText;
+			caption.HorAlign = TivTextHorAlign.tivTextHorAlignCenter;
 			caption.Text = "上に\r中央揃えで\r表示";
 			caption = piece.Captions.Add(null, null);
 			caption.Position = TivPieceCaptionPosition.tivCaptionTopLeft;
-			caption.Type = TivPieceCaptionType.tivCaptionText;
-			caption.HorAlign = TivTextHorAlign.tivTextRight;
-			caption.VerAlign = TivTextVerAlign.tivTextMiddle;
+			caption.Type = TivPieceCaptionType.tivPieceCaptionText;
+			caption.HorAlign = TivTextHorAlign.tivTextHorAlignRight;
+			caption.VerAlign = TivTextVerAlign.tivTextVerAlignCenter;
 			caption.Color = RGB(255,0,255);
 			caption.Text = "それぞれにカラーを\r設定できます。";
 			#endregion
@@ -516,11 +516,11 @@ namespace Piece
 				GarleVia.Piece piece = this.axLanvoTorView1.Items.Item(3).Pieces.Item(i);
 				if (this.checkBox1.Checked == true)
 				{
-					piece.StartShape.Position = TivPointPosition.tivPiecePointInside;
+					piece.StartShape.Position = TivPointPosition.tivPointPositionInset;
 				}
 				else
 				{
-					piece.StartShape.Position = TivPointPosition.tivPiecePointOutside;
+					piece.StartShape.Position = TivPointPosition.tivPointPositionCenter;
 				}
 			}
 		}
@@ -533,11 +533,11 @@ namespace Piece
 				GarleVia.Piece piece = this.axLanvoTorView1.Items.Item(3).Pieces.Item(i);
 				if (this.checkBox2.Checked == true)
 				{
-					piece.FinishShape.Position = TivPointPosition.tivPiecePointInside;
+					piece.FinishShape.Position = TivPointPosition.tivPointPositionInset;
 				}
 				else
 				{
-					piece.FinishShape.Position = TivPointPosition.tivPiecePointOutside;
+					piece.FinishShape.Position = TivPointPosition.tivPointPositionCenter;
 				}
 			}
 		}

@@ -175,7 +175,7 @@ namespace PieceDivideUI
             LanvoTorView1.Items.Add();
             LanvoTorView1.Items.Add();
 
-            LanvoTorView1.PieceMoveMode = TivPieceMoveMode.nowScroll;
+            LanvoTorView1.PieceMoveMode = TivPieceMoveMode.tivPieceDivide;
 
             // The only starting piece runs from 2 to 10 hours from now.
             piece = LanvoTorView1.Items.Item(3).Pieces.Add();
@@ -345,7 +345,7 @@ namespace PieceDivideUI
             }
             else
             {
-                if (e.which == short.Parse(TivTime.taStart.ToString())) return;
+                if (e.which == short.Parse(TivTime.tivStart.ToString())) return;
                 pieceRight = LanvoTorView1.SelectedPieces.Item(1);
                 pieceLeft = item4.Pieces.Item(1);
                 dateStart = Convert.ToDateTime(pieceLeft.Start);
@@ -375,9 +375,9 @@ namespace PieceDivideUI
 
             // Checked or indeterminate selects split mode; only unchecked selects move mode.
             if (this.chkPieceDivide.CheckState != CheckState.Unchecked )
-                LanvoTorView1.PieceMoveMode = TivPieceMoveMode.nowScroll;
+                LanvoTorView1.PieceMoveMode = TivPieceMoveMode.tivPieceDivide;
             else
-                LanvoTorView1.PieceMoveMode = TivPieceMoveMode.move;
+                LanvoTorView1.PieceMoveMode = TivPieceMoveMode.tivPieceMove;
         }
 
         private void picInfo_Click(object sender, System.EventArgs e)
@@ -399,7 +399,7 @@ namespace PieceDivideUI
             // The line belongs to the source piece, so the merge code removes it through the left
             // piece.
             relLine = pieceSrc.RelatedLines.Add();
-            relLine.Style = TivRelLineStyle.line;
+            relLine.Style = TivRelLineStyle.TivRelLineLine;
             relLine.Connect(pieceDest);
 
         }

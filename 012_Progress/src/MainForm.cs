@@ -91,15 +91,15 @@ namespace Progress
 		{
 			// タイムビューの設定を行う
 			axLanvoTorView1.ViewTopTime = "2000/7/31";
-			axLanvoTorView1.TimeScale.Large.Unit = TivScaleUnit.tivScaleDay;;
+			axLanvoTorView1.TimeScale.Large.Unit = TivScaleUnit.tivScaleUnitDay;;
 			axLanvoTorView1.TimeScale.Large.Interval = 1;
 			axLanvoTorView1.TimeScale.Large.Format = "yyyy年m月d日";
-			axLanvoTorView1.TimeScale.Medium.Unit = TivScaleUnit.tivScaleWeek;
+			axLanvoTorView1.TimeScale.Medium.Unit = TivScaleUnit.tivScaleUnitWeek;
 			axLanvoTorView1.TimeScale.Medium.Interval = 1;
 			axLanvoTorView1.TimeScale.Medium.Format = "d";
-			axLanvoTorView1.TimeScale.Small.Unit = TivScaleUnit.tivScaleWeek;
+			axLanvoTorView1.TimeScale.Small.Unit = TivScaleUnit.tivScaleUnitWeek;
 			axLanvoTorView1.TimeScale.Small.Interval = 1;
-			axLanvoTorView1.TimeScale.Small.SubUnit = TivScaleUnit.tivScaleHour;
+			axLanvoTorView1.TimeScale.Small.SubUnit = TivScaleUnit.tivScaleUnitHour;
 			axLanvoTorView1.TimeScale.Small.SubInterval = 12;
 			axLanvoTorView1.TimeScale.WidthPerScale = 15;
 
@@ -146,8 +146,8 @@ namespace Progress
 
 			// 達成率に合わせ右端でラベルを表示
 			cap = pce.Captions.Add(null, null);
-			cap.Position = TivPieceCaptionPosition.tivPieceCaptionInOuterRight;
-			cap.Type = TivPieceCaptionType.tivPieceCaptionPercentTo;
+			cap.Position = TivPieceCaptionPosition.tivPieceRight;
+			cap.Type = TivPieceCaptionType.tivPieceCaptionProgress1To;
 
 			// アイテム 2 にピースを追加 
 			pce = axLanvoTorView1.Items.Item(2).Pieces.Add(null, null);
@@ -163,8 +163,8 @@ namespace Progress
 
 			// 達成率に合わせ右端でラベルを表示
 			cap = pce.Captions.Add(null, null);
-			cap.Position = TivPieceCaptionPosition.tivPieceCaptionInOuterRight;
-			cap.Type = TivPieceCaptionType.tivPieceCaptionPercentFromAndTo;
+			cap.Position = TivPieceCaptionPosition.tivPieceRight;
+			cap.Type = TivPieceCaptionType.tivPieceCaptionProgress1FromTo;
 
 			// アイテム 3 にピースを追加
 			pce = axLanvoTorView1.Items.Item(3).Pieces.Add(null, null);
@@ -172,18 +172,18 @@ namespace Progress
 			pce.Finish = "2000/8/15";
 
 			// 終了時点までの通常のバーを表示
-			pce.BarShape.Shape = TivBarShape.tivBarShapeBar;
+			pce.BarShape.Shape = TivBarShape.tivBarShapeRectangle;
 			pce.BarShape.Line.Style = TivLineStyle.tivLineSolid;
-			pce.BarShape.Fill.Pattern = TivFillPattern.tivPatternThinHorizontalLine;
+			pce.BarShape.Fill.Pattern = TivFillPattern.tivPatternHorizontal;
 			pce.BarShape.Fill.BackColor = RGB(0x00, 0x00, 0xFF);
 
 			// 0.8（80%）の達成率エリアを表示（上半分）
 			pro = pce.Progresses.Add(null, null);
 			// This piece gets two progress areas, each with its own shape and fill.
 			pro.PercentTo = 0.8;
-			pro.Shape = TivBarShape.tivBarShapeHalfTopOutline;
+			pro.Shape = TivBarShape.tivBarShapeUpperRectangle;
 			pro.Line.Style = TivLineStyle.tivLineSolid;
-			pro.Fill.Pattern = TivFillPattern.tivPatternThinHorizontalLine;
+			pro.Fill.Pattern = TivFillPattern.tivPatternHorizontal;
 			pro.Fill.BackColor = RGB(0xFF, 0x00, 0x00);
 
 			// 0.5（50%）の達成率エリアを表示（前後の三角形）
@@ -191,19 +191,19 @@ namespace Progress
 			pro.PercentTo = 0.5;
 			pro.Shape = TivBarShape.tivBarShapeSandClockOutline;
 			pro.Line.Style = TivLineStyle.tivLineSolid;
-			pro.Fill.Pattern = TivFillPattern.tivPatternThinHorizontalLine;
+			pro.Fill.Pattern = TivFillPattern.tivPatternHorizontal;
 			pro.Fill.BackColor = RGB(0xFF, 0x00, 0x00);
 			
 			// ピースの内側と左右にラベルを表示
 			cap = pce.Captions.Add(null, null);
-			cap.Position = TivPieceCaptionPosition.tivPieceCaptionInInner;
+			cap.Position = TivPieceCaptionPosition.tivPieceCenter;
 			cap.Type = TivPieceCaptionType.tivPieceCaptionCost;
 			cap = pce.Captions.Add(null, null);
-			cap.Position = TivPieceCaptionPosition.tivPieceCaptionInOuterRight;
+			cap.Position = TivPieceCaptionPosition.tivPieceRight;
 			cap.Type = TivPieceCaptionType.tivPieceCaptionName;
 			cap = pce.Captions.Add(null, null);
-			cap.Position = TivPieceCaptionPosition.tivPieceCaptionInOuterLeft;
-			cap.Type = TivPieceCaptionType.tivPieceCaptionPercentTo;
+			cap.Position = TivPieceCaptionPosition.tivPieceLeft;
+			cap.Type = TivPieceCaptionType.tivPieceCaptionProgress1To;
 			cap = pce.Captions.Add(null, null);
 			cap.Position = TivPieceCaptionPosition.tivPieceCaptionInOuterLeftEdge;
 			cap.Type = TivPieceCaptionType.tivPieceCaptionStartAndFinish;
@@ -222,8 +222,8 @@ namespace Progress
 
 			// 達成率に合わせ右端でラベルを表示
 			cap = pce.Captions.Add(null, null);
-			cap.Position = TivPieceCaptionPosition.tivPieceCaptionInOuterRight;
-			cap.Type = TivPieceCaptionType.tivPieceCaptionPercentTo;
+			cap.Position = TivPieceCaptionPosition.tivPieceRight;
+			cap.Type = TivPieceCaptionType.tivPieceCaptionProgress1To;
 
 		}
 
@@ -252,17 +252,17 @@ namespace Progress
 
 		private void SetPieceAppearance(Piece pce)
 		{
-			pce.BarShape.Shape = TivBarShape.tivBarShapeBar;
+			pce.BarShape.Shape = TivBarShape.tivBarShapeRectangle;
 			pce.StartShape.Shape = TivPointShape.tivPointShapeRightFreeness;
 			pce.FinishShape.Shape = TivPointShape.tivPointShapeRightFreeness;
 
 			// ピースラベル
 			PieceCaption cap = pce.Captions.Add(null, null);
 			cap.Type = TivPieceCaptionType.tivPieceCaptionCost;
-			cap.Position = TivPieceCaptionPosition.tivPieceCaptionInInner;
+			cap.Position = TivPieceCaptionPosition.tivPieceCenter;
 			cap = pce.Captions.Add(null, null);
 			cap.Type = TivPieceCaptionType.tivPieceCaptionName;
-			cap.Position = TivPieceCaptionPosition.tivPieceCaptionInOuterRight;
+			cap.Position = TivPieceCaptionPosition.tivPieceRight;
 		}
 
 		private uint RGB(int red, int green, int blue)

@@ -170,20 +170,20 @@ private bool m_bFormLoaded;
 			LanvoTorView1.ColumnHeaders.Add(null, null); 
 
 			LanvoTorView1.ColumnHeaders.Item(1).Text = "達成率 From"; 
-			LanvoTorView1.ColumnHeaders.Item(1).VerAlign = GarleVia.TivTextVerAlign.Tiv_tva_Center; 
-			LanvoTorView1.ColumnHeaders.Item(1).HorAlign = GarleVia.TivTextHorAlign.Tiv_tha_Center; 
+			LanvoTorView1.ColumnHeaders.Item(1).VerAlign = GarleVia.TivTextVerAlign.tivTextVerAlignCenter; 
+			LanvoTorView1.ColumnHeaders.Item(1).HorAlign = GarleVia.TivTextHorAlign.tivTextHorAlignCenter; 
 			LanvoTorView1.ColumnHeaders.Item(1).Width = 50; 
 			LanvoTorView1.ColumnHeaders.Item(1).WordWrap = true;
 
 			LanvoTorView1.ColumnHeaders.Item(2).Text = "達成率 To"; 
-			LanvoTorView1.ColumnHeaders.Item(2).VerAlign = GarleVia.TivTextVerAlign.Tiv_tva_Center; 
-			LanvoTorView1.ColumnHeaders.Item(2).HorAlign = GarleVia.TivTextHorAlign.Tiv_tha_Center; 
+			LanvoTorView1.ColumnHeaders.Item(2).VerAlign = GarleVia.TivTextVerAlign.tivTextVerAlignCenter; 
+			LanvoTorView1.ColumnHeaders.Item(2).HorAlign = GarleVia.TivTextHorAlign.tivTextHorAlignCenter; 
 			LanvoTorView1.ColumnHeaders.Item(2).Width = 50; 
 			LanvoTorView1.ColumnHeaders.Item(2).WordWrap = true;
 
-			LanvoTorView1.Items.Item(3).Cells.Item(1).HorAlign = GarleVia.TivTextHorAlign.Tiv_tha_Right; 
+			LanvoTorView1.Items.Item(3).Cells.Item(1).HorAlign = GarleVia.TivTextHorAlign.tivTextHorAlignRight; 
 			LanvoTorView1.Items.Item(3).Cells.Item(1).Value = "0%"; 
-			LanvoTorView1.Items.Item(3).Cells.Item(2).HorAlign = GarleVia.TivTextHorAlign.Tiv_tha_Right; 
+			LanvoTorView1.Items.Item(3).Cells.Item(2).HorAlign = GarleVia.TivTextHorAlign.tivTextHorAlignRight; 
 			LanvoTorView1.Items.Item(3).Cells.Item(2).Value = "50%";
 
 			var piece = LanvoTorView1.Items.Item(3).Pieces.Add(null, null); 
@@ -200,8 +200,8 @@ private bool m_bFormLoaded;
 			piece.Progresses.Item(1).PercentTo = 0.5;
 
 			piece.Captions.Add(null, null); 
-			piece.Captions.Item(1).Position = GarleVia.TivPieceCaptionPosition.Tiv_pcp_Bottom; 
-			piece.Captions.Item(1).HorAlign = GarleVia.TivTextHorAlign.Tiv_tha_Center; 
+			piece.Captions.Item(1).Position = GarleVia.TivPieceCaptionPosition.tivPieceBottom; 
+			piece.Captions.Item(1).HorAlign = GarleVia.TivTextHorAlign.tivTextHorAlignCenter; 
 			piece.Captions.Item(1).Text = "達成率は-50%～200%の範囲で変更できます";
 
 			m_bFormLoaded = true; 

@@ -275,24 +275,24 @@ namespace jp.co.rentebex.TimeView.Sort
 
 		private void mnuCompareBinary_Click(object sender, System.EventArgs e)
 		{
-			axLanvoTorView1.Sort(1, axLanvoTorView1.Items.Count, htr.ColumnIndex, htr.ColumnIndex, GarleVia.TivSortOrder.tivOrderAcceding, false);
+			axLanvoTorView1.Sort(1, axLanvoTorView1.Items.Count, htr.ColumnIndex, htr.ColumnIndex, GarleVia.TivSortOrder.tivSortTextAscending, false);
 		}
 
 		private void mnuCompareText_Click(object sender, System.EventArgs e)
 		{
 			bTextCompare = true;
-			axLanvoTorView1.Sort(1, axLanvoTorView1.Items.Count, htr.ColumnIndex, htr.ColumnIndex, GarleVia.TivSortOrder.tivOrderAcceding, true);
+			axLanvoTorView1.Sort(1, axLanvoTorView1.Items.Count, htr.ColumnIndex, htr.ColumnIndex, GarleVia.TivSortOrder.tivSortTextAscending, true);
 		}
 
 		private void mnuCompareNumber_Click(object sender, System.EventArgs e)
 		{
-			axLanvoTorView1.Sort(1, axLanvoTorView1.Items.Count, htr.ColumnIndex, htr.ColumnIndex, GarleVia.TivSortOrder.tivOrderNumber, false);
+			axLanvoTorView1.Sort(1, axLanvoTorView1.Items.Count, htr.ColumnIndex, htr.ColumnIndex, GarleVia.TivSortOrder.tivSortNumAscending, false);
 		}
 
 		private void mnuCompareStart_Click(object sender, System.EventArgs e)
 		{
 			bTextCompare = false;
-			axLanvoTorView1.Sort(1, axLanvoTorView1.Items.Count, htr.ColumnIndex, htr.ColumnIndex, GarleVia.TivSortOrder.tivOrderAcceding, true);
+			axLanvoTorView1.Sort(1, axLanvoTorView1.Items.Count, htr.ColumnIndex, htr.ColumnIndex, GarleVia.TivSortOrder.tivSortTextAscending, true);
 		}
 
 		private void axLanvoTorView1_Compare(object sender, AxGarleVia._DLanvoTorViewEvents_CompareEvent e)
@@ -338,7 +338,7 @@ namespace jp.co.rentebex.TimeView.Sort
 			// set whenever a sort item is clicked.
 			htr = axLanvoTorView1.HitTest(e.x,e.y);
 			
-			if(htr.ObjectType == GarleVia.TivObjectType.tivColumnHeaders)
+			if(htr.ObjectType == GarleVia.TivObjectType.tivColumnHeader)
 			{
 				if(e.button == 2)
 					cmnu.Show(this, new System.Drawing.Point(e.x,e.y+50));

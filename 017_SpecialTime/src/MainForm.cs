@@ -139,9 +139,9 @@ namespace SpecialTime
 			axLanvoTorView1.TimeScale.Medium.Fill.BackColor     = (uint)NXC_TableColor;
 			
 			// 小スケールの書式を設定
-			axLanvoTorView1.TimeScale.Small.Unit                = GarleVia.TivScaleUnit.TivScHour;
+			axLanvoTorView1.TimeScale.Small.Unit                = GarleVia.TivScaleUnit.tivScaleUnitHour;
 			axLanvoTorView1.TimeScale.Small.Interval            = 1;
-			axLanvoTorView1.TimeScale.Small.SubUnit             = GarleVia.TivScaleUnit.TivScHour;
+			axLanvoTorView1.TimeScale.Small.SubUnit             = GarleVia.TivScaleUnit.tivScaleUnitHour;
 			axLanvoTorView1.TimeScale.Small.SubInterval         = 0;
 			axLanvoTorView1.TimeScale.Small.Fill.BackColor      = (uint)NXC_TableColor;
 			
@@ -156,10 +156,10 @@ namespace SpecialTime
 			
 			// 特別時間帯セットセットに帯状の特別時間帯を追加
 			specialTime = specialTimeSet_01.SpecialTimes.Add(null, null);
-			specialTime.Fill.BkMode = GarleVia.TivBkMode.TivBkModeTransparent;          // パターン部分の背景モード
-			specialTime.Fill.Pattern = GarleVia.TivFillPattern.TivFillDownLeftLine;     // パターン
+			specialTime.Fill.BkMode = GarleVia.TivBkMode.tivTransparent;          // パターン部分の背景モード
+			specialTime.Fill.Pattern = GarleVia.TivFillPattern.tivPatternBackwardDiagonal;     // パターン
 			specialTime.Fill.ForeColor = RGB(204,204,204);                                 // パターンの色
-			specialTime.Pattern = GarleVia.TivSpecialTime.TivSpecialTimeStrip;          // 特別時間帯の形状
+			specialTime.Pattern = GarleVia.TivSpecialTime.tivSpecialTimeDaily;          // 特別時間帯の形状
 			
 			// 表示する時間帯の開始/終了時刻を設定
 			specialTime.Start = "20:00";
@@ -171,7 +171,7 @@ namespace SpecialTime
 			// 特別時間帯セットセットに帯状の特別時間帯を追加
 			specialTime = specialTimeSet_02.SpecialTimes.Add(null, null);
 			specialTime.Fill.BackColor = RGB(204,255,153);                            // 帯あるいは図形の背景色
-			specialTime.Pattern = GarleVia.TivSpecialTime.TivSpecialTimeStrip;      // 特別時間帯の形状
+			specialTime.Pattern = GarleVia.TivSpecialTime.tivSpecialTimeDaily;      // 特別時間帯の形状
 			
 			// 表示する時間帯の開始/終了時刻を設定
 			specialTime.Start = "10:00";
@@ -181,11 +181,11 @@ namespace SpecialTime
 			specialTime = specialTimeSet_02.SpecialTimes.Add(null, null);
 			specialTime.Fill.BackColor = RGB(255,255,255);                                 // 帯あるいは図形の背景色
 			specialTime.Fill.ForeColor = RGB(255,204,255);                                 // パターンの色
-			specialTime.Fill.Pattern = GarleVia.TivFillPattern.TivFillHorizLine;       // パターン
-			specialTime.Pattern = GarleVia.TivSpecialTime.TivSpecialTimeWeekdays;       // 特別時間帯の形状
+			specialTime.Fill.Pattern = GarleVia.TivFillPattern.tivPatternHorizontal;       // パターン
+			specialTime.Pattern = GarleVia.TivSpecialTime.tivSpecialTimeWeekly;       // 特別時間帯の形状
 			
 			// 特別時間帯を表示する曜日を設定
-			specialTime.Target = GarleVia.TivDayOfWeek.TivSunday;                       // 曜日
+			specialTime.Target = GarleVia.TivDayOfWeek.tivSunday;                       // 曜日
 			
 			// 表示する時間帯の開始/終了時刻を設定
 			specialTime.Start = "0:00";
@@ -212,7 +212,7 @@ namespace SpecialTime
 			// 特別時間帯セットセットに帯状の特別時間帯を追加
 			specialTime = specialTimeSet_03.SpecialTimes.Add(null, null);
 			specialTime.Fill.BackColor = RGB(255,255,153);
-			specialTime.Pattern = GarleVia.TivSpecialTime.TivSpecialTimeStrip;
+			specialTime.Pattern = GarleVia.TivSpecialTime.tivSpecialTimeDaily;
 			specialTime.Start = "8:00";
 			specialTime.Finish = "17:00";
 			
@@ -220,11 +220,11 @@ namespace SpecialTime
 			specialTime = specialTimeSet_03.SpecialTimes.Add(null, null);
 			specialTime.Fill.BackColor = RGB(255,255,255);                           // 帯あるいは図形の背景色
 			specialTime.Fill.ForeColor = RGB(255,204,255);                           // パターンの色
-			specialTime.Fill.Pattern = GarleVia.TivFillPattern.TivFillHorizLine;  // パターン
-			specialTime.Pattern = GarleVia.TivSpecialTime.TivSpecialTimeWeekdays;  // 特別時間帯の形状
+			specialTime.Fill.Pattern = GarleVia.TivFillPattern.tivPatternHorizontal;  // パターン
+			specialTime.Pattern = GarleVia.TivSpecialTime.tivSpecialTimeWeekly;  // 特別時間帯の形状
 			
 			// 特別時間帯を表示する曜日を設定
-			specialTime.Target = GarleVia.TivDayOfWeek.TivWednesday;               // 曜日
+			specialTime.Target = GarleVia.TivDayOfWeek.tivWednesday;               // 曜日
 			
 			// 表示する時間帯の開始/終了時刻を設定
 			specialTime.Start = "0:00";
@@ -241,7 +241,7 @@ namespace SpecialTime
 			axLanvoTorView1.ColumnHeaders.Item(1).Text        = "名前";
 			axLanvoTorView1.ColumnHeaders.Item(1).Width       = 40;
 			axLanvoTorView1.ColumnHeaders.Item(1).Fill.BackColor  = (uint)NXC_TableColor;
-			axLanvoTorView1.ColumnHeaders.Item(1).Fill.Pattern    = GarleVia.TivFillPattern.TivFillUpLine;
+			axLanvoTorView1.ColumnHeaders.Item(1).Fill.Pattern    = GarleVia.TivFillPattern.tivPatternBackwardDiagonal;
 			
 			// 雇用形態のカラムを追加し、幅を指定
 			axLanvoTorView1.ColumnHeaders.Add(null, null);
@@ -250,7 +250,7 @@ namespace SpecialTime
 			axLanvoTorView1.ColumnHeaders.Item(2).Text        = "雇用形態";
 			axLanvoTorView1.ColumnHeaders.Item(2).Width       = 45;
 			axLanvoTorView1.ColumnHeaders.Item(2).Fill.BackColor  = (uint)NXC_TableColor;
-			axLanvoTorView1.ColumnHeaders.Item(2).Fill.Pattern    = GarleVia.TivFillPattern.TivFillUpLine;
+			axLanvoTorView1.ColumnHeaders.Item(2).Fill.Pattern    = GarleVia.TivFillPattern.tivPatternBackwardDiagonal;
 			
 			// 5行の行を追加
 			for(int i=1; i<=5; ++i){
@@ -337,14 +337,14 @@ namespace SpecialTime
 			piece.Finish       = e.finish;
 			
 			// ピースを長方形で表示する
-			piece.BarShape.Shape       = GarleVia.TivBarShape.TivBarRectangle;
+			piece.BarShape.Shape       = GarleVia.TivBarShape.tivBarShapeRectangle;
 			
 			// 図形の背景色とパターンを設定
 			piece.BarShape.Fill.BackColor  = RGB(0,0,255);
-			piece.BarShape.Fill.Pattern    = GarleVia.TivFillPattern.TivFillUpLine;
+			piece.BarShape.Fill.Pattern    = GarleVia.TivFillPattern.tivPatternBackwardDiagonal;
 			
 			// 図形の枠線の線種を設定
-			piece.BarShape.Line.Style     = GarleVia.TivLineStyle.TivLineSingle;
+			piece.BarShape.Line.Style     = GarleVia.TivLineStyle.tivLineSolid;
 
 			// 追加したピースに休止期間を設定するかどうかを設定
 			piece.Prohibited = true;

@@ -119,9 +119,9 @@ namespace SpecialTime
             ((GarleVia.ILetterScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Medium)).Interval = 2;
             ((GarleVia.IFillFormat)(((GarleVia.ILetterScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Medium)).Fill)).BackColor = (uint)i_backcolor;
             // 下段目盛プロパティの設定
-            ((GarleVia.ILineScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Small)).Unit = GarleVia.TivScaleUnit.tivUnitHour;
+            ((GarleVia.ILineScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Small)).Unit = GarleVia.TivScaleUnit.tivScaleUnitHour;
             ((GarleVia.ILineScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Small)).Interval = 1;
-            ((GarleVia.ILineScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Small)).SubUnit = GarleVia.TivScaleUnit.tivUnitHour;
+            ((GarleVia.ILineScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Small)).SubUnit = GarleVia.TivScaleUnit.tivScaleUnitHour;
             ((GarleVia.ILineScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Small)).SubInterval = 0;
             ((GarleVia.IFillFormat)(((GarleVia.ILineScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Small)).Fill)).BackColor = (uint)i_backcolor;
             // スケール幅プロパティの設定
@@ -131,12 +131,12 @@ namespace SpecialTime
             GarleVia.SpecialTimeSet stSetAsa = ((GarleVia.ISpecialTimeSets)(axLanvoTorView1.SpecialTimeSets)).Add(null,null);
             // 特別時間帯の設定
             st = (GarleVia.SpecialTime)((GarleVia.ISpecialTimes)(stSetAsa.SpecialTimes)).Add(null,null);
-            ((GarleVia.IFillFormat)(st.Fill)).Pattern = GarleVia.TivFillPattern.tivBdiagonal;
+            ((GarleVia.IFillFormat)(st.Fill)).Pattern = GarleVia.TivFillPattern.tivPatternBackwardDiagonal;
             ((GarleVia.IFillFormat)(st.Fill)).BkMode = GarleVia.TivBkMode.tivOpaque;
             ((GarleVia.IFillFormat)(st.Fill)).ForeColor = RGB(255, 0,0 );
             // Start is later than Finish, so this closed period wraps past midnight: 16:00 to 8:00
             // the next day. That leaves 8:00–16:00 open for the morning shift.
-            st.Pattern = GarleVia.TivSpecialTime.tivClose;
+            st.Pattern = GarleVia.TivSpecialTime.tivSpecialTimeDaily;
             st.Start = "16:00";
             st.Finish = "8:00";
             st.Prohibited = true;
@@ -144,11 +144,11 @@ namespace SpecialTime
             GarleVia.SpecialTimeSet stSetGo = ((GarleVia.ISpecialTimeSets)(axLanvoTorView1.SpecialTimeSets)).Add(null,null);
             // 特別時間帯の設定
             st = (GarleVia.SpecialTime)((GarleVia.ISpecialTimes)(stSetGo.SpecialTimes)).Add(null,null);
-            ((GarleVia.IFillFormat)(st.Fill)).Pattern = GarleVia.TivFillPattern.tivBdiagonal;
+            ((GarleVia.IFillFormat)(st.Fill)).Pattern = GarleVia.TivFillPattern.tivPatternBackwardDiagonal;
             ((GarleVia.IFillFormat)(st.Fill)).BkMode = GarleVia.TivBkMode.tivOpaque;
             ((GarleVia.IFillFormat)(st.Fill)).ForeColor = RGB(255, 0,0 );
             // Closed from 0:00 to 16:00, leaving 16:00–24:00 open for the afternoon shift.
-            st.Pattern = GarleVia.TivSpecialTime.tivClose;
+            st.Pattern = GarleVia.TivSpecialTime.tivSpecialTimeDaily;
             st.Start = "0:00";
             st.Finish = "16:00";
             st.Prohibited = true;
@@ -156,11 +156,11 @@ namespace SpecialTime
             GarleVia.SpecialTimeSet stSetShin = ((GarleVia.ISpecialTimeSets)(axLanvoTorView1.SpecialTimeSets)).Add(null,null);
             // 特別時間帯の設定
             st = (GarleVia.SpecialTime)((GarleVia.ISpecialTimes)(stSetShin.SpecialTimes)).Add(null,null);
-            ((GarleVia.IFillFormat)(st.Fill)).Pattern = GarleVia.TivFillPattern.tivBdiagonal;
+            ((GarleVia.IFillFormat)(st.Fill)).Pattern = GarleVia.TivFillPattern.tivPatternBackwardDiagonal;
             ((GarleVia.IFillFormat)(st.Fill)).BkMode = GarleVia.TivBkMode.tivOpaque;
             ((GarleVia.IFillFormat)(st.Fill)).ForeColor = RGB(255, 0,0 );
             // Closed from 8:00 to midnight, leaving 0:00–8:00 open for the late-night shift.
-            st.Pattern = GarleVia.TivSpecialTime.tivClose;
+            st.Pattern = GarleVia.TivSpecialTime.tivSpecialTimeDaily;
             st.Start = "8:00";
             st.Finish = "0:00";
             st.Prohibited = true;
@@ -193,30 +193,30 @@ namespace SpecialTime
 			xPiece = (GarleVia.Piece)((GarleVia.IPieces)(((GarleVia.IItem)(((GarleVia.IItems)(axLanvoTorView1.Items)).get_Item(1))).Pieces)).Add(null,null);
             ((GarleVia.IPiece)(xPiece)).Start = "2010/3/2 0:30";
             ((GarleVia.IPiece)(xPiece)).Finish = "2010/3/2 6:00";
-            ((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Shape = GarleVia.TivBarShape.tivRectSJ;
+            ((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Shape = GarleVia.TivBarShape.tivBarShapeRectangle;
             ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).BackColor = RGB(0, 0, 255);
             ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
-            ((GarleVia.ILineFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Line)).Style = GarleVia.TivLineStyle.tivStyleSolid;
+            ((GarleVia.ILineFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Line)).Style = GarleVia.TivLineStyle.tivLineSolid;
             ((GarleVia.IPiece)(xPiece)).Prohibited = true;
 
 			// Item 2 is an afternoon row, and 16:30–23:00 lies inside its open 16:00–24:00.
 			xPiece = (GarleVia.Piece)((GarleVia.IPieces)(((GarleVia.IItem)(((GarleVia.IItems)(axLanvoTorView1.Items)).get_Item(2))).Pieces)).Add(null,null);
             ((GarleVia.IPiece)(xPiece)).Start = "2010/3/2 16:30";
             ((GarleVia.IPiece)(xPiece)).Finish = "2010/3/2 23:00";
-            ((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Shape = GarleVia.TivBarShape.tivRectSJ;
+            ((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Shape = GarleVia.TivBarShape.tivBarShapeRectangle;
             ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).BackColor = RGB(0, 0, 255);
             ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
-            ((GarleVia.ILineFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Line)).Style = GarleVia.TivLineStyle.tivStyleSolid;
+            ((GarleVia.ILineFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Line)).Style = GarleVia.TivLineStyle.tivLineSolid;
             ((GarleVia.IPiece)(xPiece)).Prohibited = true;
 
 			// Item 3 is a morning row, and 8:30–15:00 lies inside its open 8:00–16:00.
 			xPiece = (GarleVia.Piece)((GarleVia.IPieces)(((GarleVia.IItem)(((GarleVia.IItems)(axLanvoTorView1.Items)).get_Item(3))).Pieces)).Add(null,null);
             ((GarleVia.IPiece)(xPiece)).Start = "2010/3/2 8:30";
             ((GarleVia.IPiece)(xPiece)).Finish = "2010/3/2 15:00";
-            ((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Shape = GarleVia.TivBarShape.tivRectSJ;
+            ((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Shape = GarleVia.TivBarShape.tivBarShapeRectangle;
             ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).BackColor = RGB(0, 0, 255);
             ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
-            ((GarleVia.ILineFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Line)).Style = GarleVia.TivLineStyle.tivStyleSolid;
+            ((GarleVia.ILineFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Line)).Style = GarleVia.TivLineStyle.tivLineSolid;
             ((GarleVia.IPiece)(xPiece)).Prohibited = true;
 
             ((GarleVia.ICell)(axLanvoTorView1.get_Cell(1, 1))).Value = "山田";
@@ -291,10 +291,10 @@ namespace SpecialTime
             xPiece = (GarleVia.Piece)((GarleVia.IPieces)(e.item.Pieces)).Add(null,null);
             xPiece.Start = e.start;
             xPiece.Finish = e.finish;
-            ((GarleVia.IBarShape)(xPiece.BarShape)).Shape = GarleVia.TivBarShape.tivRectSJ;
+            ((GarleVia.IBarShape)(xPiece.BarShape)).Shape = GarleVia.TivBarShape.tivBarShapeRectangle;
             ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(xPiece.BarShape)).Fill)).BackColor = RGB(0, 0, 255);
             ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(xPiece.BarShape)).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
-            ((GarleVia.ILineFormat)(((GarleVia.IBarShape)(xPiece.BarShape)).Line)).Style = GarleVia.TivLineStyle.tivStyleSolid;
+            ((GarleVia.ILineFormat)(((GarleVia.IBarShape)(xPiece.BarShape)).Line)).Style = GarleVia.TivLineStyle.tivLineSolid;
             xPiece.Prohibited = true;
 		}
 

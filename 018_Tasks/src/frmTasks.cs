@@ -181,7 +181,7 @@ namespace Tasks
 			imgList.Images.Keys = aryImageKeys;
 
 			//現在時刻の設定
-			tvProject.CurrentTime.UpdateMode = TivMode.TivOFF;
+			tvProject.CurrentTime.UpdateMode = TivMode.tivManual;
 			// This is the same moment as the progress line's TargetTime, so toggling the checkbox
 			// swaps two lines drawn at one time.
 			tvProject.CurrentTime.Time = Convert.ToDateTime("2003/9/8 18:00:00");
@@ -239,9 +239,9 @@ namespace Tasks
 			GarleVia.Item objItem = tvProject.Items.Add(null, null);
 			objItem.Cells[1].Value = strTaskName;
 			objItem.Cells[2].Value = strTerm;
-			objItem.Cells[2].HorAlign = TivTextHorAlign.TivTextHorAlignRightAlign;
+			objItem.Cells[2].HorAlign = TivTextHorAlign.tivTextHorAlignRight;
 			objItem.Cells[3].Value = strProgress;
-			objItem.Cells[3].HorAlign = TivTextHorAlign.TivTextHorAlignRightAlign;
+			objItem.Cells[3].HorAlign = TivTextHorAlign.tivTextHorAlignRight;
 
 			//フォーマット設定
 			objItem.PiecePane.Fill.BackColor = Convert.ToUInt32(15663103);    //明るい水色
@@ -266,14 +266,14 @@ namespace Tasks
 			objPiece.StartShape.Line.Color = Convert.ToUInt32(clrBack - 2236962);
 			objPiece.FinishShape.Fill.BackColor = Convert.ToUInt32(clrBack);
 			objPiece.FinishShape.Line.Color = Convert.ToUInt32(clrBack - 2236962);
-			objPiece.BarShape.Shape = TivBarShape.TivBarShapeRect;
-			objPiece.StartShape.Shape = TivPointShape.TivPointShapeRect;
-			objPiece.FinishShape.Shape = TivPointShape.TivPointShapeRect;
+			objPiece.BarShape.Shape = TivBarShape.tivBarShapeRectangle;
+			objPiece.StartShape.Shape = TivPointShape.tivPointShapeRectangle;
+			objPiece.FinishShape.Shape = TivPointShape.tivPointShapeRectangle;
 
 			GarleVia.PieceCaption objCaption = objPiece.Captions.Add(null, null);
 			objCaption.Text = strTaskName;
-			objCaption.Position = GarleVia.TivPieceCaptionPosition.TivPieceCaptionPositionLeft;
-			objCaption.HorAlign = TivTextHorAlign.TivTextHorAlignLeftAlign;
+			objCaption.Position = GarleVia.TivPieceCaptionPosition.tivPieceLeft;
+			objCaption.HorAlign = TivTextHorAlign.tivTextHorAlignLeft;
 		}
 		
 		private GarleVia.Item AddMilestoneRow(string strTaskName)
@@ -283,9 +283,9 @@ namespace Tasks
 			objItem.Cells[1].Value = strTaskName;
 			objItem.Cells[1].IndentLevel = 2;
 			objItem.Cells[2].Value = "-";
-			objItem.Cells[2].HorAlign = TivTextHorAlign.TivTextHorAlignRightAlign;
+			objItem.Cells[2].HorAlign = TivTextHorAlign.tivTextHorAlignRight;
 			objItem.Cells[3].Value = "-";
-			objItem.Cells[3].HorAlign = TivTextHorAlign.TivTextHorAlignRightAlign;
+			objItem.Cells[3].HorAlign = TivTextHorAlign.tivTextHorAlignRight;
 
 			//フォーマット設定
 			objItem.PiecePane.Fill.BackColor = Convert.ToUInt32(15663103);    //明るい水色
@@ -302,19 +302,19 @@ namespace Tasks
 		{
 			GarleVia.Piece objPiece = itemTarget.Pieces.Add(null, null);
 			objPiece.Start = dateTarget;
-			objPiece.StartShape.Shape = GarleVia.TivPointShape.TivPointShapeStar5U;
+			objPiece.StartShape.Shape = GarleVia.TivPointShape.tivPointShapeStar;
 			objPiece.StartShape.Image("ImageList", strImage);
 
 			GarleVia.PieceCaption objCaption = objPiece.Captions.Add(null, null);
 			objCaption.Text = strTaskName;
-			objCaption.Position = GarleVia.TivPieceCaptionPosition.TivPieceCaptionPositionRight;
-			objCaption.HorAlign = GarleVia.TivTextHorAlign.TivTextHorAlignLeftAlign;
+			objCaption.Position = GarleVia.TivPieceCaptionPosition.tivPieceRight;
+			objCaption.HorAlign = GarleVia.TivTextHorAlign.tivTextHorAlignLeft;
 
 			objCaption = objPiece.Captions.Add(null, null);
 			// Month and day are not zero-padded, so 2003/8/8 shows as "8/8".
 			objCaption.Text = dateTarget.Month + "/" + dateTarget.Day;
-			objCaption.Position = GarleVia.TivPieceCaptionPosition.TivPieceCaptionPositionAbove;
-			objCaption.HorAlign = GarleVia.TivTextHorAlign.TivTextHorAlignCenter;
+			objCaption.Position = GarleVia.TivPieceCaptionPosition.tivPieceTop;
+			objCaption.HorAlign = GarleVia.TivTextHorAlign.tivTextHorAlignCenter;
 			return objPiece;
 		}
 
@@ -347,9 +347,9 @@ namespace Tasks
 			objItem.Cells[1].Value = strTaskName;
 			objItem.Cells[1].IndentLevel = 2;
 			objItem.Cells[2].Value = strTerm;
-			objItem.Cells[2].HorAlign = TivTextHorAlign.TivTextHorAlignRightAlign;
+			objItem.Cells[2].HorAlign = TivTextHorAlign.tivTextHorAlignRight;
 			objItem.Cells[3].Value = strProgress;
-			objItem.Cells[3].HorAlign = TivTextHorAlign.TivTextHorAlignRightAlign;
+			objItem.Cells[3].HorAlign = TivTextHorAlign.tivTextHorAlignRight;
 			objItem.PiecePane.Fill.BackColor = Convert.ToUInt32(15663103);    //明るい水色
 			objItem.Cells[1].Fill.BackColor = Convert.ToUInt32(15654348);     //濃いめのブルー
 			objItem.Cells[2].Fill.BackColor = Convert.ToUInt32(15654365);     //薄いめのブルー
@@ -408,13 +408,13 @@ namespace Tasks
             }
 
 			objCaption.Text = strProgress;
-			objCaption.Position = GarleVia.TivPieceCaptionPosition.TivPieceCaptionPositionAbove;
-			objCaption.HorAlign = GarleVia.TivTextHorAlign.TivTextHorAlignRightAlign;
+			objCaption.Position = GarleVia.TivPieceCaptionPosition.tivPieceTop;
+			objCaption.HorAlign = GarleVia.TivTextHorAlign.tivTextHorAlignRight;
 
 			objCaption = objPiece.Captions.Add(null, null);
 			objCaption.Text = strTaskName;
 			objCaption.Position = GarleVia.TivPieceCaptionPosition.TivPieceCaptionPositionBottomLeft;
-			objCaption.HorAlign = GarleVia.TivTextHorAlign.TivTextHorAlignLeftAlign;
+			objCaption.HorAlign = GarleVia.TivTextHorAlign.tivTextHorAlignLeft;
 
             return objPiece;
 		}
@@ -436,11 +436,11 @@ namespace Tasks
 			rl.Connect(pieceDest);
 			rl.Style = GarleVia.TivRelLineStyle.TivRelLineLBL;
 			rl.Line.Color = Convert.ToUInt32(clrLine);
-			rl.Line.Style = TivLineStyle.TivLineDot;
+			rl.Line.Style = TivLineStyle.tivLineDot;
 
             // 両端とも矢印無しにする
-            rl.FinishShape.Shape = TivArrowShape.TivArrowShapeNull;
-			rl.StartShape.Shape = TivArrowShape.TivArrowShapeNull;
+            rl.FinishShape.Shape = TivArrowShape.tivArrowShapeNull;
+			rl.StartShape.Shape = TivArrowShape.tivArrowShapeNull;
 
 			rl.FinishRelPoint.Y = 7.0f;
 			rl.StartRelPoint.Y = 7.0f;
@@ -476,10 +476,10 @@ namespace Tasks
             bl.TrackerHandles[9].Hidden = true;
 
             // 吹き出しのトラッカーハンドルを設定
-            bl.TrackerHandles[1].HandleShape.Shape = TivPointShape.TivPointShapeDia;
-            bl.TrackerHandles[3].HandleShape.Shape = TivPointShape.TivPointShapeDia;
-            bl.TrackerHandles[5].HandleShape.Shape = TivPointShape.TivPointShapeDia;
-            bl.TrackerHandles[7].HandleShape.Shape = TivPointShape.TivPointShapeDia;
+            bl.TrackerHandles[1].HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
+            bl.TrackerHandles[3].HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
+            bl.TrackerHandles[5].HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
+            bl.TrackerHandles[7].HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
             bl.TrackerHandles[9].HandleShape.Fill.BackColor = System.Convert.ToUInt32(ColorTranslator.ToOle(Color.Yellow));
 
             return bl;
@@ -545,10 +545,10 @@ namespace Tasks
 
 			switch(objResult.ObjectType)
 			{
-				case TivObjectType.TivObjectBalloon:
+				case TivObjectType.tivBalloon:
 				case TivObjectType.TivObjectBalloonCaption:
 				case TivObjectType.TivObjectBalloonShape:
-				case TivObjectType.TivObjectBalloonTrackerHandle:
+				case TivObjectType.tivBalloonSizeUIPoint:
 					// The previous balloon's handles are hidden first so that only one balloon
 					// ever shows handles.
 					if (m_balCarrent != null) HiddenBalloonTrackerHandles(true, m_balCarrent);

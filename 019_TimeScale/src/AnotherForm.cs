@@ -96,17 +96,17 @@ namespace TimeScale
 		/// </summary>
 		private void AnotherForm_Load(object sender, System.EventArgs e)
 		{
-			axLanvoTorView1.TimeScale.Large.Unit = TivScaleUnit.TivSU_Year;
+			axLanvoTorView1.TimeScale.Large.Unit = TivScaleUnit.tivScaleUnitYear;
 			axLanvoTorView1.TimeScale.Large.Interval = 1;
 			axLanvoTorView1.TimeScale.Large.Format = "yyyy";
-			axLanvoTorView1.TimeScale.Medium.Unit = TivScaleUnit.TivSU_MonthOfYear;
+			axLanvoTorView1.TimeScale.Medium.Unit = TivScaleUnit.tivScaleUnitMonth;
 			axLanvoTorView1.TimeScale.Medium.Interval = 1;
 			axLanvoTorView1.TimeScale.Medium.Format = "mmm";
 			// The Small tier draws a line every 3 months and a sub line every month, under
 			// one-month Medium labels.
-			axLanvoTorView1.TimeScale.Small.Unit = TivScaleUnit.TivSU_MonthOfYear;
+			axLanvoTorView1.TimeScale.Small.Unit = TivScaleUnit.tivScaleUnitMonth;
 			axLanvoTorView1.TimeScale.Small.Interval = 3;
-			axLanvoTorView1.TimeScale.Small.SubUnit = TivScaleUnit.TivSU_MonthOfYear;
+			axLanvoTorView1.TimeScale.Small.SubUnit = TivScaleUnit.tivScaleUnitMonth;
 			axLanvoTorView1.TimeScale.Small.SubInterval = 1;
 			axLanvoTorView1.TimeScale.WidthPerScale = 70;
 			axLanvoTorView1.TimeScale.Large.Fill.BackColor   = RGB(0, 0, 0);
@@ -128,18 +128,18 @@ namespace TimeScale
 			
 			// Weeks in the Large tier are counted from Saturday, so its "m/d" labels fall on
 			// Saturdays.
-			axLanvoTorView2.TimeScale.FirstDayOfWeek = TivDayOfWeek.TivD_Saturday;
+			axLanvoTorView2.TimeScale.FirstDayOfWeek = TivDayOfWeek.tivSaturday;
 			axLanvoTorView2.TimeScale.WidthPerScale = 80;
-			axLanvoTorView2.TimeScale.Large.Unit = TivScaleUnit.TivSU_Week;
+			axLanvoTorView2.TimeScale.Large.Unit = TivScaleUnit.tivScaleUnitWeek;
 			axLanvoTorView2.TimeScale.Large.Interval = 1;
 			axLanvoTorView2.TimeScale.Large.Format = "m/d";
 			axLanvoTorView2.TimeScale.Large.SlidingLetter = false;
-			axLanvoTorView2.TimeScale.Medium.Unit = TivScaleUnit.TivSU_Day;
+			axLanvoTorView2.TimeScale.Medium.Unit = TivScaleUnit.tivScaleUnitDay;
 			axLanvoTorView2.TimeScale.Medium.Interval = 1;
 			axLanvoTorView2.TimeScale.Medium.Format = "d(ddd)";
-			axLanvoTorView2.TimeScale.Small.Unit = TivScaleUnit.TivSU_Hour;
+			axLanvoTorView2.TimeScale.Small.Unit = TivScaleUnit.tivScaleUnitHour;
 			axLanvoTorView2.TimeScale.Small.Interval = 12;
-			axLanvoTorView2.TimeScale.Small.SubUnit = TivScaleUnit.TivSU_Hour;
+			axLanvoTorView2.TimeScale.Small.SubUnit = TivScaleUnit.tivScaleUnitHour;
 			axLanvoTorView2.TimeScale.Small.SubInterval = 0;
 			for (int i = 1; i <= 100; i++)
 			{

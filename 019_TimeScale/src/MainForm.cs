@@ -223,43 +223,43 @@ namespace TimeScale
 			// The columns are removed, so the two rows added below carry no values and only the
 			// ruler is on show.
 			axLanvoTorView1.ColumnHeaders.Clear();
-			axLanvoTorView1.TimeScale.Large.Unit = TivScaleUnit.TivSU_Year;
+			axLanvoTorView1.TimeScale.Large.Unit = TivScaleUnit.tivScaleUnitYear;
 			axLanvoTorView1.TimeScale.Large.Interval = 1;
 			axLanvoTorView1.TimeScale.Large.Format = "yyyy年";
 			axLanvoTorView1.TimeScale.Large.Font.Size = 16;
-			axLanvoTorView1.TimeScale.Medium.Unit = TivScaleUnit.TivSU_MonthOfYear;
+			axLanvoTorView1.TimeScale.Medium.Unit = TivScaleUnit.tivScaleUnitMonth;
 			// A 3-month Medium interval puts a label on every quarter under each year.
 			axLanvoTorView1.TimeScale.Medium.Interval = 3;
 			axLanvoTorView1.TimeScale.Medium.Format = "m月";
-			axLanvoTorView1.TimeScale.Small.Unit = TivScaleUnit.TivSU_MonthOfYear;
+			axLanvoTorView1.TimeScale.Small.Unit = TivScaleUnit.tivScaleUnitMonth;
 			axLanvoTorView1.TimeScale.Small.Interval = 3;
-			axLanvoTorView1.TimeScale.Small.SubUnit = TivScaleUnit.TivSU_MonthOfYear;
+			axLanvoTorView1.TimeScale.Small.SubUnit = TivScaleUnit.tivScaleUnitMonth;
 			axLanvoTorView1.TimeScale.Small.SubInterval = 1;
 			axLanvoTorView1.TimeScale.WidthPerScale = 50;
 			axLanvoTorView1.Items.Add(null, null);
 			axLanvoTorView1.Items.Add(null, null);
 
 			axLanvoTorView2.ColumnHeaders.Clear();
-			axLanvoTorView2.TimeScale.Large.Unit = TivScaleUnit.TivSU_MonthOfYear;
+			axLanvoTorView2.TimeScale.Large.Unit = TivScaleUnit.tivScaleUnitMonth;
 			axLanvoTorView2.TimeScale.Large.Interval = 1;
 			axLanvoTorView2.TimeScale.Large.Format = "yyyy年m月";
-			axLanvoTorView2.TimeScale.Medium.Unit = TivScaleUnit.TivSU_Week;
+			axLanvoTorView2.TimeScale.Medium.Unit = TivScaleUnit.tivScaleUnitWeek;
 			axLanvoTorView2.TimeScale.Medium.Interval = 1;
 			axLanvoTorView2.TimeScale.Medium.Format = "d日";
 			// The Small tier lines match the weekly Medium labels, and sub lines mark each day.
-			axLanvoTorView2.TimeScale.Small.Unit = TivScaleUnit.TivSU_Week;
+			axLanvoTorView2.TimeScale.Small.Unit = TivScaleUnit.tivScaleUnitWeek;
 			axLanvoTorView2.TimeScale.Small.Interval = 1;
-			axLanvoTorView2.TimeScale.Small.SubUnit = TivScaleUnit.TivSU_Day;
+			axLanvoTorView2.TimeScale.Small.SubUnit = TivScaleUnit.tivScaleUnitDay;
 			axLanvoTorView2.TimeScale.Small.SubInterval = 1;
 			axLanvoTorView2.TimeScale.WidthPerScale = 40;
 			axLanvoTorView2.Items.Add(null, null);
 			axLanvoTorView2.Items.Add(null, null);
 
 			axLanvoTorView3.ColumnHeaders.Clear();
-			axLanvoTorView3.TimeScale.Large.Unit = TivScaleUnit.TivSU_Week;
+			axLanvoTorView3.TimeScale.Large.Unit = TivScaleUnit.tivScaleUnitWeek;
 			axLanvoTorView3.TimeScale.Large.Interval = 1;
 			axLanvoTorView3.TimeScale.Large.Format = "yyyy年m月d日";
-			axLanvoTorView3.TimeScale.Medium.Unit = TivScaleUnit.TivSU_Day;
+			axLanvoTorView3.TimeScale.Medium.Unit = TivScaleUnit.tivScaleUnitDay;
 			axLanvoTorView3.TimeScale.Medium.Interval = 1;
 			axLanvoTorView3.TimeScale.Medium.Format = "d";
 			// With the Small tier hidden, its unit and interval are left unset.

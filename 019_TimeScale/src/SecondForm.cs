@@ -172,10 +172,10 @@ namespace TimeScale
     {
       // 日単位の大区分と１２時間間隔の中区分
       axLanvoTorView4.ColumnHeaders.Clear();
-      axLanvoTorView4.TimeScale.Large.Unit = TivScaleUnit.tivUnitDay;
+      axLanvoTorView4.TimeScale.Large.Unit = TivScaleUnit.tivScaleUnitDay;
       axLanvoTorView4.TimeScale.Large.Interval = 1;
       axLanvoTorView4.TimeScale.Large.Format = "m/d";
-      axLanvoTorView4.TimeScale.Medium.Unit = TivScaleUnit.tivUnitHour;
+      axLanvoTorView4.TimeScale.Medium.Unit = TivScaleUnit.tivScaleUnitHour;
       // A 12-hour interval gives two medium divisions per day, labelled AM and PM.
       axLanvoTorView4.TimeScale.Medium.Interval = 12;
       axLanvoTorView4.TimeScale.Medium.Format = "AMPM";
@@ -187,48 +187,48 @@ namespace TimeScale
       // 分単位の中区分・小区分と補助目盛
       axLanvoTorView5.ColumnHeaders.Clear();
       axLanvoTorView5.TimeScale.Large.Hidden = true;
-      axLanvoTorView5.TimeScale.Medium.Unit = TivScaleUnit.tivUnitMinute;
+      axLanvoTorView5.TimeScale.Medium.Unit = TivScaleUnit.tivScaleUnitMinute;
       axLanvoTorView5.TimeScale.Medium.Interval = 15;
       axLanvoTorView5.TimeScale.Medium.Format = "HH:nn";
-      axLanvoTorView5.TimeScale.Small.Unit = TivScaleUnit.tivUnitMinute;
+      axLanvoTorView5.TimeScale.Small.Unit = TivScaleUnit.tivScaleUnitMinute;
       axLanvoTorView5.TimeScale.Small.Interval = 5;
       // Medium labels fall every 15 minutes and small divisions every 5, so there are 3 small
       // divisions per label, each split into 5 one-minute ticks.
-      axLanvoTorView5.TimeScale.Small.SubUnit = TivScaleUnit.tivUnitMinute;
+      axLanvoTorView5.TimeScale.Small.SubUnit = TivScaleUnit.tivScaleUnitMinute;
       axLanvoTorView5.TimeScale.Small.SubInterval = 1;
       axLanvoTorView5.TimeScale.WidthPerScale = 120;
       axLanvoTorView5.Items.Add(null, null);
 
       // 大区分の１目盛分を１画面内に表示
       axLanvoTorView6.ColumnHeaders.Clear();
-      axLanvoTorView6.TimeScale.Large.Unit = TivScaleUnit.tivUnitDay;
+      axLanvoTorView6.TimeScale.Large.Unit = TivScaleUnit.tivScaleUnitDay;
       axLanvoTorView6.TimeScale.Large.Interval = 1;
       axLanvoTorView6.TimeScale.Large.Format = "yyyy/m/d";
-      axLanvoTorView6.TimeScale.Medium.Unit = TivScaleUnit.tivUnitHour;
+      axLanvoTorView6.TimeScale.Medium.Unit = TivScaleUnit.tivScaleUnitHour;
       axLanvoTorView6.TimeScale.Medium.Interval = 1;
       axLanvoTorView6.TimeScale.Medium.Format = "HH";
-      axLanvoTorView6.TimeScale.Small.Unit = TivScaleUnit.tivUnitMinute;
+      axLanvoTorView6.TimeScale.Small.Unit = TivScaleUnit.tivScaleUnitMinute;
       // The small division matches the one-hour medium division, and the 15-minute sub-ticks split
       // each hour into 4.
       axLanvoTorView6.TimeScale.Small.Interval = 60;
-      axLanvoTorView6.TimeScale.Small.SubUnit = TivScaleUnit.tivUnitMinute;
+      axLanvoTorView6.TimeScale.Small.SubUnit = TivScaleUnit.tivScaleUnitMinute;
       axLanvoTorView6.TimeScale.Small.SubInterval = 15;
       // WidthPerScale is not set here, because one large division (one day) is fitted to the
       // view's width, as label5 describes.
-      axLanvoTorView6.TimeScale.WindowFit = TivWindowFit.tivWindowFitLarge;
+      axLanvoTorView6.TimeScale.WindowFit = TivWindowFit.tivWindowFitLargeScale;
       axLanvoTorView6.Items.Add(null, null);
 
       // 週単位の大区分と特別時間帯
       axLanvoTorView7.ViewTopTime = "2010/1/1";
       axLanvoTorView7.ColumnHeaders.Clear();
-      axLanvoTorView7.TimeScale.Large.Unit = TivScaleUnit.tivUnitWeek;
+      axLanvoTorView7.TimeScale.Large.Unit = TivScaleUnit.tivScaleUnitWeek;
       axLanvoTorView7.TimeScale.Large.Interval = 1;
       axLanvoTorView7.TimeScale.Large.Format = "yyyy年第ww週";
       axLanvoTorView7.TimeScale.Large.Fill.BackColor = RGB(120, 214, 128);
       axLanvoTorView7.TimeScale.Large.Color = RGB(0, 0, 0);
       ((stdole.Font)axLanvoTorView7.TimeScale.Large.Font).Size = 10;
       ((stdole.Font)axLanvoTorView7.TimeScale.Large.Font).Italic = true;
-      axLanvoTorView7.TimeScale.Medium.Unit = TivScaleUnit.tivUnitDay;
+      axLanvoTorView7.TimeScale.Medium.Unit = TivScaleUnit.tivScaleUnitDay;
       axLanvoTorView7.TimeScale.Medium.Interval = 1;
       axLanvoTorView7.TimeScale.Medium.Format = "aaa";
       axLanvoTorView7.TimeScale.Medium.Fill.BackColor = RGB(120, 214, 128);
@@ -242,13 +242,13 @@ namespace TimeScale
 
       SpecialTimeSet specialTimeSet = axLanvoTorView7.SpecialTimeSets.Add(null, null);
       SpecialTime specialTime = specialTimeSet.SpecialTimes.Add(null, null);
-      specialTime.Pattern = TivSpecialTime.tivSpecialTimeDayOfWeek;
+      specialTime.Pattern = TivSpecialTime.tivSpecialTimeWeekly;
       specialTime.Target = TivDayOfWeek.tivSunday;
       specialTime.Start = "0:00";
       specialTime.Finish = "0:00";
       specialTime.Fill.BackColor = RGB(241, 91, 233);
       specialTime = specialTimeSet.SpecialTimes.Add(null, null);
-      specialTime.Pattern = TivSpecialTime.tivSpecialTimeDayOfWeek;
+      specialTime.Pattern = TivSpecialTime.tivSpecialTimeWeekly;
       specialTime.Target = TivDayOfWeek.tivSaturday;
       specialTime.Start = "0:00";
       specialTime.Finish = "0:00";

@@ -1,0 +1,938 @@
+using System;
+using System.Collections;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace GarleVia
+{
+    [ComImport]
+    [Guid("304FF22D-1C3C-5B2F-A0D1-318257CCC40F")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IReturnBoolean
+    {
+        [DispId(0)]
+        bool Value { get; set; }
+    }
+
+    [ComImport]
+    [Guid("304FF22D-1C3C-5B2F-A0D1-318257CCC40F")]
+    public interface ReturnBoolean : IReturnBoolean
+    {
+    }
+
+    [ComImport]
+    [Guid("7A7F47AE-1D22-5AD5-8B0E-AAA3A38BA434")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IReturnVariant
+    {
+        [DispId(0)]
+        object Value { get; set; }
+    }
+
+    [ComImport]
+    [Guid("7A7F47AE-1D22-5AD5-8B0E-AAA3A38BA434")]
+    public interface ReturnVariant : IReturnVariant
+    {
+    }
+
+    [ComImport]
+    [Guid("1371DC68-97B4-55E6-BF27-C7AE49ACE4DD")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IReturnLong
+    {
+        [DispId(0)]
+        int Value { get; set; }
+    }
+
+    [ComImport]
+    [Guid("1371DC68-97B4-55E6-BF27-C7AE49ACE4DD")]
+    public interface ReturnLong : IReturnLong
+    {
+    }
+
+    [ComImport]
+    [Guid("9800D80C-9A11-53B5-9379-D008B2921A0F")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IReturnInteger
+    {
+        [DispId(0)]
+        short Value { get; set; }
+    }
+
+    [ComImport]
+    [Guid("9800D80C-9A11-53B5-9379-D008B2921A0F")]
+    public interface ReturnInteger : IReturnInteger
+    {
+    }
+
+    [ComImport]
+    [Guid("64996D20-3550-5BE5-AAB8-5B2E772E83BC")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IReturnDate
+    {
+        [DispId(0)]
+        DateTime Value { get; set; }
+    }
+
+    [ComImport]
+    [Guid("64996D20-3550-5BE5-AAB8-5B2E772E83BC")]
+    public interface ReturnDate : IReturnDate
+    {
+    }
+
+    [ComImport]
+    [Guid("C01D7516-2AC7-5ADD-AE20-06529E68234C")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IReturnString
+    {
+        [DispId(0)]
+        string Value { get; set; }
+    }
+
+    [ComImport]
+    [Guid("C01D7516-2AC7-5ADD-AE20-06529E68234C")]
+    public interface ReturnString : IReturnString
+    {
+    }
+
+    public partial interface _DLanvoTorView
+    {
+        [DispId(93)]
+        object ViewTopTime { get; set; }
+
+        [DispId(94)]
+        Items Items { get; }
+
+        [DispId(95)]
+        ColumnHeaders ColumnHeaders { get; }
+
+        [DispId(96)]
+        TimeScale TimeScale { get; }
+
+        [DispId(97)]
+        bool AllowPieceAdd { get; set; }
+    }
+
+    [ComImport]
+    [Guid("0555558C-7D5F-11D2-A1C7-006008E3229E")]
+    public interface LanvoTorView : _DLanvoTorView,_DLanvoTorViewEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("0581C984-D07B-4329-B108-DB196BE3B1E1")]
+    public interface Balloon : IBalloon
+    {
+    }
+
+    public partial interface IBalloons
+    {
+        [DispId(1)]
+        int Count { get; }
+    }
+
+    [ComImport]
+    [Guid("DE398C7D-EBCF-4B78-B0E6-72035925C693")]
+    public interface Balloons : IBalloons
+    {
+    }
+
+    [ComImport]
+    [Guid("F086247F-8CCE-4469-BFCB-51D05EB93E83")]
+    public interface Caption : ICaption
+    {
+    }
+
+    public partial interface ICell
+    {
+        [DispId(0)]
+        object Value { get; set; }
+
+        [DispId(12)]
+        int Index { get; }
+    }
+
+    [ComImport]
+    [Guid("05555583-7D5F-11D2-A1C7-006008E3229E")]
+    public interface Cell : ICell
+    {
+    }
+
+    public partial interface ICells
+    {
+        [DispId(1)]
+        int Count { get; }
+    }
+
+    [ComImport]
+    [Guid("05555584-7D5F-11D2-A1C7-006008E3229E")]
+    public interface Cells : ICells
+    {
+    }
+
+    public partial interface IColumnHeader
+    {
+        [DispId(16)]
+        string Text { get; set; }
+
+        [DispId(17)]
+        float Width { get; set; }
+    }
+
+    [ComImport]
+    [Guid("05555578-7D5F-11D2-A1C7-006008E3229E")]
+    public interface ColumnHeader : IColumnHeader
+    {
+    }
+
+    public partial interface IColumnHeaders
+    {
+        [DispId(1)]
+        int Count { get; }
+    }
+
+    [ComImport]
+    [Guid("05555579-7D5F-11D2-A1C7-006008E3229E")]
+    public interface ColumnHeaders : IColumnHeaders
+    {
+    }
+
+    [ComImport]
+    [Guid("4CFE6E93-5920-11D3-A3DA-006008E3229E")]
+    public interface DragTip : IDragTip
+    {
+    }
+
+    [ComImport]
+    [Guid("82DDFDD1-8B7F-45F9-9571-195A52813B26")]
+    public interface HittingPieces : IHittingPieces
+    {
+    }
+
+    [ComImport]
+    [Guid("E5000CC1-CAB5-11D4-884F-006008E3229E")]
+    public interface ImageLists : IImageLists
+    {
+    }
+
+    [ComImport]
+    [Guid("E5000CC6-CAB5-11D4-884F-006008E3229E")]
+    public interface Images : IImages
+    {
+    }
+
+    public partial interface IItem
+    {
+        [DispId(9)]
+        int Index { get; }
+
+        [DispId(10)]
+        Cells Cells { get; }
+
+        [DispId(11)]
+        Pieces Pieces { get; }
+    }
+
+    [ComImport]
+    [Guid("05555586-7D5F-11D2-A1C7-006008E3229E")]
+    public interface Item : IItem
+    {
+    }
+
+    public partial interface IItems
+    {
+        [DispId(1)]
+        int Count { get; }
+    }
+
+    [ComImport]
+    [Guid("05555587-7D5F-11D2-A1C7-006008E3229E")]
+    public interface Items : IItems
+    {
+    }
+
+    [ComImport]
+    [Guid("0108602A-0C0A-4981-A7A2-A0F6D0A95F1D")]
+    public interface JoinRelatedLines : IJoinRelatedLines
+    {
+    }
+
+    public partial interface ILetterScale
+    {
+        [DispId(11)]
+        TivScaleUnit Unit { get; set; }
+
+        [DispId(12)]
+        int Interval { get; set; }
+
+        [DispId(13)]
+        string Format { get; set; }
+    }
+
+    [ComImport]
+    [Guid("0555556C-7D5F-11D2-A1C7-006008E3229E")]
+    public interface LetterScale : ILetterScale
+    {
+    }
+
+    [ComImport]
+    [Guid("C160977F-3F33-482B-9E95-6FCF659BCD71")]
+    public interface MarkShape : IMarkShape
+    {
+    }
+
+    public partial interface IPiece
+    {
+        [DispId(22)]
+        object Start { get; set; }
+
+        [DispId(23)]
+        object Finish { get; set; }
+
+        [DispId(24)]
+        int Index { get; }
+
+        [DispId(25)]
+        Progresses Progresses { get; }
+
+        [DispId(26)]
+        PieceCaptions Captions { get; }
+
+        [DispId(27)]
+        BarShape BarShape { get; }
+
+        [DispId(28)]
+        PointShape StartShape { get; }
+
+        [DispId(29)]
+        PointShape FinishShape { get; }
+    }
+
+    [ComImport]
+    [Guid("05555580-7D5F-11D2-A1C7-006008E3229E")]
+    public interface Piece : IPiece
+    {
+    }
+
+    public partial interface IPieceCaption
+    {
+        [DispId(10)]
+        TivPieceCaptionPosition Position { get; set; }
+
+        [DispId(11)]
+        TivPieceCaptionType Type { get; set; }
+    }
+
+    [ComImport]
+    [Guid("0555557C-7D5F-11D2-A1C7-006008E3229E")]
+    public interface PieceCaption : IPieceCaption
+    {
+    }
+
+    public partial interface IPieceCaptions
+    {
+        [DispId(1)]
+        int Count { get; }
+    }
+
+    [ComImport]
+    [Guid("0555557D-7D5F-11D2-A1C7-006008E3229E")]
+    public interface PieceCaptions : IPieceCaptions
+    {
+    }
+
+    public partial interface IPieces
+    {
+        [DispId(1)]
+        int Count { get; }
+
+        [DispId(12)]
+        string Format { get; set; }
+    }
+
+    [ComImport]
+    [Guid("05555581-7D5F-11D2-A1C7-006008E3229E")]
+    public interface Pieces : IPieces
+    {
+    }
+
+    [ComImport]
+    [Guid("7EE08A27-D0E1-4E2A-8C7D-9DFE256ED094")]
+    public interface Point : IPoint
+    {
+    }
+
+    public partial interface IPointShape
+    {
+        [DispId(6)]
+        TivPointShape Shape { get; set; }
+    }
+
+    [ComImport]
+    [Guid("0555557F-7D5F-11D2-A1C7-006008E3229E")]
+    public interface PointShape : IPointShape
+    {
+    }
+
+    public partial interface IProgress
+    {
+        [DispId(12)]
+        object PercentFrom { get; set; }
+
+        [DispId(13)]
+        object PercentTo { get; set; }
+
+        [DispId(14)]
+        TivBarShape Shape { get; set; }
+
+        [DispId(15)]
+        LineFormat Line { get; }
+
+        [DispId(16)]
+        FillFormat Fill { get; }
+    }
+
+    [ComImport]
+    [Guid("0555557A-7D5F-11D2-A1C7-006008E3229E")]
+    public interface Progress : IProgress
+    {
+    }
+
+    [ComImport]
+    [Guid("5FC2DDAF-E442-4BBE-A0C7-F1510590466B")]
+    public interface ProgressLine : IProgressLine
+    {
+    }
+
+    [ComImport]
+    [Guid("A279BABF-0EC7-592B-ABBD-A4CB21B7A128")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ISCDataObject
+    {
+        [DispId(1)]
+        void Clear();
+
+        [DispId(2)]
+        object GetData(TivClipboardFormat Format);
+
+        [DispId(3)]
+        bool GetFormat(TivClipboardFormat Format);
+
+        [DispId(4)]
+        void SetData([In, Optional, MarshalAs(UnmanagedType.Struct)] object Value, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Format);
+    }
+
+    [ComImport]
+    [Guid("A279BABF-0EC7-592B-ABBD-A4CB21B7A128")]
+    public interface DataObject : ISCDataObject
+    {
+    }
+
+    [ComImport]
+    [Guid("2F0E299B-D952-5E25-B222-4C39C6E365EA")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [DefaultMember("Item")]
+    public interface IProgressLines : IEnumerable
+    {
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+
+        [DispId(2)]
+        ProgressLine Add([In, Optional, MarshalAs(UnmanagedType.Struct)] object Index, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Key);
+
+        [DispId(0)]
+        ProgressLine Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+        [DispId(4)]
+        void Remove([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+        [DispId(5)]
+        void Clear();
+    }
+
+    [ComImport]
+    [Guid("2F0E299B-D952-5E25-B222-4C39C6E365EA")]
+    public interface ProgressLines : IProgressLines
+    {
+    }
+
+    [ComImport]
+    [Guid("691AC915-7216-5CF6-AA5A-8B9003C9A08B")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IProgressPoint
+    {
+        [DispId(4)]
+        bool IsVisible();
+    }
+
+    [ComImport]
+    [Guid("691AC915-7216-5CF6-AA5A-8B9003C9A08B")]
+    public interface ProgressPoint : IProgressPoint
+    {
+    }
+
+    [ComImport]
+    [Guid("EF4C85D5-D428-5898-B6FA-99DE360E59D2")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [DefaultMember("Item")]
+    public interface IProgressPoints : IEnumerable
+    {
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+
+        [DispId(2)]
+        ProgressPoint Add([In, Optional, MarshalAs(UnmanagedType.Struct)] object Index, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Key);
+
+        [DispId(0)]
+        ProgressPoint Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+        [DispId(4)]
+        void Remove([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+        [DispId(5)]
+        void Clear();
+
+        [DispId(6)]
+        ProgressPoint Find(Piece Piece, int ProgressIndex, [In, Optional, MarshalAs(UnmanagedType.Struct)] object StartIndex);
+    }
+
+    [ComImport]
+    [Guid("EF4C85D5-D428-5898-B6FA-99DE360E59D2")]
+    public interface ProgressPoints : IProgressPoints
+    {
+    }
+
+    [ComImport]
+    [Guid("981684CB-1651-5EA6-A0BB-E8105037DA23")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [DefaultMember("Item")]
+    public interface IProgresses : IEnumerable
+    {
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+
+        [DispId(2)]
+        Progress Add([In, Optional, MarshalAs(UnmanagedType.Struct)] object Index, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Key);
+
+        [DispId(0)]
+        Progress Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+        [DispId(4)]
+        void Remove([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+        [DispId(5)]
+        void Clear();
+
+        [DispId(1)]
+        int Count { get; }
+    }
+
+    [ComImport]
+    [Guid("981684CB-1651-5EA6-A0BB-E8105037DA23")]
+    public interface Progresses : IProgresses
+    {
+    }
+
+    [ComImport]
+    [Guid("0A933C7B-B651-5850-9230-2739F0EA80A9")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IRelatedLine
+    {
+        [DispId(3)]
+        void Connect(Piece pieceTarget);
+
+        [DispId(12)]
+        void Disconnect();
+
+        [DispId(13)]
+        bool IsConnected();
+
+        [DispId(14)]
+        bool IsVisible();
+    }
+
+    [ComImport]
+    [Guid("0A933C7B-B651-5850-9230-2739F0EA80A9")]
+    public interface RelatedLine : IRelatedLine
+    {
+    }
+
+    [ComImport]
+    [Guid("686B2748-9EEE-5144-A821-32A638A6DD25")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [DefaultMember("Item")]
+    public interface IRelatedLines : IEnumerable
+    {
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+
+        [DispId(2)]
+        RelatedLine Add([In, Optional, MarshalAs(UnmanagedType.Struct)] object Index, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Key);
+
+        [DispId(0)]
+        RelatedLine Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+        [DispId(4)]
+        void Remove([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+        [DispId(5)]
+        void Clear();
+
+        [DispId(6)]
+        RelatedLine Find(Piece Piece, [In, Optional, MarshalAs(UnmanagedType.Struct)] object StartIndex);
+    }
+
+    [ComImport]
+    [Guid("686B2748-9EEE-5144-A821-32A638A6DD25")]
+    public interface RelatedLines : IRelatedLines
+    {
+    }
+
+    [ComImport]
+    [Guid("09C7F4AC-A082-5117-9655-978346C1DEDB")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [DefaultMember("Item")]
+    public interface ISelectedPieces : IEnumerable
+    {
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+
+        [DispId(0)]
+        Piece Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+    }
+
+    [ComImport]
+    [Guid("09C7F4AC-A082-5117-9655-978346C1DEDB")]
+    public interface SelectedPieces : ISelectedPieces
+    {
+    }
+
+    [ComImport]
+    [Guid("CB1680C3-8DF9-5E2B-8D0D-73C3BBAC6556")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [DefaultMember("Item")]
+    public interface ISpecialTimeSets : IEnumerable
+    {
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+
+        [DispId(2)]
+        SpecialTimeSet Add([In, Optional, MarshalAs(UnmanagedType.Struct)] object Index, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Key);
+
+        [DispId(0)]
+        SpecialTimeSet Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+        [DispId(4)]
+        void Remove([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+        [DispId(5)]
+        void Clear();
+    }
+
+    [ComImport]
+    [Guid("CB1680C3-8DF9-5E2B-8D0D-73C3BBAC6556")]
+    public interface SpecialTimeSets : ISpecialTimeSets
+    {
+    }
+
+    [ComImport]
+    [Guid("D2BAD127-4994-5D46-A822-E1EB9EC73AAC")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [DefaultMember("Item")]
+    public interface ISpecialTimes : IEnumerable
+    {
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+
+        [DispId(2)]
+        SpecialTime Add([In, Optional, MarshalAs(UnmanagedType.Struct)] object Index, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Key);
+
+        [DispId(0)]
+        SpecialTime Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+        [DispId(4)]
+        void Remove([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+        [DispId(5)]
+        void Clear();
+    }
+
+    [ComImport]
+    [Guid("D2BAD127-4994-5D46-A822-E1EB9EC73AAC")]
+    public interface SpecialTimes : ISpecialTimes
+    {
+    }
+
+    [ComImport]
+    [Guid("BB6EA525-4690-5B2C-AC69-92D5F5D6C6EA")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ITimeScale
+    {
+        [DispId(11)]
+        void SetRange([In, MarshalAs(UnmanagedType.Struct)] object Start, [In, MarshalAs(UnmanagedType.Struct)] object Finish);
+
+        [DispId(13)]
+        void DayOfWeekColor(TivDayOfWeek DayOfWeek, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Color);
+
+        [DispId(1)]
+        LetterScale Large { get; }
+
+        [DispId(2)]
+        LetterScale Medium { get; }
+
+        [DispId(3)]
+        LineScale Small { get; }
+
+        [DispId(4)]
+        float WidthPerScale { get; set; }
+    }
+
+    [ComImport]
+    [Guid("BB6EA525-4690-5B2C-AC69-92D5F5D6C6EA")]
+    public interface TimeScale : ITimeScale
+    {
+    }
+
+    [ComImport]
+    [Guid("D51C4554-198E-5D90-B433-AAD61FDA98D5")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [DefaultMember("Item")]
+    public interface ITrackerHandles : IEnumerable
+    {
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        new IEnumerator GetEnumerator();
+
+        [DispId(0)]
+        TrackerHandle Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+    }
+
+    [ComImport]
+    [Guid("D51C4554-198E-5D90-B433-AAD61FDA98D5")]
+    public interface TrackerHandles : ITrackerHandles
+    {
+    }
+
+    [ComImport]
+    [Guid("6DB82FBB-EEEE-5F0A-BBBE-F24791ACC2C5")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IHitTestResult
+    {
+    }
+
+    [ComImport]
+    [Guid("6DB82FBB-EEEE-5F0A-BBBE-F24791ACC2C5")]
+    public interface HitTestResult : IHitTestResult
+    {
+    }
+
+    [ComImport]
+    [Guid("7EB16BAD-760C-54B9-8E52-BE80D25443D6")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IPrintInfo
+    {
+    }
+
+    [ComImport]
+    [Guid("7EB16BAD-760C-54B9-8E52-BE80D25443D6")]
+    [CoClass(typeof(PrintInfoClass))]
+    public interface PrintInfo : IPrintInfo
+    {
+    }
+
+    [ComImport]
+    [Guid("BCB66515-032F-5A53-B1D7-754F1B0E74E0")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IOutputInfo
+    {
+    }
+
+    [ComImport]
+    [Guid("BCB66515-032F-5A53-B1D7-754F1B0E74E0")]
+    public interface OutputInfo : IOutputInfo
+    {
+    }
+
+    [ComImport]
+    [Guid("49846B88-D776-5564-9152-EC1E6FD7D3DA")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IPrintDialogInfo
+    {
+    }
+
+    [ComImport]
+    [Guid("49846B88-D776-5564-9152-EC1E6FD7D3DA")]
+    public interface PrintDialogInfo : IPrintDialogInfo
+    {
+    }
+
+    [ComImport]
+    [Guid("892D0EA3-DC3E-546C-B416-0C953C4E90F1")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IImage
+    {
+    }
+
+    [ComImport]
+    [Guid("892D0EA3-DC3E-546C-B416-0C953C4E90F1")]
+    public interface Image : IImage
+    {
+    }
+
+    [ComImport]
+    [Guid("66B456B3-536C-5BD6-9CC6-91DDFDF869C6")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IImageList
+    {
+    }
+
+    [ComImport]
+    [Guid("66B456B3-536C-5BD6-9CC6-91DDFDF869C6")]
+    public interface ImageList : IImageList
+    {
+    }
+
+    [ComImport]
+    [Guid("A0C749C2-1D82-5A41-BD2E-2ABDBD852B47")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ISpecialTime
+    {
+    }
+
+    [ComImport]
+    [Guid("A0C749C2-1D82-5A41-BD2E-2ABDBD852B47")]
+    public interface SpecialTime : ISpecialTime
+    {
+    }
+
+    [ComImport]
+    [Guid("62C5ECB1-4721-5FD4-9CE9-57DBAE5E15BE")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ISpecialTimeSet
+    {
+    }
+
+    [ComImport]
+    [Guid("62C5ECB1-4721-5FD4-9CE9-57DBAE5E15BE")]
+    public interface SpecialTimeSet : ISpecialTimeSet
+    {
+    }
+
+    [ComImport]
+    [Guid("5CEAB390-5506-5477-B6F5-9EA8740409B7")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ITrackerHandle
+    {
+    }
+
+    [ComImport]
+    [Guid("5CEAB390-5506-5477-B6F5-9EA8740409B7")]
+    public interface TrackerHandle : ITrackerHandle
+    {
+    }
+
+    [ComImport]
+    [Guid("C39ED1E8-A18D-5A6D-88C2-59DA21991F11")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ILineScale
+    {
+        [DispId(1)]
+        TivScaleUnit Unit { get; set; }
+
+        [DispId(2)]
+        int Interval { get; set; }
+
+        [DispId(3)]
+        TivScaleUnit SubUnit { get; set; }
+
+        [DispId(4)]
+        int SubInterval { get; set; }
+    }
+
+    [ComImport]
+    [Guid("C39ED1E8-A18D-5A6D-88C2-59DA21991F11")]
+    public interface LineScale : ILineScale
+    {
+    }
+
+    [ComImport]
+    [Guid("51A15133-19A3-5802-9800-3E3D6BE46439")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IBarShape
+    {
+        [DispId(1)]
+        TivBarShape Shape { get; set; }
+
+        [DispId(2)]
+        LineFormat Line { get; }
+
+        [DispId(3)]
+        FillFormat Fill { get; }
+    }
+
+    [ComImport]
+    [Guid("51A15133-19A3-5802-9800-3E3D6BE46439")]
+    public interface BarShape : IBarShape
+    {
+    }
+
+    [ComImport]
+    [Guid("59E9FBB7-60BE-5026-8AD9-27C1345AC9E3")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ILineFormat
+    {
+        [DispId(1)]
+        TivLineStyle Style { get; set; }
+
+        [DispId(2)]
+        uint Color { get; set; }
+    }
+
+    [ComImport]
+    [Guid("59E9FBB7-60BE-5026-8AD9-27C1345AC9E3")]
+    public interface LineFormat : ILineFormat
+    {
+    }
+
+    [ComImport]
+    [Guid("24832C85-D3FC-59C7-9BAD-57A49C9ED5CA")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IFillFormat
+    {
+        [DispId(1)]
+        TivFillPattern Pattern { get; set; }
+
+        [DispId(2)]
+        uint BackColor { get; set; }
+
+        [DispId(3)]
+        uint ForeColor { get; set; }
+
+        [DispId(4)]
+        TivBkMode BkMode { get; set; }
+    }
+
+    [ComImport]
+    [Guid("24832C85-D3FC-59C7-9BAD-57A49C9ED5CA")]
+    public interface FillFormat : IFillFormat
+    {
+    }
+
+    /// <summary>
+    /// The control's events as .NET events. It lists none of them: the control's class declares no
+    /// event members and the event provider implements them as plain add_ and remove_ methods, so
+    /// no member list can satisfy both. Handlers attach through the wrapper's events instead.
+    /// </summary>
+    [ComVisible(false)]
+    public interface _DLanvoTorViewEvents_Event
+    {
+    }
+}

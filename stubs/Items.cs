@@ -1,0 +1,212 @@
+// Stand-in for the native time-chart control (which cannot be had on Linux): rows, their cells
+// and the column headers. Every row holds one cell per column.
+using System;
+using System.Collections;
+
+namespace GarleVia
+{
+    public class ItemsImpl : CollectionImpl<ItemImpl>, Items
+    {
+        public ItemsImpl(LanvoTorViewImpl view) : base(view)
+        {
+        }
+
+        public Item Add(object Index, object Key)
+        {
+            return Insert(Index, Key, new ItemImpl(View));
+        }
+
+        public Item Item(object Index)
+        {
+            return Get(Index);
+        }
+
+        public void Remove(object Index)
+        {
+            RemoveAt(Index).Removed();
+        }
+
+        public void Clear()
+        {
+            foreach (ItemImpl item in List.ToArray()) Remove(1);
+        }
+
+        public Item AddFromTemplate(object ItemTemplateIndex, object Index, object Key)
+        {
+            throw new NotSupportedException("The stand-in has no item templates.");
+        }
+
+        public int Move(int OldIndex, int NewIndex, object Count)
+        {
+            throw new NotSupportedException("The stand-in does not move items.");
+        }
+    }
+
+    public class ItemImpl : ModelObject, Item
+    {
+        internal readonly CellsImpl CellList;
+        internal readonly PiecesImpl PieceList;
+
+        public ItemImpl(LanvoTorViewImpl view) : base(view)
+        {
+            CellList = new CellsImpl(view, this);
+            PieceList = new PiecesImpl(view, this);
+            for (int i = 0; i < view.Columns.Count; i++) CellList.List.Add(new CellImpl(view, this));
+        }
+
+        public int Index
+        {
+            get { return View.ItemList.IndexOf(this); }
+        }
+
+        public Cells Cells
+        {
+            get { return CellList; }
+        }
+
+        public Pieces Pieces
+        {
+            get { return PieceList; }
+        }
+
+        public HittingPieces GetPieceByTime(object Date)
+        {
+            throw new NotSupportedException("The stand-in does not look pieces up by time.");
+        }
+
+        /// <summary>A removed row takes its pieces with it.</summary>
+        internal void Removed()
+        {
+            foreach (PieceImpl piece in PieceList.List.ToArray()) PieceList.Remove(1);
+        }
+    }
+
+    public class CellsImpl : CollectionImpl<CellImpl>, Cells
+    {
+        internal readonly ItemImpl Owner;
+
+        public CellsImpl(LanvoTorViewImpl view, ItemImpl owner) : base(view)
+        {
+            Owner = owner;
+        }
+
+        public Cell Item(object Index)
+        {
+            return Get(Index);
+        }
+    }
+
+    public class CellImpl : ModelObject, Cell
+    {
+        internal readonly ItemImpl Owner;
+        private object value;
+
+        public CellImpl(LanvoTorViewImpl view, ItemImpl owner) : base(view)
+        {
+            Owner = owner;
+        }
+
+        public object Value
+        {
+            get { return value; }
+            set { this.value = value; Changed(); }
+        }
+
+        public int Index
+        {
+            get { return Owner.CellList.IndexOf(this); }
+        }
+
+        /// <summary>The text the cell shows for its value.</summary>
+        internal string Text
+        {
+            get { return value == null ? "" : Convert.ToString(value); }
+        }
+
+        public void Image(string ImageListKey, string ImageKey)
+        {
+            throw new NotSupportedException("The stand-in shows no cell images.");
+        }
+    }
+
+    public class ColumnHeadersImpl : CollectionImpl<ColumnHeaderImpl>, ColumnHeaders
+    {
+        public ColumnHeadersImpl(LanvoTorViewImpl view) : base(view)
+        {
+        }
+
+        /// <summary>A new column adds a cell at the same place to every row.</summary>
+        public ColumnHeader Add(object Index, object Key)
+        {
+            ColumnHeaderImpl column = Insert(Index, Key, new ColumnHeaderImpl(View));
+            int at = IndexOf(column) - 1;
+            foreach (ItemImpl item in View.ItemList.List) item.CellList.List.Insert(at, new CellImpl(View, item));
+            return column;
+        }
+
+        public ColumnHeader Item(object Index)
+        {
+            return Get(Index);
+        }
+
+        /// <summary>Removing a column removes its cell from every row.</summary>
+        public void Remove(object Index)
+        {
+            int at = IndexOf(Get(Index)) - 1;
+            RemoveAt(Index);
+            foreach (ItemImpl item in View.ItemList.List) item.CellList.List.RemoveAt(at);
+        }
+
+        public void Clear()
+        {
+            while (Count > 0) Remove(1);
+        }
+    }
+
+    public class ColumnHeaderImpl : ModelObject, ColumnHeader
+    {
+        private string text = "";
+        private float width = 50;
+
+        public ColumnHeaderImpl(LanvoTorViewImpl view) : base(view)
+        {
+        }
+
+        public string Text
+        {
+            get { return text; }
+            set { text = value ?? ""; Changed(); }
+        }
+
+        public float Width
+        {
+            get { return width; }
+            set { width = value; Changed(); }
+        }
+
+        public int Index
+        {
+            get { return View.Columns.IndexOf(this); }
+        }
+
+        public void let_Font(stdole.StdFont pVal)
+        {
+            throw new NotSupportedException("The stand-in takes no header font by let_Font.");
+        }
+
+        public void SetFontProperty(TivFontProperty Prop, object NewValue)
+        {
+            throw new NotSupportedException("The stand-in sets no header font properties.");
+        }
+
+        public object GetFontProperty(TivFontProperty Prop)
+        {
+            throw new NotSupportedException("The stand-in reads no header font properties.");
+        }
+
+        public void Image(string ImageListKey, string ImageKey)
+        {
+            throw new NotSupportedException("The stand-in shows no header images.");
+        }
+    }
+}

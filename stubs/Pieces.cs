@@ -1,0 +1,475 @@
+// Stand-in for the native time-chart control (which cannot be had on Linux): the bars (pieces) of
+// a row with their progress parts, captions and shapes.
+using System;
+using System.Collections;
+using System.Globalization;
+
+namespace GarleVia
+{
+    public class PiecesImpl : CollectionImpl<PieceImpl>, Pieces
+    {
+        internal readonly ItemImpl Owner;
+        private string format = "yyyy/m/d";
+
+        public PiecesImpl(LanvoTorViewImpl view, ItemImpl owner) : base(view)
+        {
+            Owner = owner;
+        }
+
+        public Piece Add(object Index, object Key)
+        {
+            return Insert(Index, Key, new PieceImpl(View, this));
+        }
+
+        public Piece Item(object Index)
+        {
+            return Get(Index);
+        }
+
+        public void Remove(object Index)
+        {
+            RemoveAt(Index);
+        }
+
+        public void Clear()
+        {
+            while (Count > 0) Remove(1);
+        }
+
+        public Piece AddFromTemplate(object PieceTemplateIndex, object Index, object Key)
+        {
+            throw new NotSupportedException("The stand-in has no piece templates.");
+        }
+
+        public int Move(int OldIndex, int NewIndex, object Count)
+        {
+            throw new NotSupportedException("The stand-in does not move pieces.");
+        }
+
+        /// <summary>The date format of the start and finish captions of this row's pieces.</summary>
+        public string Format
+        {
+            get { return format; }
+            set { format = value ?? ""; Changed(); }
+        }
+    }
+
+    public class PieceImpl : ModelObject, Piece
+    {
+        internal readonly PiecesImpl Owner;
+        private DateTime? start, finish;
+        internal readonly ProgressesImpl ProgressList;
+        internal readonly PieceCaptionsImpl CaptionList;
+        internal readonly BarShapeImpl Bar;
+        internal readonly PointShapeImpl StartPoint, FinishPoint;
+
+        public PieceImpl(LanvoTorViewImpl view, PiecesImpl owner) : base(view)
+        {
+            Owner = owner;
+            ProgressList = new ProgressesImpl(view, this);
+            CaptionList = new PieceCaptionsImpl(view, this);
+            Bar = new BarShapeImpl(view);
+            StartPoint = new PointShapeImpl(view);
+            FinishPoint = new PointShapeImpl(view);
+        }
+
+        /// <summary>Takes a DateTime, a date string or a ReturnDate; reads back a boxed DateTime.</summary>
+        public object Start
+        {
+            get { return start.HasValue ? (object)start.Value : null; }
+            set { start = Values.ToDate(value); Changed(); }
+        }
+
+        /// <summary>A piece given only a start finishes where it starts.</summary>
+        public object Finish
+        {
+            get { return finish.HasValue ? (object)finish.Value : Start; }
+            set { finish = Values.ToDate(value); Changed(); }
+        }
+
+        internal DateTime StartTime
+        {
+            get { return start ?? finish ?? DateTime.MinValue; }
+        }
+
+        internal DateTime FinishTime
+        {
+            get { return finish ?? StartTime; }
+        }
+
+        /// <summary>True for a piece that has a start only (drawn as a point).</summary>
+        internal bool StartOnly
+        {
+            get { return !finish.HasValue; }
+        }
+
+        public int Index
+        {
+            get { return Owner.IndexOf(this); }
+        }
+
+        internal ItemImpl Row
+        {
+            get { return Owner.Owner; }
+        }
+
+        public Progresses Progresses
+        {
+            get { return ProgressList; }
+        }
+
+        public PieceCaptions Captions
+        {
+            get { return CaptionList; }
+        }
+
+        public BarShape BarShape
+        {
+            get { return Bar; }
+        }
+
+        public PointShape StartShape
+        {
+            get { return StartPoint; }
+        }
+
+        public PointShape FinishShape
+        {
+            get { return FinishPoint; }
+        }
+
+        /// <summary>The time at a fraction of the piece's span.</summary>
+        internal DateTime TimeAt(double fraction)
+        {
+            return StartTime.AddTicks((long)((FinishTime - StartTime).Ticks * fraction));
+        }
+
+        /// <summary>The fraction of the piece's span at a time.</summary>
+        internal double FractionAt(DateTime time)
+        {
+            long span = (FinishTime - StartTime).Ticks;
+            return span == 0 ? 0 : (double)(time - StartTime).Ticks / span;
+        }
+
+        public void DrawImage(int hdc, int Left, int Top, int Right, int Bottom)
+        {
+            throw new NotSupportedException("The stand-in draws no piece on a device context.");
+        }
+
+        public Piece StartStretchSelect(float X, float Y)
+        {
+            throw new NotSupportedException("The stand-in has no stretch select yet.");
+        }
+
+        public SpecialTimes GetSpecialTimes()
+        {
+            throw new NotSupportedException("The stand-in has no special times of a piece.");
+        }
+    }
+
+    public class ProgressesImpl : CollectionImpl<ProgressImpl>, Progresses
+    {
+        internal readonly PieceImpl Owner;
+
+        public ProgressesImpl(LanvoTorViewImpl view, PieceImpl owner) : base(view)
+        {
+            Owner = owner;
+        }
+
+        public Progress Add(object Index, object Key)
+        {
+            return Insert(Index, Key, new ProgressImpl(View, Owner));
+        }
+
+        public Progress Item(object Index)
+        {
+            return Get(Index);
+        }
+
+        public void Remove(object Index)
+        {
+            RemoveAt(Index);
+        }
+
+        public void Clear()
+        {
+            RemoveAll();
+        }
+    }
+
+    /// <summary>
+    /// A marked part of a piece. PercentFrom and PercentTo are fractions of the piece's span (0.6
+    /// is 60 %); a date given instead is turned into the fraction of the span it falls at.
+    /// </summary>
+    public class ProgressImpl : ModelObject, Progress
+    {
+        internal readonly PieceImpl Owner;
+        internal double From, To;
+        private TivBarShape shape = TivBarShape.tivBarShapeCenterRectangle;
+        internal readonly LineFormatImpl LineFormat;
+        internal readonly FillFormatImpl FillFormat;
+
+        public ProgressImpl(LanvoTorViewImpl view, PieceImpl owner) : base(view)
+        {
+            Owner = owner;
+            LineFormat = new LineFormatImpl(view, TivLineStyle.tivLineNull, 0);
+            FillFormat = new FillFormatImpl(view, 0x800000, TivFillPattern.tivPatternNull);
+        }
+
+        public object PercentFrom
+        {
+            get { return From; }
+            set { From = Percent(value); Changed(); }
+        }
+
+        public object PercentTo
+        {
+            get { return To; }
+            set { To = Percent(value); Changed(); }
+        }
+
+        private double Percent(object value)
+        {
+            if (value is string)
+            {
+                double number;
+                if (double.TryParse((string)value, NumberStyles.Float, CultureInfo.InvariantCulture, out number)) return number;
+                return Owner.FractionAt(Values.ParseDate((string)value));
+            }
+            if (value is DateTime || value is ReturnDate) return Owner.FractionAt(Values.ToDate(value));
+            return Values.ToDouble(value);
+        }
+
+        public TivBarShape Shape
+        {
+            get { return shape; }
+            set { shape = value; Changed(); }
+        }
+
+        public LineFormat Line
+        {
+            get { return LineFormat; }
+        }
+
+        public FillFormat Fill
+        {
+            get { return FillFormat; }
+        }
+
+        public DateTime PercentToDateTime(object Value)
+        {
+            return Owner.TimeAt(Percent(Value));
+        }
+
+        public float DateTimeToPercent(object Value)
+        {
+            return (float)Owner.FractionAt(Values.ToDate(Value));
+        }
+    }
+
+    public class PieceCaptionsImpl : CollectionImpl<PieceCaptionImpl>, PieceCaptions
+    {
+        internal readonly PieceImpl Owner;
+
+        public PieceCaptionsImpl(LanvoTorViewImpl view, PieceImpl owner) : base(view)
+        {
+            Owner = owner;
+        }
+
+        public PieceCaption Add(object Index, object Key)
+        {
+            return Insert(Index, Key, new PieceCaptionImpl(View, Owner));
+        }
+
+        public PieceCaption Item(object Index)
+        {
+            return Get(Index);
+        }
+
+        public void Remove(object Index)
+        {
+            RemoveAt(Index);
+        }
+
+        public void Clear()
+        {
+            RemoveAll();
+        }
+    }
+
+    /// <summary>A text shown at a piece; its Type says whether the control computes the text.</summary>
+    public class PieceCaptionImpl : ModelObject, PieceCaption
+    {
+        internal readonly PieceImpl Owner;
+        private TivPieceCaptionPosition position = TivPieceCaptionPosition.tivPieceCenter;
+        private TivPieceCaptionType type = TivPieceCaptionType.tivPieceCaptionText;
+
+        public PieceCaptionImpl(LanvoTorViewImpl view, PieceImpl owner) : base(view)
+        {
+            Owner = owner;
+        }
+
+        public TivPieceCaptionPosition Position
+        {
+            get { return position; }
+            set { position = value; Changed(); }
+        }
+
+        public TivPieceCaptionType Type
+        {
+            get { return type; }
+            set { type = value; Changed(); }
+        }
+
+        /// <summary>The text the caption shows.</summary>
+        internal string Shown
+        {
+            get
+            {
+                string format = Owner.Owner.Format;
+                switch (type)
+                {
+                    case TivPieceCaptionType.tivPieceCaptionStart: return Values.Format(Owner.StartTime, format);
+                    case TivPieceCaptionType.tivPieceCaptionFinish: return Values.Format(Owner.FinishTime, format);
+                    case TivPieceCaptionType.tivPieceCaptionProgress1From: return ProgressText(1, true, false);
+                    case TivPieceCaptionType.tivPieceCaptionProgress1To: return ProgressText(1, false, true);
+                    case TivPieceCaptionType.tivPieceCaptionProgress1FromTo: return ProgressText(1, true, true);
+                    case TivPieceCaptionType.tivPieceCaptionProgress2From: return ProgressText(2, true, false);
+                    case TivPieceCaptionType.tivPieceCaptionProgress2To: return ProgressText(2, false, true);
+                    case TivPieceCaptionType.tivPieceCaptionProgress2FromTo: return ProgressText(2, true, true);
+                    case TivPieceCaptionType.tivPieceCaptionProgress3From: return ProgressText(3, true, false);
+                    case TivPieceCaptionType.tivPieceCaptionProgress3To: return ProgressText(3, false, true);
+                    case TivPieceCaptionType.tivPieceCaptionProgress3FromTo: return ProgressText(3, true, true);
+                    case TivPieceCaptionType.tivPieceCaptionKey: return Owner.Owner.KeyOf(Owner);
+                    case TivPieceCaptionType.tivPieceCaptionStartAndFinish: return Values.Format(Owner.StartTime, format) + "-" + Values.Format(Owner.FinishTime, format);
+                    default: return "";
+                }
+            }
+        }
+
+        private string ProgressText(int index, bool from, bool to)
+        {
+            if (Owner.ProgressList.Count < index) return "";
+            ProgressImpl progress = Owner.ProgressList.List[index - 1];
+            string f = Math.Round(progress.From * 100) + "%", t = Math.Round(progress.To * 100) + "%";
+            return from && to ? f + "-" + t : from ? f : t;
+        }
+
+        public void Image(string ImageListKey, string ImageKey)
+        {
+            throw new NotSupportedException("The stand-in shows no caption images.");
+        }
+    }
+
+    public class BarShapeImpl : ModelObject, BarShape
+    {
+        private TivBarShape shape = TivBarShape.tivBarShapeRectangle;
+        internal readonly LineFormatImpl LineFormat;
+        internal readonly FillFormatImpl FillFormat;
+
+        public BarShapeImpl(LanvoTorViewImpl view) : base(view)
+        {
+            LineFormat = new LineFormatImpl(view, TivLineStyle.tivLineSolid, 0);
+            FillFormat = new FillFormatImpl(view, 0xE0B080, TivFillPattern.tivPatternNull);
+        }
+
+        public TivBarShape Shape
+        {
+            get { return shape; }
+            set { shape = value; Changed(); }
+        }
+
+        public LineFormat Line
+        {
+            get { return LineFormat; }
+        }
+
+        public FillFormat Fill
+        {
+            get { return FillFormat; }
+        }
+    }
+
+    public class PointShapeImpl : ModelObject, PointShape
+    {
+        private TivPointShape shape = TivPointShape.tivPointShapeNull;
+
+        public PointShapeImpl(LanvoTorViewImpl view) : base(view)
+        {
+        }
+
+        public TivPointShape Shape
+        {
+            get { return shape; }
+            set { shape = value; Changed(); }
+        }
+
+        public void Image(string ImageListKey, string ImageKey)
+        {
+            throw new NotSupportedException("The stand-in shows no point images.");
+        }
+    }
+
+    public class LineFormatImpl : ModelObject, LineFormat
+    {
+        private TivLineStyle style;
+        private uint color;
+
+        public LineFormatImpl(LanvoTorViewImpl view, TivLineStyle style, uint color) : base(view)
+        {
+            this.style = style;
+            this.color = color;
+        }
+
+        public TivLineStyle Style
+        {
+            get { return style; }
+            set { style = value; Changed(); }
+        }
+
+        public uint Color
+        {
+            get { return color; }
+            set { color = value; Changed(); }
+        }
+    }
+
+    /// <summary>BackColor fills the area; Pattern is a hatch drawn in ForeColor over it, or alone
+    /// when BkMode is transparent.</summary>
+    public class FillFormatImpl : ModelObject, FillFormat
+    {
+        private TivFillPattern pattern;
+        private uint backColor, foreColor;
+        private TivBkMode bkMode = TivBkMode.tivOpaque;
+
+        public FillFormatImpl(LanvoTorViewImpl view, uint backColor, TivFillPattern pattern) : base(view)
+        {
+            this.backColor = backColor;
+            this.pattern = pattern;
+        }
+
+        public TivFillPattern Pattern
+        {
+            get { return pattern; }
+            set { pattern = value; Changed(); }
+        }
+
+        public uint BackColor
+        {
+            get { return backColor; }
+            set { backColor = value; Changed(); }
+        }
+
+        public uint ForeColor
+        {
+            get { return foreColor; }
+            set { foreColor = value; Changed(); }
+        }
+
+        public TivBkMode BkMode
+        {
+            get { return bkMode; }
+            set { bkMode = value; Changed(); }
+        }
+    }
+}

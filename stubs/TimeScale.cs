@@ -1,0 +1,237 @@
+// Stand-in for the native time-chart control (which cannot be had on Linux): the time scale, its
+// three tiers, and the mapping between times and distances along the chart.
+using System;
+
+namespace GarleVia
+{
+    /// <summary>
+    /// The scale above the piece pane: Large and Medium tiers show labels, the Small tier shows
+    /// lines. One Small step (Unit times Interval) is WidthPerScale pixels wide.
+    /// </summary>
+    public class TimeScaleImpl : ModelObject, TimeScale
+    {
+        internal readonly LetterScaleImpl LargeTier, MediumTier;
+        internal readonly LineScaleImpl SmallTier;
+        private float widthPerScale = 20;
+
+        public TimeScaleImpl(LanvoTorViewImpl view) : base(view)
+        {
+            LargeTier = new LetterScaleImpl(view, TivScaleUnit.tivScaleUnitDay, 1, "yyyy/m/d(aaa)");
+            MediumTier = new LetterScaleImpl(view, TivScaleUnit.tivScaleUnitHour, 1, "h");
+            SmallTier = new LineScaleImpl(view);
+        }
+
+        public LetterScale Large
+        {
+            get { return LargeTier; }
+        }
+
+        public LetterScale Medium
+        {
+            get { return MediumTier; }
+        }
+
+        public LineScale Small
+        {
+            get { return SmallTier; }
+        }
+
+        public float WidthPerScale
+        {
+            get { return widthPerScale; }
+            set { widthPerScale = value; Changed(); }
+        }
+
+        public void SetRange(object Start, object Finish)
+        {
+            throw new NotSupportedException("The stand-in sets no scale range.");
+        }
+
+        public void DayOfWeekColor(TivDayOfWeek DayOfWeek, object Color)
+        {
+            throw new NotSupportedException("The stand-in has no weekday colours yet.");
+        }
+
+        internal DayOfWeek FirstDay
+        {
+            get { return DayOfWeek.Sunday; }
+        }
+
+        /// <summary>Pixels from one time to another along the chart (negative when to is earlier).</summary>
+        internal double Distance(DateTime from, DateTime to)
+        {
+            return Steps(SmallTier.Unit, SmallTier.Interval, from, to) * widthPerScale;
+        }
+
+        /// <summary>The time lying a number of pixels after a time.</summary>
+        internal DateTime TimeAfter(DateTime from, double pixels)
+        {
+            return AddSteps(SmallTier.Unit, SmallTier.Interval, from, widthPerScale == 0 ? 0 : pixels / widthPerScale);
+        }
+
+        /// <summary>How many steps of Interval units lie between two times, with fractions.</summary>
+        internal static double Steps(TivScaleUnit unit, int interval, DateTime from, DateTime to)
+        {
+            if (interval <= 0) interval = 1;
+            if (unit == TivScaleUnit.tivScaleUnitMonth || unit == TivScaleUnit.tivScaleUnitYear)
+            {
+                double months = MonthPosition(to) - MonthPosition(from);
+                return months / (unit == TivScaleUnit.tivScaleUnitYear ? 12 : 1) / interval;
+            }
+            return (double)(to - from).Ticks / UnitTicks(unit) / interval;
+        }
+
+        internal static DateTime AddSteps(TivScaleUnit unit, int interval, DateTime from, double steps)
+        {
+            if (interval <= 0) interval = 1;
+            if (unit == TivScaleUnit.tivScaleUnitMonth || unit == TivScaleUnit.tivScaleUnitYear)
+            {
+                double months = MonthPosition(from) + steps * interval * (unit == TivScaleUnit.tivScaleUnitYear ? 12 : 1);
+                int whole = (int)Math.Floor(months);
+                DateTime monthStart = new DateTime(1, 1, 1).AddMonths(whole);
+                return monthStart.AddTicks((long)((monthStart.AddMonths(1) - monthStart).Ticks * (months - whole)));
+            }
+            return from.AddTicks((long)(steps * interval * UnitTicks(unit)));
+        }
+
+        /// <summary>Months since year 1, with the fraction of the month that has passed.</summary>
+        private static double MonthPosition(DateTime t)
+        {
+            DateTime monthStart = new DateTime(t.Year, t.Month, 1);
+            double fraction = (double)(t - monthStart).Ticks / (monthStart.AddMonths(1) - monthStart).Ticks;
+            return (t.Year - 1) * 12 + t.Month - 1 + fraction;
+        }
+
+        private static long UnitTicks(TivScaleUnit unit)
+        {
+            switch (unit)
+            {
+                case TivScaleUnit.tivScaleUnitMinute: return TimeSpan.TicksPerMinute;
+                case TivScaleUnit.tivScaleUnitHour: return TimeSpan.TicksPerHour;
+                case TivScaleUnit.tivScaleUnitWeek: return TimeSpan.TicksPerDay * 7;
+                default: return TimeSpan.TicksPerDay;
+            }
+        }
+
+        /// <summary>The last boundary of a tier at or before a time: tiers start at whole units,
+        /// weeks on the first day of the week, and multiples of Interval count from the calendar.</summary>
+        internal static DateTime Floor(DateTime t, TivScaleUnit unit, int interval, DayOfWeek firstDay)
+        {
+            if (interval <= 0) interval = 1;
+            switch (unit)
+            {
+                case TivScaleUnit.tivScaleUnitYear:
+                    return new DateTime(t.Year - (t.Year - 1) % interval, 1, 1);
+                case TivScaleUnit.tivScaleUnitMonth:
+                    return new DateTime(t.Year, t.Month - (t.Month - 1) % interval, 1);
+                case TivScaleUnit.tivScaleUnitWeek:
+                    DateTime week = t.Date.AddDays(-(((int)t.DayOfWeek - (int)firstDay + 7) % 7));
+                    return week.AddDays(-7 * ((int)((week - DateTime.MinValue).TotalDays / 7) % interval));
+                case TivScaleUnit.tivScaleUnitHour:
+                    return t.Date.AddHours(t.Hour - t.Hour % interval);
+                case TivScaleUnit.tivScaleUnitMinute:
+                    int minutes = (int)t.TimeOfDay.TotalMinutes;
+                    return t.Date.AddMinutes(minutes - minutes % interval);
+                default:
+                    return t.Date.AddDays(-((int)(t.Date - DateTime.MinValue).TotalDays % interval));
+            }
+        }
+
+        internal static DateTime Next(DateTime boundary, TivScaleUnit unit, int interval)
+        {
+            if (interval <= 0) interval = 1;
+            switch (unit)
+            {
+                case TivScaleUnit.tivScaleUnitYear: return boundary.AddYears(interval);
+                case TivScaleUnit.tivScaleUnitMonth: return boundary.AddMonths(interval);
+                default: return boundary.AddTicks(UnitTicks(unit) * interval);
+            }
+        }
+    }
+
+    /// <summary>A labelled tier (Large or Medium): a label per Unit times Interval.</summary>
+    public class LetterScaleImpl : ModelObject, LetterScale
+    {
+        private TivScaleUnit unit;
+        private int interval;
+        private string format;
+        internal float Height = 18;
+
+        public LetterScaleImpl(LanvoTorViewImpl view, TivScaleUnit unit, int interval, string format) : base(view)
+        {
+            this.unit = unit;
+            this.interval = interval;
+            this.format = format;
+        }
+
+        public TivScaleUnit Unit
+        {
+            get { return unit; }
+            set { unit = value; Changed(); }
+        }
+
+        public int Interval
+        {
+            get { return interval; }
+            set { interval = value; Changed(); }
+        }
+
+        public string Format
+        {
+            get { return format; }
+            set { format = value ?? ""; Changed(); }
+        }
+
+        public void let_Font(stdole.StdFont pVal)
+        {
+            throw new NotSupportedException("The stand-in takes no tier font by let_Font.");
+        }
+
+        public void SetFontProperty(TivFontProperty Prop, object NewValue)
+        {
+            throw new NotSupportedException("The stand-in sets no tier font properties.");
+        }
+
+        public object GetFontProperty(TivFontProperty Prop)
+        {
+            throw new NotSupportedException("The stand-in reads no tier font properties.");
+        }
+    }
+
+    /// <summary>The Small tier: a line per Unit times Interval, and sub-lines per SubUnit times
+    /// SubInterval (none when SubInterval is 0).</summary>
+    public class LineScaleImpl : ModelObject, LineScale
+    {
+        private TivScaleUnit unit = TivScaleUnit.tivScaleUnitHour, subUnit = TivScaleUnit.tivScaleUnitMinute;
+        private int interval = 1, subInterval;
+        internal float Height = 8;
+
+        public LineScaleImpl(LanvoTorViewImpl view) : base(view)
+        {
+        }
+
+        public TivScaleUnit Unit
+        {
+            get { return unit; }
+            set { unit = value; Changed(); }
+        }
+
+        public int Interval
+        {
+            get { return interval; }
+            set { interval = value; Changed(); }
+        }
+
+        public TivScaleUnit SubUnit
+        {
+            get { return subUnit; }
+            set { subUnit = value; Changed(); }
+        }
+
+        public int SubInterval
+        {
+            get { return subInterval; }
+            set { subInterval = value; Changed(); }
+        }
+    }
+}
