@@ -21,6 +21,13 @@ namespace GarleVia
         {
             if (View != null) View.Changed();
         }
+
+        /// <summary>Stores a property's new value and repaints.</summary>
+        protected void Set<T>(ref T field, T value)
+        {
+            field = value;
+            Changed();
+        }
     }
 
     /// <summary>

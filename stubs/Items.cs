@@ -46,11 +46,13 @@ namespace GarleVia
     {
         internal readonly CellsImpl CellList;
         internal readonly PiecesImpl PieceList;
+        internal readonly ItemPiecePaneImpl Pane;
 
         public ItemImpl(LanvoTorViewImpl view) : base(view)
         {
             CellList = new CellsImpl(view, this);
             PieceList = new PiecesImpl(view, this);
+            Pane = new ItemPiecePaneImpl(view);
             for (int i = 0; i < view.Columns.Count; i++) CellList.List.Add(new CellImpl(view, this));
         }
 
@@ -67,6 +69,12 @@ namespace GarleVia
         public Pieces Pieces
         {
             get { return PieceList; }
+        }
+
+        /// <summary>The row's own part of the piece pane: its background, border and special times.</summary>
+        public ItemPiecePane PiecePane
+        {
+            get { return Pane; }
         }
 
         public HittingPieces GetPieceByTime(object Date)
@@ -100,10 +108,59 @@ namespace GarleVia
     {
         internal readonly ItemImpl Owner;
         private object value;
+        private uint color = Values.SysWindowText;
+        private TivTextHorAlign horAlign = TivTextHorAlign.tivTextHorAlignLeft;
+        private TivImagePosition imagePosition = TivImagePosition.tivImagePositionLeft;
+        private short indentLevel;
+        internal readonly FillFormatImpl FillFormat;
+        internal readonly LineFormatImpl Bottom, Right;
+        internal string ImageList, ImageKey;
 
         public CellImpl(LanvoTorViewImpl view, ItemImpl owner) : base(view)
         {
             Owner = owner;
+            FillFormat = new FillFormatImpl(view, Values.SysWindow, TivFillPattern.tivPatternNull);
+            Bottom = new LineFormatImpl(view, TivLineStyle.tivLineSolid, Values.SysButtonFace);
+            Right = new LineFormatImpl(view, TivLineStyle.tivLineSolid, Values.SysButtonFace);
+        }
+
+        public uint Color
+        {
+            get { return color; }
+            set { Set(ref color, value); }
+        }
+
+        public FillFormat Fill
+        {
+            get { return FillFormat; }
+        }
+
+        public LineFormat BottomBorder
+        {
+            get { return Bottom; }
+        }
+
+        public LineFormat RightBorder
+        {
+            get { return Right; }
+        }
+
+        public TivTextHorAlign HorAlign
+        {
+            get { return horAlign; }
+            set { Set(ref horAlign, value); }
+        }
+
+        public TivImagePosition ImagePosition
+        {
+            get { return imagePosition; }
+            set { Set(ref imagePosition, value); }
+        }
+
+        public short IndentLevel
+        {
+            get { return indentLevel; }
+            set { Set(ref indentLevel, value); }
         }
 
         public object Value
@@ -123,9 +180,12 @@ namespace GarleVia
             get { return value == null ? "" : Convert.ToString(value); }
         }
 
+        /// <summary>Shows an image of an image list in the cell.</summary>
         public void Image(string ImageListKey, string ImageKey)
         {
-            throw new NotSupportedException("The stand-in shows no cell images.");
+            ImageList = ImageListKey;
+            this.ImageKey = ImageKey;
+            Changed();
         }
     }
 
@@ -167,9 +227,72 @@ namespace GarleVia
     {
         private string text = "";
         private float width = 50;
+        private uint color = Values.SysButtonText;
+        private TivTextHorAlign horAlign = TivTextHorAlign.tivTextHorAlignCenter;
+        private TivTextVerAlign verAlign = TivTextVerAlign.tivTextVerAlignCenter;
+        private bool wordWrap, hidden;
+        private stdole.StdFont font;
+        internal readonly FillFormatImpl FillFormat;
+        internal readonly LineFormatImpl Bottom, Right;
 
         public ColumnHeaderImpl(LanvoTorViewImpl view) : base(view)
         {
+            FillFormat = new FillFormatImpl(view, Values.SysButtonFace, TivFillPattern.tivPatternNull);
+            Bottom = new LineFormatImpl(view, TivLineStyle.tivLineSolid, Values.SysButtonShadow);
+            Right = new LineFormatImpl(view, TivLineStyle.tivLineSolid, Values.SysButtonShadow);
+            font = new StdFontImpl(view);
+        }
+
+        public uint Color
+        {
+            get { return color; }
+            set { Set(ref color, value); }
+        }
+
+        public FillFormat Fill
+        {
+            get { return FillFormat; }
+        }
+
+        public LineFormat BottomBorder
+        {
+            get { return Bottom; }
+        }
+
+        public LineFormat RightBorder
+        {
+            get { return Right; }
+        }
+
+        public TivTextHorAlign HorAlign
+        {
+            get { return horAlign; }
+            set { Set(ref horAlign, value); }
+        }
+
+        public TivTextVerAlign VerAlign
+        {
+            get { return verAlign; }
+            set { Set(ref verAlign, value); }
+        }
+
+        public bool WordWrap
+        {
+            get { return wordWrap; }
+            set { Set(ref wordWrap, value); }
+        }
+
+        /// <summary>A hidden column takes no room in the cell pane.</summary>
+        public bool Hidden
+        {
+            get { return hidden; }
+            set { Set(ref hidden, value); }
+        }
+
+        public stdole.StdFont Font
+        {
+            get { return font; }
+            set { Set(ref font, value); }
         }
 
         public string Text
@@ -182,11 +305,6 @@ namespace GarleVia
         {
             get { return width; }
             set { width = value; Changed(); }
-        }
-
-        public int Index
-        {
-            get { return View.Columns.IndexOf(this); }
         }
 
         public void let_Font(stdole.StdFont pVal)
@@ -207,6 +325,37 @@ namespace GarleVia
         public void Image(string ImageListKey, string ImageKey)
         {
             throw new NotSupportedException("The stand-in shows no header images.");
+        }
+    }
+
+    /// <summary>A row's own part of the piece pane.</summary>
+    public class ItemPiecePaneImpl : ModelObject, ItemPiecePane
+    {
+        internal readonly FillFormatImpl FillFormat;
+        internal readonly LineFormatImpl Bottom;
+        private SpecialTimeSet specialTimeSet;
+
+        public ItemPiecePaneImpl(LanvoTorViewImpl view) : base(view)
+        {
+            FillFormat = new FillFormatImpl(view, Values.SysWindow, TivFillPattern.tivPatternNull);
+            Bottom = new LineFormatImpl(view, TivLineStyle.tivLineSolid, Values.SysButtonFace);
+        }
+
+        public FillFormat Fill
+        {
+            get { return FillFormat; }
+        }
+
+        public LineFormat BottomBorder
+        {
+            get { return Bottom; }
+        }
+
+        /// <summary>Special times shown on this row only.</summary>
+        public SpecialTimeSet SpecialTimeSet
+        {
+            get { return specialTimeSet; }
+            set { Set(ref specialTimeSet, value); }
         }
     }
 }

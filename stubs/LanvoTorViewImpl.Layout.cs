@@ -64,21 +64,10 @@ namespace GarleVia
             vScroll.Value = Math.Min(topIndex, vScroll.Maximum);
         }
 
-        /// <summary>The width of the cell pane: the columns side by side.</summary>
-        internal int CellPaneWidth
-        {
-            get
-            {
-                float width = 0;
-                foreach (ColumnHeaderImpl column in Columns.List) width += column.Width;
-                return (int)width;
-            }
-        }
-
         /// <summary>Where the piece pane (and the time scale above it) starts.</summary>
         internal int PaneLeft
         {
-            get { return CellPaneWidth + SplitterWidth; }
+            get { return (int)CellPaneWidth + SplitterWidth; }
         }
 
         internal int ScaleHeight

@@ -16,9 +16,23 @@ namespace GarleVia
         internal readonly ItemsImpl ItemList;
         internal readonly ColumnHeadersImpl Columns;
         internal readonly TimeScaleImpl Scale;
+        internal readonly List<PieceImpl> Selection = new List<PieceImpl>();
+        internal readonly SelectedPiecesImpl SelectedList;
+        internal readonly ProgressLinesImpl ProgressLineList;
+        internal readonly SpecialTimeSetsImpl SpecialTimeSetList;
+        internal readonly ImageListsImpl ImageListList;
+        internal readonly CurrentTimeImpl Now;
+        internal readonly PiecePaneImpl Pane;
         private readonly EventPoint events;
         private DateTime viewTopTime = DateTime.Today;
         private bool allowPieceAdd = true;
+        private float cellPaneWidth = -1;
+        private short fixedColumns, piecePointHorScale = 100, piecePointVerScale = 100;
+        private TivOLEDragMode oleDragMode = TivOLEDragMode.tivOLEDragManual;
+        private TivOLEDropMode oleDropMode = TivOLEDropMode.tivOLEDropNone;
+        private TivPieceLayout pieceLayout = TivPieceLayout.tivPieceLayoutPlain;
+        private TivPieceMoveMode pieceMoveMode = TivPieceMoveMode.tivPieceMove;
+        private TivSelectMode pieceSelectMode = TivSelectMode.tivSelectMultiple;
 
         /// <summary>A freshly placed control: one column, no rows, an hour-based time scale.</summary>
         public LanvoTorViewImpl()
@@ -30,6 +44,12 @@ namespace GarleVia
             Columns = new ColumnHeadersImpl(this);
             ItemList = new ItemsImpl(this);
             Scale = new TimeScaleImpl(this);
+            SelectedList = new SelectedPiecesImpl(this);
+            ProgressLineList = new ProgressLinesImpl(this);
+            SpecialTimeSetList = new SpecialTimeSetsImpl(this);
+            ImageListList = new ImageListsImpl(this);
+            Now = new CurrentTimeImpl(this);
+            Pane = new PiecePaneImpl(this);
             Columns.Add(null, null);
             InitializeScrolling();
         }
@@ -77,6 +97,109 @@ namespace GarleVia
         {
             get { return allowPieceAdd; }
             set { allowPieceAdd = value; }
+        }
+
+        /// <summary>The width of the cell pane; until set, the columns side by side.</summary>
+        public float CellPaneWidth
+        {
+            get
+            {
+                if (cellPaneWidth >= 0) return cellPaneWidth;
+                float width = 0;
+                foreach (ColumnHeaderImpl column in Columns.List)
+                    if (!column.Hidden) width += column.Width;
+                return width;
+            }
+            set { cellPaneWidth = value; Changed(); }
+        }
+
+        /// <summary>How many columns on the left stay in place when the cell pane scrolls.</summary>
+        public short FixedColumns
+        {
+            get { return fixedColumns; }
+            set { fixedColumns = value; Changed(); }
+        }
+
+        /// <summary>The handle of the control's window.</summary>
+        public int ControlHandle
+        {
+            get { return Handle.ToInt32(); }
+        }
+
+        public CurrentTime CurrentTime
+        {
+            get { return Now; }
+        }
+
+        public ImageLists ImageLists
+        {
+            get { return ImageListList; }
+        }
+
+        public TivOLEDragMode OLEDragMode
+        {
+            get { return oleDragMode; }
+            set { oleDragMode = value; }
+        }
+
+        public TivOLEDropMode OLEDropMode
+        {
+            get { return oleDropMode; }
+            set { oleDropMode = value; }
+        }
+
+        /// <summary>How overlapping pieces of a row are laid out.</summary>
+        public TivPieceLayout PieceLayout
+        {
+            get { return pieceLayout; }
+            set { pieceLayout = value; Changed(); }
+        }
+
+        /// <summary>Whether dragging a piece moves it or divides it.</summary>
+        public TivPieceMoveMode PieceMoveMode
+        {
+            get { return pieceMoveMode; }
+            set { pieceMoveMode = value; }
+        }
+
+        public PiecePane PiecePane
+        {
+            get { return Pane; }
+        }
+
+        /// <summary>The width of point shapes, in percent.</summary>
+        public short PiecePointHorScale
+        {
+            get { return piecePointHorScale; }
+            set { piecePointHorScale = value; Changed(); }
+        }
+
+        /// <summary>The height of point shapes, in percent.</summary>
+        public short PiecePointVerScale
+        {
+            get { return piecePointVerScale; }
+            set { piecePointVerScale = value; Changed(); }
+        }
+
+        public TivSelectMode PieceSelectMode
+        {
+            get { return pieceSelectMode; }
+            set { pieceSelectMode = value; }
+        }
+
+        public ProgressLines ProgressLines
+        {
+            get { return ProgressLineList; }
+        }
+
+        public SelectedPieces SelectedPieces
+        {
+            get { return SelectedList; }
+        }
+
+        public SpecialTimeSets SpecialTimeSets
+        {
+            get { return SpecialTimeSetList; }
         }
 
         public Cell Cell(object ItemIndex, object ColumnIndex)
@@ -264,6 +387,46 @@ namespace GarleVia
             {
                 throw new NotSupportedException("The stand-in does not enumerate connections.");
             }
+        }
+    }
+
+    /// <summary>The piece pane as a whole: its grid lines and its special times.</summary>
+    public class PiecePaneImpl : ModelObject, PiecePane
+    {
+        private int pieceMoveStartInterval = 200;
+        private SpecialTimeSet specialTimeSet;
+        internal readonly LineFormatImpl Large, Medium;
+
+        public PiecePaneImpl(LanvoTorViewImpl view) : base(view)
+        {
+            Large = new LineFormatImpl(view, TivLineStyle.tivLineNull, Values.SysButtonShadow);
+            Medium = new LineFormatImpl(view, TivLineStyle.tivLineNull, Values.SysButtonFace);
+        }
+
+        /// <summary>Milliseconds a press on a piece must last before dragging it starts a move.</summary>
+        public int PieceMoveStartInterval
+        {
+            get { return pieceMoveStartInterval; }
+            set { Set(ref pieceMoveStartInterval, value); }
+        }
+
+        /// <summary>Special times shown on every row.</summary>
+        public SpecialTimeSet SpecialTimeSet
+        {
+            get { return specialTimeSet; }
+            set { Set(ref specialTimeSet, value); }
+        }
+
+        /// <summary>The lines at the Large tier's steps.</summary>
+        public LineFormat LargeLine
+        {
+            get { return Large; }
+        }
+
+        /// <summary>The lines at the Medium tier's steps.</summary>
+        public LineFormat MediumLine
+        {
+            get { return Medium; }
         }
     }
 }

@@ -62,6 +62,9 @@ namespace GarleVia
         internal readonly PieceCaptionsImpl CaptionList;
         internal readonly BarShapeImpl Bar;
         internal readonly PointShapeImpl StartPoint, FinishPoint;
+        internal readonly BalloonsImpl BalloonList;
+        internal readonly RelatedLinesImpl LineList;
+        private bool prohibited, hidden;
 
         public PieceImpl(LanvoTorViewImpl view, PiecesImpl owner) : base(view)
         {
@@ -71,6 +74,61 @@ namespace GarleVia
             Bar = new BarShapeImpl(view);
             StartPoint = new PointShapeImpl(view);
             FinishPoint = new PointShapeImpl(view);
+            BalloonList = new BalloonsImpl(view, this);
+            LineList = new RelatedLinesImpl(view, this);
+        }
+
+        /// <summary>A prohibited piece may not lie on a prohibited special time.</summary>
+        public bool Prohibited
+        {
+            get { return prohibited; }
+            set { Set(ref prohibited, value); }
+        }
+
+        public bool Hidden
+        {
+            get { return hidden; }
+            set { Set(ref hidden, value); }
+        }
+
+        /// <summary>Whether the piece is among the control's selected pieces.</summary>
+        public bool Selected
+        {
+            get { return View.Selection.Contains(this); }
+            set
+            {
+                View.Selection.Remove(this);
+                if (value) View.Selection.Add(this);
+                Changed();
+            }
+        }
+
+        public Balloons Balloons
+        {
+            get { return BalloonList; }
+        }
+
+        /// <summary>The related lines that start at this piece.</summary>
+        public RelatedLines RelatedLines
+        {
+            get { return LineList; }
+        }
+
+        /// <summary>The related lines of other pieces that end at this piece.</summary>
+        public JoinRelatedLines JoinRelatedLines
+        {
+            get { return new JoinRelatedLinesImpl(View, this); }
+        }
+
+        /// <summary>The window of the control the piece belongs to.</summary>
+        public int ControlHandle
+        {
+            get { return View.Handle.ToInt32(); }
+        }
+
+        public int ItemIndex
+        {
+            get { return Row.Index; }
         }
 
         /// <summary>Takes a DateTime, a date string or a ReturnDate; reads back a boxed DateTime.</summary>
@@ -206,6 +264,7 @@ namespace GarleVia
         internal readonly PieceImpl Owner;
         internal double From, To;
         private TivBarShape shape = TivBarShape.tivBarShapeCenterRectangle;
+        private bool allowFromMouseChange, allowToMouseChange = true;
         internal readonly LineFormatImpl LineFormat;
         internal readonly FillFormatImpl FillFormat;
 
@@ -256,6 +315,20 @@ namespace GarleVia
             get { return FillFormat; }
         }
 
+        /// <summary>Whether the From end may be dragged with the mouse.</summary>
+        public bool AllowFromMouseChange
+        {
+            get { return allowFromMouseChange; }
+            set { Set(ref allowFromMouseChange, value); }
+        }
+
+        /// <summary>Whether the To end may be dragged with the mouse.</summary>
+        public bool AllowToMouseChange
+        {
+            get { return allowToMouseChange; }
+            set { Set(ref allowToMouseChange, value); }
+        }
+
         public DateTime PercentToDateTime(object Value)
         {
             return Owner.TimeAt(Percent(Value));
@@ -303,6 +376,34 @@ namespace GarleVia
         internal readonly PieceImpl Owner;
         private TivPieceCaptionPosition position = TivPieceCaptionPosition.tivPieceCenter;
         private TivPieceCaptionType type = TivPieceCaptionType.tivPieceCaptionText;
+        private string text = "";
+        private uint color = Values.SysWindowText;
+        private TivTextHorAlign horAlign = TivTextHorAlign.tivTextHorAlignCenter;
+        private TivTextVerAlign verAlign = TivTextVerAlign.tivTextVerAlignCenter;
+
+        public string Text
+        {
+            get { return text; }
+            set { Set(ref text, value ?? ""); }
+        }
+
+        public uint Color
+        {
+            get { return color; }
+            set { Set(ref color, value); }
+        }
+
+        public TivTextHorAlign HorAlign
+        {
+            get { return horAlign; }
+            set { Set(ref horAlign, value); }
+        }
+
+        public TivTextVerAlign VerAlign
+        {
+            get { return verAlign; }
+            set { Set(ref verAlign, value); }
+        }
 
         public PieceCaptionImpl(LanvoTorViewImpl view, PieceImpl owner) : base(view)
         {
@@ -329,6 +430,7 @@ namespace GarleVia
                 string format = Owner.Owner.Format;
                 switch (type)
                 {
+                    case TivPieceCaptionType.tivPieceCaptionText: return text;
                     case TivPieceCaptionType.tivPieceCaptionStart: return Values.Format(Owner.StartTime, format);
                     case TivPieceCaptionType.tivPieceCaptionFinish: return Values.Format(Owner.FinishTime, format);
                     case TivPieceCaptionType.tivPieceCaptionProgress1From: return ProgressText(1, true, false);
@@ -355,9 +457,14 @@ namespace GarleVia
             return from && to ? f + "-" + t : from ? f : t;
         }
 
+        internal string ImageList, ImageKey;
+
+        /// <summary>Shows an image of an image list beside the caption's text.</summary>
         public void Image(string ImageListKey, string ImageKey)
         {
-            throw new NotSupportedException("The stand-in shows no caption images.");
+            ImageList = ImageListKey;
+            this.ImageKey = ImageKey;
+            Changed();
         }
     }
 
@@ -393,9 +500,32 @@ namespace GarleVia
     public class PointShapeImpl : ModelObject, PointShape
     {
         private TivPointShape shape = TivPointShape.tivPointShapeNull;
+        private TivPointPosition position = TivPointPosition.tivPointPositionCenter;
+        internal readonly FillFormatImpl FillFormat;
+        internal readonly LineFormatImpl LineFormat;
+        internal string ImageList, ImageKey;
 
         public PointShapeImpl(LanvoTorViewImpl view) : base(view)
         {
+            FillFormat = new FillFormatImpl(view, 0, TivFillPattern.tivPatternNull);
+            LineFormat = new LineFormatImpl(view, TivLineStyle.tivLineNull, 0);
+        }
+
+        public FillFormat Fill
+        {
+            get { return FillFormat; }
+        }
+
+        public LineFormat Line
+        {
+            get { return LineFormat; }
+        }
+
+        /// <summary>Centred on its time, or inset into the bar.</summary>
+        public TivPointPosition Position
+        {
+            get { return position; }
+            set { Set(ref position, value); }
         }
 
         public TivPointShape Shape
@@ -404,9 +534,12 @@ namespace GarleVia
             set { shape = value; Changed(); }
         }
 
+        /// <summary>The image an image-shaped point shows.</summary>
         public void Image(string ImageListKey, string ImageKey)
         {
-            throw new NotSupportedException("The stand-in shows no point images.");
+            ImageList = ImageListKey;
+            this.ImageKey = ImageKey;
+            Changed();
         }
     }
 

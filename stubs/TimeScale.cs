@@ -12,13 +12,44 @@ namespace GarleVia
     {
         internal readonly LetterScaleImpl LargeTier, MediumTier;
         internal readonly LineScaleImpl SmallTier;
+        internal readonly LineFormatImpl Bottom;
         private float widthPerScale = 20;
+        private TivDayOfWeek firstDayOfWeek = TivDayOfWeek.tivSunday;
+        private SpecialTimeSet specialTimeSet;
+        private TivWindowFit windowFit = TivWindowFit.tivWindowFitNone;
 
         public TimeScaleImpl(LanvoTorViewImpl view) : base(view)
         {
             LargeTier = new LetterScaleImpl(view, TivScaleUnit.tivScaleUnitDay, 1, "yyyy/m/d(aaa)");
             MediumTier = new LetterScaleImpl(view, TivScaleUnit.tivScaleUnitHour, 1, "h");
             SmallTier = new LineScaleImpl(view);
+            Bottom = new LineFormatImpl(view, TivLineStyle.tivLineSolid, Values.SysButtonShadow);
+        }
+
+        public LineFormat BottomBorder
+        {
+            get { return Bottom; }
+        }
+
+        /// <summary>The day weeks start on, for week tiers and week numbers.</summary>
+        public TivDayOfWeek FirstDayOfWeek
+        {
+            get { return firstDayOfWeek; }
+            set { Set(ref firstDayOfWeek, value); }
+        }
+
+        /// <summary>Special times shown on the time scale.</summary>
+        public SpecialTimeSet SpecialTimeSet
+        {
+            get { return specialTimeSet; }
+            set { Set(ref specialTimeSet, value); }
+        }
+
+        /// <summary>Large scale: WidthPerScale follows the window so that one Large step fills it.</summary>
+        public TivWindowFit WindowFit
+        {
+            get { return windowFit; }
+            set { Set(ref windowFit, value); }
         }
 
         public LetterScale Large
@@ -54,7 +85,7 @@ namespace GarleVia
 
         internal DayOfWeek FirstDay
         {
-            get { return DayOfWeek.Sunday; }
+            get { return (DayOfWeek)(int)firstDayOfWeek; }
         }
 
         /// <summary>Pixels from one time to another along the chart (negative when to is earlier).</summary>
@@ -155,13 +186,56 @@ namespace GarleVia
         private TivScaleUnit unit;
         private int interval;
         private string format;
-        internal float Height = 18;
+        private float height = 18;
+        private uint color = Values.SysButtonText;
+        private stdole.StdFont font;
+        private bool hidden, slidingLetter = true;
+        internal readonly FillFormatImpl FillFormat;
 
         public LetterScaleImpl(LanvoTorViewImpl view, TivScaleUnit unit, int interval, string format) : base(view)
         {
             this.unit = unit;
             this.interval = interval;
             this.format = format;
+            font = new StdFontImpl(view);
+            FillFormat = new FillFormatImpl(view, Values.SysButtonFace, TivFillPattern.tivPatternNull);
+        }
+
+        public float Height
+        {
+            get { return height; }
+            set { Set(ref height, value); }
+        }
+
+        /// <summary>The colour of the labels.</summary>
+        public uint Color
+        {
+            get { return color; }
+            set { Set(ref color, value); }
+        }
+
+        public FillFormat Fill
+        {
+            get { return FillFormat; }
+        }
+
+        public stdole.StdFont Font
+        {
+            get { return font; }
+            set { Set(ref font, value); }
+        }
+
+        public bool Hidden
+        {
+            get { return hidden; }
+            set { Set(ref hidden, value); }
+        }
+
+        /// <summary>Whether a label whose start is scrolled out of view slides along to stay readable.</summary>
+        public bool SlidingLetter
+        {
+            get { return slidingLetter; }
+            set { Set(ref slidingLetter, value); }
         }
 
         public TivScaleUnit Unit
@@ -184,7 +258,7 @@ namespace GarleVia
 
         public void let_Font(stdole.StdFont pVal)
         {
-            throw new NotSupportedException("The stand-in takes no tier font by let_Font.");
+            Font = pVal;
         }
 
         public void SetFontProperty(TivFontProperty Prop, object NewValue)
@@ -204,10 +278,45 @@ namespace GarleVia
     {
         private TivScaleUnit unit = TivScaleUnit.tivScaleUnitHour, subUnit = TivScaleUnit.tivScaleUnitMinute;
         private int interval = 1, subInterval;
-        internal float Height = 8;
+        private float height = 8;
+        private bool hidden;
+        internal readonly FillFormatImpl FillFormat;
+        internal readonly LineFormatImpl LineFormat, SubLineFormat;
 
         public LineScaleImpl(LanvoTorViewImpl view) : base(view)
         {
+            FillFormat = new FillFormatImpl(view, Values.SysButtonFace, TivFillPattern.tivPatternNull);
+            LineFormat = new LineFormatImpl(view, TivLineStyle.tivLineSolid, Values.SysButtonText);
+            SubLineFormat = new LineFormatImpl(view, TivLineStyle.tivLineSolid, Values.SysButtonShadow);
+        }
+
+        public float Height
+        {
+            get { return height; }
+            set { Set(ref height, value); }
+        }
+
+        public bool Hidden
+        {
+            get { return hidden; }
+            set { Set(ref hidden, value); }
+        }
+
+        public FillFormat Fill
+        {
+            get { return FillFormat; }
+        }
+
+        /// <summary>The lines at every step.</summary>
+        public LineFormat Line
+        {
+            get { return LineFormat; }
+        }
+
+        /// <summary>The lines at every sub-step.</summary>
+        public LineFormat SubLine
+        {
+            get { return SubLineFormat; }
         }
 
         public TivScaleUnit Unit

@@ -240,6 +240,211 @@ namespace AxGarleVia
             }
         }
 
+        [System.Runtime.InteropServices.DispId(98)]
+        public virtual float CellPaneWidth
+        {
+            get
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("CellPaneWidth", ActiveXInvokeKind.PropertyGet);
+                return ocx.CellPaneWidth;
+            }
+            set
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("CellPaneWidth", ActiveXInvokeKind.PropertySet);
+                ocx.CellPaneWidth = value;
+            }
+        }
+
+        [System.Runtime.InteropServices.DispId(99)]
+        public virtual int ControlHandle
+        {
+            get
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("ControlHandle", ActiveXInvokeKind.PropertyGet);
+                return ocx.ControlHandle;
+            }
+        }
+
+        [System.Runtime.InteropServices.DispId(100)]
+        public virtual GarleVia.CurrentTime CurrentTime
+        {
+            get
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("CurrentTime", ActiveXInvokeKind.PropertyGet);
+                return ocx.CurrentTime;
+            }
+        }
+
+        [System.Runtime.InteropServices.DispId(101)]
+        public virtual short FixedColumns
+        {
+            get
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("FixedColumns", ActiveXInvokeKind.PropertyGet);
+                return ocx.FixedColumns;
+            }
+            set
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("FixedColumns", ActiveXInvokeKind.PropertySet);
+                ocx.FixedColumns = value;
+            }
+        }
+
+        [System.Runtime.InteropServices.DispId(102)]
+        public virtual GarleVia.ImageLists ImageLists
+        {
+            get
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("ImageLists", ActiveXInvokeKind.PropertyGet);
+                return ocx.ImageLists;
+            }
+        }
+
+        [System.Runtime.InteropServices.DispId(103)]
+        public virtual GarleVia.TivOLEDragMode OLEDragMode
+        {
+            get
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("OLEDragMode", ActiveXInvokeKind.PropertyGet);
+                return ocx.OLEDragMode;
+            }
+            set
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("OLEDragMode", ActiveXInvokeKind.PropertySet);
+                ocx.OLEDragMode = value;
+            }
+        }
+
+        [System.Runtime.InteropServices.DispId(104)]
+        public virtual GarleVia.TivOLEDropMode OLEDropMode
+        {
+            get
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("OLEDropMode", ActiveXInvokeKind.PropertyGet);
+                return ocx.OLEDropMode;
+            }
+            set
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("OLEDropMode", ActiveXInvokeKind.PropertySet);
+                ocx.OLEDropMode = value;
+            }
+        }
+
+        [System.Runtime.InteropServices.DispId(105)]
+        public virtual GarleVia.TivPieceLayout PieceLayout
+        {
+            get
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("PieceLayout", ActiveXInvokeKind.PropertyGet);
+                return ocx.PieceLayout;
+            }
+            set
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("PieceLayout", ActiveXInvokeKind.PropertySet);
+                ocx.PieceLayout = value;
+            }
+        }
+
+        [System.Runtime.InteropServices.DispId(106)]
+        public virtual GarleVia.TivPieceMoveMode PieceMoveMode
+        {
+            get
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("PieceMoveMode", ActiveXInvokeKind.PropertyGet);
+                return ocx.PieceMoveMode;
+            }
+            set
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("PieceMoveMode", ActiveXInvokeKind.PropertySet);
+                ocx.PieceMoveMode = value;
+            }
+        }
+
+        [System.Runtime.InteropServices.DispId(107)]
+        public virtual GarleVia.PiecePane PiecePane
+        {
+            get
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("PiecePane", ActiveXInvokeKind.PropertyGet);
+                return ocx.PiecePane;
+            }
+        }
+
+        [System.Runtime.InteropServices.DispId(108)]
+        public virtual short PiecePointHorScale
+        {
+            get
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("PiecePointHorScale", ActiveXInvokeKind.PropertyGet);
+                return ocx.PiecePointHorScale;
+            }
+            set
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("PiecePointHorScale", ActiveXInvokeKind.PropertySet);
+                ocx.PiecePointHorScale = value;
+            }
+        }
+
+        [System.Runtime.InteropServices.DispId(109)]
+        public virtual short PiecePointVerScale
+        {
+            get
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("PiecePointVerScale", ActiveXInvokeKind.PropertyGet);
+                return ocx.PiecePointVerScale;
+            }
+            set
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("PiecePointVerScale", ActiveXInvokeKind.PropertySet);
+                ocx.PiecePointVerScale = value;
+            }
+        }
+
+        [System.Runtime.InteropServices.DispId(110)]
+        public virtual GarleVia.TivSelectMode PieceSelectMode
+        {
+            get
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("PieceSelectMode", ActiveXInvokeKind.PropertyGet);
+                return ocx.PieceSelectMode;
+            }
+            set
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("PieceSelectMode", ActiveXInvokeKind.PropertySet);
+                ocx.PieceSelectMode = value;
+            }
+        }
+
+        [System.Runtime.InteropServices.DispId(111)]
+        public virtual GarleVia.ProgressLines ProgressLines
+        {
+            get
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("ProgressLines", ActiveXInvokeKind.PropertyGet);
+                return ocx.ProgressLines;
+            }
+        }
+
+        [System.Runtime.InteropServices.DispId(112)]
+        public virtual GarleVia.SelectedPieces SelectedPieces
+        {
+            get
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("SelectedPieces", ActiveXInvokeKind.PropertyGet);
+                return ocx.SelectedPieces;
+            }
+        }
+
+        [System.Runtime.InteropServices.DispId(113)]
+        public virtual GarleVia.SpecialTimeSets SpecialTimeSets
+        {
+            get
+            {
+                if (ocx == null) throw new InvalidActiveXStateException("SpecialTimeSets", ActiveXInvokeKind.PropertyGet);
+                return ocx.SpecialTimeSets;
+            }
+        }
+
 		public event EventHandler ClickEvent;
 		public event EventHandler DblClick;
 		public event _DLanvoTorViewEvents_KeyDownEventHandler KeyDownEvent;

@@ -132,7 +132,7 @@ namespace GarleVia {
     [System.Reflection.DefaultMemberAttribute("Item")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("E5000CC6-CAB5-11D4-884F-006008E3229E")]
-    public interface IImages : System.Collections.IEnumerable {
+    public partial interface IImages : System.Collections.IEnumerable {
         
         /// <summary>
         /// The standard DISPID_NEWENUM enumerator, wrapped as an IEnumerator.
@@ -272,7 +272,7 @@ namespace GarleVia {
     [System.Reflection.DefaultMemberAttribute("Item")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("0108602A-0C0A-4981-A7A2-A0F6D0A95F1D")]
-    public interface IJoinRelatedLines : System.Collections.IEnumerable {
+    public partial interface IJoinRelatedLines : System.Collections.IEnumerable {
         
         /// <summary>
         /// The standard DISPID_NEWENUM enumerator, wrapped as an IEnumerator.
@@ -517,7 +517,7 @@ namespace GarleVia {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("7EE08A27-D0E1-4E2A-8C7D-9DFE256ED094")]
-    public interface IPoint {
+    public partial interface IPoint {
         
         /// <summary>
         /// pVal is optional. When the C# caller omits it, a missing value is passed for the
@@ -575,7 +575,7 @@ namespace GarleVia {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("5FC2DDAF-E442-4BBE-A0C7-F1510590466B")]
-    public interface IProgressLine {
+    public partial interface IProgressLine {
         
         /// <summary>
         /// The result is marshalled as a bool, with the default COM conversion from the native

@@ -10,7 +10,7 @@ namespace GarleVia
     [GuidAttribute("E5000CC7-CAB5-11D4-884F-006008E3229E")]
     [ClassInterface(ClassInterfaceType.None)]
     [DefaultMemberAttribute("Item")]
-    public class ImagesClass : IImages, Images, System.Collections.IEnumerable
+    public partial class ImagesClass : IImages, Images, System.Collections.IEnumerable
     {
         /// <summary>
         /// DispId -4 is the COM DISPID_NEWENUM slot; the custom marshaler wraps the control's
@@ -116,7 +116,7 @@ namespace GarleVia
     [DefaultMemberAttribute("Item")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class JoinRelatedLinesClass : IJoinRelatedLines, JoinRelatedLines, System.Collections.IEnumerable
+    public partial class JoinRelatedLinesClass : IJoinRelatedLines, JoinRelatedLines, System.Collections.IEnumerable
     {
         [DispId(-4)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]

@@ -57,7 +57,7 @@ namespace GarleVia
     /// through the COM object created for the class GUID, so no managed body may be added.
     /// </summary>
     [ComImport, Guid("2AC0357C-0E4A-443F-8D9C-C082F6F043A2"), ClassInterface(ClassInterfaceType.None)]
-    public class PointClass : IPoint, Point
+    public partial class PointClass : IPoint, Point
     {
         /// <summary>
         /// pVal is optional and marshaled as an interface pointer, so a null argument reaches the
@@ -96,7 +96,7 @@ namespace GarleVia
     }
 
     [ComImport, Guid("A3F13209-7F87-4689-8EB5-4468132AC59A"), ClassInterface(ClassInterfaceType.None)]
-    public class ProgressLineClass : IProgressLine, ProgressLine
+    public partial class ProgressLineClass : IProgressLine, ProgressLine
     {
         /// <summary>
         /// Visibility is worked out by the component at call time, not stored as a field on this
@@ -111,7 +111,7 @@ namespace GarleVia
     /// collection.
     /// </summary>
     [ComImport, Guid("E6AEACD8-22E3-4456-893A-001438ABD8F8"), ClassInterface(ClassInterfaceType.None), DefaultMember("Item")]
-    public class ProgressLinesClass : IProgressLines, ProgressLines, IEnumerable
+    public partial class ProgressLinesClass : IProgressLines, ProgressLines, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
@@ -127,14 +127,14 @@ namespace GarleVia
     }
 
     [ComImport, Guid("A3F1320A-7F87-4689-8EB5-4468132AC59A"), ClassInterface(ClassInterfaceType.None)]
-    public class ProgressPointClass : IProgressPoint, ProgressPoint
+    public partial class ProgressPointClass : IProgressPoint, ProgressPoint
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
         public virtual extern bool IsVisible();
     }
 
     [ComImport, Guid("E6AEACD9-22E3-4456-893A-001438ABD8F8"), ClassInterface(ClassInterfaceType.None), DefaultMember("Item")]
-    public class ProgressPointsClass : IProgressPoints, ProgressPoints, IEnumerable
+    public partial class ProgressPointsClass : IProgressPoints, ProgressPoints, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
@@ -176,7 +176,7 @@ namespace GarleVia
     }
 
     [ComImport, Guid("A3F13208-7F87-4689-8EB5-4468132AC59A"), ClassInterface(ClassInterfaceType.None)]
-    public class RelatedLineClass : IRelatedLine, RelatedLine
+    public partial class RelatedLineClass : IRelatedLine, RelatedLine
     {
         /// <summary>
         /// Links this line to the target bar; the target must be a COM object from the component,
@@ -196,7 +196,7 @@ namespace GarleVia
     }
 
     [ComImport, Guid("E6AEACD7-22E3-4456-893A-001438ABD8F8"), ClassInterface(ClassInterfaceType.None), DefaultMember("Item")]
-    public class RelatedLinesClass : IRelatedLines, RelatedLines, IEnumerable
+    public partial class RelatedLinesClass : IRelatedLines, RelatedLines, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
@@ -222,7 +222,7 @@ namespace GarleVia
     /// Remove.
     /// </summary>
     [ComImport, Guid("055555A7-7D5F-11D2-A1C7-006008E3229E"), ClassInterface(ClassInterfaceType.None), DefaultMember("Item")]
-    public class SelectedPiecesClass : ISelectedPieces, SelectedPieces, IEnumerable
+    public partial class SelectedPiecesClass : ISelectedPieces, SelectedPieces, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
@@ -235,7 +235,7 @@ namespace GarleVia
     /// Collection of special time sets; each set is reached by index or key through Item.
     /// </summary>
     [ComImport, Guid("055555B0-7D5F-11D2-A1C7-006008E3229E"), ClassInterface(ClassInterfaceType.None), DefaultMember("Item")]
-    public class SpecialTimeSetsClass : ISpecialTimeSets, SpecialTimeSets, IEnumerable
+    public partial class SpecialTimeSetsClass : ISpecialTimeSets, SpecialTimeSets, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
@@ -255,7 +255,7 @@ namespace GarleVia
     /// collections.
     /// </summary>
     [ComImport, Guid("7F5B2B17-EC0D-11D2-8636-006008E3229E"), ClassInterface(ClassInterfaceType.None), DefaultMember("Item")]
-    public class SpecialTimesClass : ISpecialTimes, SpecialTimes, IEnumerable
+    public partial class SpecialTimesClass : ISpecialTimes, SpecialTimes, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();

@@ -879,7 +879,7 @@ namespace GarleVia {
   [DefaultMemberAttribute("Item")]
   [GuidAttribute("A3F1320D-7F87-4689-8EB5-4468132AC59A")]
   [ClassInterfaceAttribute(ClassInterfaceType.None)]
-  public class TrackerHandlesClass : ITrackerHandles, TrackerHandles, System.Collections.IEnumerable {
+  public partial class TrackerHandlesClass : ITrackerHandles, TrackerHandles, System.Collections.IEnumerable {
     
     /// <summary>
     /// DispId -4 is the standard DISPID_NEWENUM. The custom marshaler turns the native IEnumVARIANT

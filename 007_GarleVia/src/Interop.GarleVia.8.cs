@@ -112,12 +112,117 @@ namespace GarleVia
 
         [DispId(97)]
         bool AllowPieceAdd { get; set; }
+
+        [DispId(98)]
+        float CellPaneWidth { get; set; }
+
+        [DispId(99)]
+        int ControlHandle { get; }
+
+        [DispId(100)]
+        CurrentTime CurrentTime { get; }
+
+        [DispId(101)]
+        short FixedColumns { get; set; }
+
+        [DispId(102)]
+        ImageLists ImageLists { get; }
+
+        [DispId(103)]
+        TivOLEDragMode OLEDragMode { get; set; }
+
+        [DispId(104)]
+        TivOLEDropMode OLEDropMode { get; set; }
+
+        [DispId(105)]
+        TivPieceLayout PieceLayout { get; set; }
+
+        [DispId(106)]
+        TivPieceMoveMode PieceMoveMode { get; set; }
+
+        [DispId(107)]
+        PiecePane PiecePane { get; }
+
+        [DispId(108)]
+        short PiecePointHorScale { get; set; }
+
+        [DispId(109)]
+        short PiecePointVerScale { get; set; }
+
+        [DispId(110)]
+        TivSelectMode PieceSelectMode { get; set; }
+
+        [DispId(111)]
+        ProgressLines ProgressLines { get; }
+
+        [DispId(112)]
+        SelectedPieces SelectedPieces { get; }
+
+        [DispId(113)]
+        SpecialTimeSets SpecialTimeSets { get; }
     }
 
     [ComImport]
     [Guid("0555558C-7D5F-11D2-A1C7-006008E3229E")]
     public interface LanvoTorView : _DLanvoTorView,_DLanvoTorViewEvents_Event
     {
+    }
+
+    public partial interface IBalloon
+    {
+        [DispId(20)]
+        bool AllowAnchorRelMouseChange { get; set; }
+
+        [DispId(21)]
+        bool AllowMouseMove { get; set; }
+
+        [DispId(22)]
+        bool AllowSizeMouseChange { get; set; }
+
+        [DispId(23)]
+        Point AnchorPoint { get; }
+
+        [DispId(24)]
+        Point AnchorRelPoint { get; }
+
+        [DispId(25)]
+        Point PosRelPoint { get; }
+
+        [DispId(26)]
+        BalloonShape BalloonShape { get; }
+
+        [DispId(27)]
+        Caption Caption { get; }
+
+        [DispId(28)]
+        TivMode EditMode { get; set; }
+
+        [DispId(29)]
+        bool Hidden { get; set; }
+
+        [DispId(30)]
+        bool HitTestTarget { get; set; }
+
+        [DispId(31)]
+        int Index { get; }
+
+        [DispId(32)]
+        Piece Parent { get; }
+
+        [DispId(33)]
+        object PosBaseTime { get; set; }
+
+        [DispId(34)]
+        TivBalloonPosStyle PosStyle { get; set; }
+
+        [DispId(35)]
+        TivSizeChangeMode SizeChangeMode { get; set; }
+
+        [DispId(36)]
+        string Tag { get; set; }
+
+        [DispId(37)]
+        TrackerHandles TrackerHandles { get; }
     }
 
     [ComImport]
@@ -138,6 +243,39 @@ namespace GarleVia
     {
     }
 
+    public partial interface ICaption
+    {
+        [DispId(12)]
+        string Text { get; set; }
+
+        [DispId(13)]
+        TivTextHorAlign HorAlign { get; set; }
+
+        [DispId(14)]
+        TivTextVerAlign VerAlign { get; set; }
+
+        [DispId(15)]
+        stdole.StdFont Font { get; set; }
+
+        [DispId(16)]
+        uint Color { get; set; }
+
+        [DispId(17)]
+        float MarginBottom { get; set; }
+
+        [DispId(18)]
+        float MarginLeft { get; set; }
+
+        [DispId(19)]
+        float MarginRight { get; set; }
+
+        [DispId(20)]
+        float MarginTop { get; set; }
+
+        [DispId(21)]
+        bool WordWrap { get; set; }
+    }
+
     [ComImport]
     [Guid("F086247F-8CCE-4469-BFCB-51D05EB93E83")]
     public interface Caption : ICaption
@@ -151,6 +289,27 @@ namespace GarleVia
 
         [DispId(12)]
         int Index { get; }
+
+        [DispId(13)]
+        LineFormat BottomBorder { get; }
+
+        [DispId(14)]
+        LineFormat RightBorder { get; }
+
+        [DispId(15)]
+        uint Color { get; set; }
+
+        [DispId(16)]
+        FillFormat Fill { get; }
+
+        [DispId(17)]
+        TivTextHorAlign HorAlign { get; set; }
+
+        [DispId(18)]
+        TivImagePosition ImagePosition { get; set; }
+
+        [DispId(19)]
+        short IndentLevel { get; set; }
     }
 
     [ComImport]
@@ -178,6 +337,33 @@ namespace GarleVia
 
         [DispId(17)]
         float Width { get; set; }
+
+        [DispId(18)]
+        LineFormat BottomBorder { get; }
+
+        [DispId(19)]
+        LineFormat RightBorder { get; }
+
+        [DispId(20)]
+        uint Color { get; set; }
+
+        [DispId(21)]
+        FillFormat Fill { get; }
+
+        [DispId(22)]
+        TivTextHorAlign HorAlign { get; set; }
+
+        [DispId(23)]
+        TivTextVerAlign VerAlign { get; set; }
+
+        [DispId(24)]
+        bool WordWrap { get; set; }
+
+        [DispId(25)]
+        bool Hidden { get; set; }
+
+        [DispId(26)]
+        stdole.StdFont Font { get; set; }
     }
 
     [ComImport]
@@ -216,6 +402,15 @@ namespace GarleVia
     {
     }
 
+    public partial interface IImages
+    {
+        [DispId(5)]
+        object Keys { get; set; }
+
+        [DispId(1)]
+        int Count { get; }
+    }
+
     [ComImport]
     [Guid("E5000CC6-CAB5-11D4-884F-006008E3229E")]
     public interface Images : IImages
@@ -232,6 +427,9 @@ namespace GarleVia
 
         [DispId(11)]
         Pieces Pieces { get; }
+
+        [DispId(12)]
+        ItemPiecePane PiecePane { get; }
     }
 
     [ComImport]
@@ -252,6 +450,12 @@ namespace GarleVia
     {
     }
 
+    public partial interface IJoinRelatedLines
+    {
+        [DispId(1)]
+        int Count { get; }
+    }
+
     [ComImport]
     [Guid("0108602A-0C0A-4981-A7A2-A0F6D0A95F1D")]
     public interface JoinRelatedLines : IJoinRelatedLines
@@ -268,6 +472,24 @@ namespace GarleVia
 
         [DispId(13)]
         string Format { get; set; }
+
+        [DispId(14)]
+        uint Color { get; set; }
+
+        [DispId(15)]
+        FillFormat Fill { get; }
+
+        [DispId(16)]
+        stdole.StdFont Font { get; set; }
+
+        [DispId(17)]
+        bool Hidden { get; set; }
+
+        [DispId(18)]
+        bool SlidingLetter { get; set; }
+
+        [DispId(19)]
+        float Height { get; set; }
     }
 
     [ComImport]
@@ -307,6 +529,30 @@ namespace GarleVia
 
         [DispId(29)]
         PointShape FinishShape { get; }
+
+        [DispId(30)]
+        bool Prohibited { get; set; }
+
+        [DispId(31)]
+        bool Hidden { get; set; }
+
+        [DispId(32)]
+        bool Selected { get; set; }
+
+        [DispId(33)]
+        Balloons Balloons { get; }
+
+        [DispId(34)]
+        int ControlHandle { get; }
+
+        [DispId(35)]
+        int ItemIndex { get; }
+
+        [DispId(36)]
+        JoinRelatedLines JoinRelatedLines { get; }
+
+        [DispId(37)]
+        RelatedLines RelatedLines { get; }
     }
 
     [ComImport]
@@ -322,6 +568,18 @@ namespace GarleVia
 
         [DispId(11)]
         TivPieceCaptionType Type { get; set; }
+
+        [DispId(12)]
+        uint Color { get; set; }
+
+        [DispId(13)]
+        TivTextHorAlign HorAlign { get; set; }
+
+        [DispId(14)]
+        TivTextVerAlign VerAlign { get; set; }
+
+        [DispId(15)]
+        string Text { get; set; }
     }
 
     [ComImport]
@@ -357,6 +615,15 @@ namespace GarleVia
     {
     }
 
+    public partial interface IPoint
+    {
+        [DispId(4)]
+        float X { get; set; }
+
+        [DispId(5)]
+        float Y { get; set; }
+    }
+
     [ComImport]
     [Guid("7EE08A27-D0E1-4E2A-8C7D-9DFE256ED094")]
     public interface Point : IPoint
@@ -367,6 +634,15 @@ namespace GarleVia
     {
         [DispId(6)]
         TivPointShape Shape { get; set; }
+
+        [DispId(7)]
+        FillFormat Fill { get; }
+
+        [DispId(8)]
+        LineFormat Line { get; }
+
+        [DispId(9)]
+        TivPointPosition Position { get; set; }
     }
 
     [ComImport]
@@ -391,12 +667,39 @@ namespace GarleVia
 
         [DispId(16)]
         FillFormat Fill { get; }
+
+        [DispId(17)]
+        bool AllowFromMouseChange { get; set; }
+
+        [DispId(18)]
+        bool AllowToMouseChange { get; set; }
     }
 
     [ComImport]
     [Guid("0555557A-7D5F-11D2-A1C7-006008E3229E")]
     public interface Progress : IProgress
     {
+    }
+
+    public partial interface IProgressLine
+    {
+        [DispId(6)]
+        ProgressPoints ProgressPoints { get; }
+
+        [DispId(7)]
+        object TargetTime { get; set; }
+
+        [DispId(8)]
+        TivMode UpdateMode { get; set; }
+
+        [DispId(9)]
+        bool Hidden { get; set; }
+
+        [DispId(10)]
+        LineFormat Line { get; }
+
+        [DispId(11)]
+        int Index { get; }
     }
 
     [ComImport]
@@ -450,6 +753,9 @@ namespace GarleVia
 
         [DispId(5)]
         void Clear();
+
+        [DispId(1)]
+        int Count { get; }
     }
 
     [ComImport]
@@ -465,6 +771,27 @@ namespace GarleVia
     {
         [DispId(4)]
         bool IsVisible();
+
+        [DispId(1)]
+        float Height { get; set; }
+
+        [DispId(2)]
+        float Width { get; set; }
+
+        [DispId(3)]
+        PointShape PointShape { get; }
+
+        [DispId(5)]
+        object Progress { get; set; }
+
+        [DispId(6)]
+        int ProgressIndex { get; set; }
+
+        [DispId(7)]
+        Piece TargetPiece { get; set; }
+
+        [DispId(8)]
+        int Index { get; }
     }
 
     [ComImport]
@@ -497,6 +824,9 @@ namespace GarleVia
 
         [DispId(6)]
         ProgressPoint Find(Piece Piece, int ProgressIndex, [In, Optional, MarshalAs(UnmanagedType.Struct)] object StartIndex);
+
+        [DispId(1)]
+        int Count { get; }
     }
 
     [ComImport]
@@ -553,6 +883,48 @@ namespace GarleVia
 
         [DispId(14)]
         bool IsVisible();
+
+        [DispId(1)]
+        Point FinishRelPoint { get; }
+
+        [DispId(2)]
+        Point StartRelPoint { get; }
+
+        [DispId(4)]
+        ArrowShape FinishShape { get; }
+
+        [DispId(5)]
+        ArrowShape StartShape { get; }
+
+        [DispId(6)]
+        bool Hidden { get; set; }
+
+        [DispId(7)]
+        bool HitTestTarget { get; set; }
+
+        [DispId(8)]
+        float HitTestWidth { get; set; }
+
+        [DispId(9)]
+        LineFormat Line { get; }
+
+        [DispId(10)]
+        float MiniHeightToPiece { get; set; }
+
+        [DispId(11)]
+        float MiniWidthToPiece { get; set; }
+
+        [DispId(15)]
+        RelationInfo ParentInfo { get; }
+
+        [DispId(16)]
+        RelationInfo RelationInfo { get; }
+
+        [DispId(17)]
+        TivRelLineStyle Style { get; set; }
+
+        [DispId(18)]
+        string Tag { get; set; }
     }
 
     [ComImport]
@@ -585,6 +957,9 @@ namespace GarleVia
 
         [DispId(6)]
         RelatedLine Find(Piece Piece, [In, Optional, MarshalAs(UnmanagedType.Struct)] object StartIndex);
+
+        [DispId(1)]
+        int Count { get; }
     }
 
     [ComImport]
@@ -605,6 +980,15 @@ namespace GarleVia
 
         [DispId(0)]
         Piece Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+        [DispId(1)]
+        int Count { get; }
+
+        [DispId(2)]
+        Piece DragPiece { get; }
+
+        [DispId(3)]
+        int DeltaX { get; }
     }
 
     [ComImport]
@@ -634,6 +1018,9 @@ namespace GarleVia
 
         [DispId(5)]
         void Clear();
+
+        [DispId(1)]
+        int Count { get; }
     }
 
     [ComImport]
@@ -663,6 +1050,9 @@ namespace GarleVia
 
         [DispId(5)]
         void Clear();
+
+        [DispId(1)]
+        int Count { get; }
     }
 
     [ComImport]
@@ -693,6 +1083,18 @@ namespace GarleVia
 
         [DispId(4)]
         float WidthPerScale { get; set; }
+
+        [DispId(5)]
+        LineFormat BottomBorder { get; }
+
+        [DispId(6)]
+        TivDayOfWeek FirstDayOfWeek { get; set; }
+
+        [DispId(7)]
+        SpecialTimeSet SpecialTimeSet { get; set; }
+
+        [DispId(8)]
+        TivWindowFit WindowFit { get; set; }
     }
 
     [ComImport]
@@ -713,6 +1115,9 @@ namespace GarleVia
 
         [DispId(0)]
         TrackerHandle Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+        [DispId(1)]
+        int Count { get; }
     }
 
     [ComImport]
@@ -726,6 +1131,38 @@ namespace GarleVia
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IHitTestResult
     {
+        [DispId(1)]
+        TivObjectType ObjectType { get; }
+
+        [DispId(2)]
+        int ItemIndex { get; }
+
+        [DispId(3)]
+        int PieceIndex { get; }
+
+        [DispId(4)]
+        int ColumnIndex { get; }
+
+        [DispId(5)]
+        int BalloonIndex { get; }
+
+        [DispId(6)]
+        int ProgressIndex { get; }
+
+        [DispId(7)]
+        int ProgressLineIndex { get; }
+
+        [DispId(8)]
+        int RelatedLineIndex { get; }
+
+        [DispId(9)]
+        bool OnImage { get; }
+
+        [DispId(10)]
+        TivSizeUIPointType SizeUIPointType { get; }
+
+        [DispId(11)]
+        object Time { get; }
     }
 
     [ComImport]
@@ -739,6 +1176,26 @@ namespace GarleVia
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IPrintInfo
     {
+        [DispId(1)]
+        object StartTime { get; set; }
+
+        [DispId(2)]
+        object FinishTime { get; set; }
+
+        [DispId(3)]
+        object StartIndex { get; set; }
+
+        [DispId(4)]
+        object FinishIndex { get; set; }
+
+        [DispId(5)]
+        object StartColumn { get; set; }
+
+        [DispId(6)]
+        object FinishColumn { get; set; }
+
+        [DispId(7)]
+        TivPaperSize PaperSize { get; set; }
     }
 
     [ComImport]
@@ -753,6 +1210,23 @@ namespace GarleVia
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IOutputInfo
     {
+        [DispId(1)]
+        object StartTime { get; set; }
+
+        [DispId(2)]
+        object FinishTime { get; set; }
+
+        [DispId(3)]
+        object StartIndex { get; set; }
+
+        [DispId(4)]
+        object FinishIndex { get; set; }
+
+        [DispId(5)]
+        object StartColumn { get; set; }
+
+        [DispId(6)]
+        object FinishColumn { get; set; }
     }
 
     [ComImport]
@@ -779,6 +1253,8 @@ namespace GarleVia
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IImage
     {
+        [DispId(1)]
+        string Key { get; set; }
     }
 
     [ComImport]
@@ -792,6 +1268,8 @@ namespace GarleVia
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IImageList
     {
+        [DispId(1)]
+        Images Images { get; }
     }
 
     [ComImport]
@@ -805,6 +1283,26 @@ namespace GarleVia
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISpecialTime
     {
+        [DispId(1)]
+        FillFormat Fill { get; }
+
+        [DispId(2)]
+        object Start { get; set; }
+
+        [DispId(3)]
+        object Finish { get; set; }
+
+        [DispId(4)]
+        TivSpecialTime Pattern { get; set; }
+
+        [DispId(5)]
+        bool Prohibited { get; set; }
+
+        [DispId(6)]
+        TivDayOfWeek Target { get; set; }
+
+        [DispId(7)]
+        int ZOrder { get; set; }
     }
 
     [ComImport]
@@ -818,6 +1316,8 @@ namespace GarleVia
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISpecialTimeSet
     {
+        [DispId(1)]
+        SpecialTimes SpecialTimes { get; }
     }
 
     [ComImport]
@@ -831,6 +1331,20 @@ namespace GarleVia
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ITrackerHandle
     {
+        [DispId(1)]
+        bool Hidden { get; set; }
+
+        [DispId(2)]
+        PointShape HandleShape { get; }
+
+        [DispId(3)]
+        float Height { get; set; }
+
+        [DispId(4)]
+        float Width { get; set; }
+
+        [DispId(5)]
+        bool HitTestTarget { get; set; }
     }
 
     [ComImport]
@@ -855,6 +1369,21 @@ namespace GarleVia
 
         [DispId(4)]
         int SubInterval { get; set; }
+
+        [DispId(5)]
+        FillFormat Fill { get; }
+
+        [DispId(6)]
+        float Height { get; set; }
+
+        [DispId(7)]
+        bool Hidden { get; set; }
+
+        [DispId(8)]
+        LineFormat Line { get; }
+
+        [DispId(9)]
+        LineFormat SubLine { get; }
     }
 
     [ComImport]
@@ -923,6 +1452,171 @@ namespace GarleVia
     [ComImport]
     [Guid("24832C85-D3FC-59C7-9BAD-57A49C9ED5CA")]
     public interface FillFormat : IFillFormat
+    {
+    }
+
+    [ComImport]
+    [Guid("C20C3754-1F57-5119-BFF8-50DA1F5CC407")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface ICurrentTime
+    {
+        [DispId(1)]
+        bool Hidden { get; set; }
+
+        [DispId(2)]
+        TivMode UpdateMode { get; set; }
+
+        [DispId(3)]
+        object Time { get; set; }
+    }
+
+    [ComImport]
+    [Guid("C20C3754-1F57-5119-BFF8-50DA1F5CC407")]
+    public interface CurrentTime : ICurrentTime
+    {
+    }
+
+    [ComImport]
+    [Guid("EABD1769-01DF-592A-8995-E671DCDAB0B0")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IPiecePane
+    {
+        [DispId(1)]
+        int PieceMoveStartInterval { get; set; }
+
+        [DispId(2)]
+        SpecialTimeSet SpecialTimeSet { get; set; }
+
+        [DispId(3)]
+        LineFormat LargeLine { get; }
+
+        [DispId(4)]
+        LineFormat MediumLine { get; }
+    }
+
+    [ComImport]
+    [Guid("EABD1769-01DF-592A-8995-E671DCDAB0B0")]
+    public interface PiecePane : IPiecePane
+    {
+    }
+
+    [ComImport]
+    [Guid("6D9F3CF7-794B-5FB0-A7A6-17D237348AF7")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IItemPiecePane
+    {
+        [DispId(1)]
+        FillFormat Fill { get; }
+
+        [DispId(2)]
+        LineFormat BottomBorder { get; }
+
+        [DispId(3)]
+        SpecialTimeSet SpecialTimeSet { get; set; }
+    }
+
+    [ComImport]
+    [Guid("6D9F3CF7-794B-5FB0-A7A6-17D237348AF7")]
+    public interface ItemPiecePane : IItemPiecePane
+    {
+    }
+
+    [ComImport]
+    [Guid("B7756521-761F-5284-A133-79BBFA64545A")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IBalloonShape
+    {
+        [DispId(1)]
+        FillFormat Fill { get; }
+
+        [DispId(2)]
+        LineFormat Line { get; }
+
+        [DispId(3)]
+        TivBalloonShape Shape { get; set; }
+
+        [DispId(4)]
+        float Width { get; set; }
+
+        [DispId(5)]
+        float Height { get; set; }
+
+        [DispId(6)]
+        short BeakBase { get; set; }
+
+        [DispId(7)]
+        TivBalShapeBeakBaseStyle BeakBaseStyle { get; set; }
+
+        [DispId(8)]
+        float ConnectionHitTestWidth { get; set; }
+
+        [DispId(9)]
+        TivBalShapeConShape ConnectionShape { get; set; }
+
+        [DispId(10)]
+        short CornerDiameter { get; set; }
+
+        [DispId(11)]
+        TivBalShapeCorDiaStyle CornerDiameterStyle { get; set; }
+
+        [DispId(12)]
+        TivBalShapeSizeStyle SizeStyle { get; set; }
+    }
+
+    [ComImport]
+    [Guid("B7756521-761F-5284-A133-79BBFA64545A")]
+    public interface BalloonShape : IBalloonShape
+    {
+    }
+
+    [ComImport]
+    [Guid("42D30B76-6DA9-59F1-960A-FDEC62339F93")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IArrowShape
+    {
+        [DispId(1)]
+        TivArrowShape Shape { get; set; }
+
+        [DispId(2)]
+        float Length { get; set; }
+
+        [DispId(3)]
+        FillFormat Fill { get; }
+
+        [DispId(4)]
+        LineFormat Line { get; }
+
+        [DispId(5)]
+        short Angle { get; set; }
+
+        [DispId(6)]
+        short LenToBreak { get; set; }
+    }
+
+    [ComImport]
+    [Guid("42D30B76-6DA9-59F1-960A-FDEC62339F93")]
+    public interface ArrowShape : IArrowShape
+    {
+    }
+
+    [ComImport]
+    [Guid("068653D7-B1C1-505E-AA9B-7FB6F5AE6121")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IRelationInfo
+    {
+        [DispId(1)]
+        bool IsConnected { get; }
+
+        [DispId(2)]
+        int ItemIndex { get; }
+
+        [DispId(3)]
+        int PieceIndex { get; }
+    }
+
+    [ComImport]
+    [Guid("068653D7-B1C1-505E-AA9B-7FB6F5AE6121")]
+    public interface RelationInfo : IRelationInfo
     {
     }
 

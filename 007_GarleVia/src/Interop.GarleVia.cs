@@ -13,7 +13,7 @@ namespace GarleVia
     [ComImport]
     [Guid("0581C984-D07B-4329-B108-DB196BE3B1E1")]
     [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-    public interface IBalloon
+    public partial interface IBalloon
     {
         [DispId(10)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -79,7 +79,7 @@ namespace GarleVia
     [ComImport]
     [Guid("F086247F-8CCE-4469-BFCB-51D05EB93E83")]
     [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-    public interface ICaption
+    public partial interface ICaption
     {
         /// <summary>
         /// let_ is the by-value property setter (DISPATCH_PROPERTYPUT) for Font; SpecialName keeps
@@ -216,7 +216,7 @@ namespace GarleVia
     [Guid("F478CD4E-EAF5-49D0-8A1C-0268F9B6A95D")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    public class BalloonClass : IBalloon, Balloon
+    public partial class BalloonClass : IBalloon, Balloon
     {
         /// <summary>
         /// Every extern member repeats the DispId of the interface it implements; if the two
@@ -274,7 +274,7 @@ namespace GarleVia
     [Guid("EE4BBB16-22B4-454A-966D-BB2237231D07")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    public class CaptionClass : ICaption, Caption
+    public partial class CaptionClass : ICaption, Caption
     {
         [DispId(9)]
         [SpecialName]

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+using Balloon;
 namespace RelatedLine
 {
 	/// <summary>
@@ -1041,8 +1042,8 @@ namespace RelatedLine
 		private void frmRelatedLine_Load(object sender, System.EventArgs e)
 		{
 			//列見出しのフォントを設定します
-			this.tvSample.ColumnHeaders[1].Font.Bold = true;
-			this.tvSample.ColumnHeaders[2].Font.Italic = true;
+			this.tvSample.ColumnHeaders.Item(1).Font.Bold = true;
+			this.tvSample.ColumnHeaders.Item(2).Font.Italic = true;
 			
 			//行を追加し、行の表示を設定します
 			int i;
@@ -1052,16 +1053,16 @@ namespace RelatedLine
 			for (i = 1; i <= 16; i++)
 			{
 				objItem = this.tvSample.Items.AddFromTemplate(1, null, null);
-				objItem.Cells[1].Value = string.Format("{0}行目", i);
-				objItem.Cells[1].HorAlign = GarleVia.TivTextHorAlign.tivTextHorAlignCenter;
-				objItem.Cells[2].Value = string.Format ("{0}  →", i);
-				objItem.Cells[2].HorAlign = GarleVia.TivTextHorAlign.tivTextHorAlignCenter;
+				objItem.Cells.Item(1).Value = string.Format("{0}行目", i);
+				objItem.Cells.Item(1).HorAlign = GarleVia.TivTextHorAlign.tivTextHorAlignCenter;
+				objItem.Cells.Item(2).Value = string.Format ("{0}  →", i);
+				objItem.Cells.Item(2).HorAlign = GarleVia.TivTextHorAlign.tivTextHorAlignCenter;
 			}
 
 			GarleVia.Piece pieceX;
 			GarleVia.Piece pieceY;
 			// pieceY sits on row 4 from now+8h to now+10h and owns every line made in Load.
-			pieceY = this.tvSample.Items[4].Pieces.AddFromTemplate(1, null, null);
+			pieceY = this.tvSample.Items.Item(4).Pieces.AddFromTemplate(1, null, null);
 			pieceY.Start = System.DateTime.Now.AddHours(8);
 			// Finish is derived from Start as read back from the control, so the piece lasts two
 			// hours.
@@ -1072,14 +1073,14 @@ namespace RelatedLine
 			for (i = 2; i <= 6; i += 2)
 			{
 				//ピースを追加し、位置を設定します
-				pieceX = this.tvSample.Items[i].Pieces.AddFromTemplate(1, null, null);
+				pieceX = this.tvSample.Items.Item(i).Pieces.AddFromTemplate(1, null, null);
 				pieceX.Start = System.DateTime.Now.AddHours(3);
 				pieceX.Finish = System.Convert.ToDateTime(pieceX.Start).AddHours(2);
 				//関係線を右向き矢印で連結します
 				AddRelatedLine(pieceY, pieceX, 0);
 				
 				//ピースを追加し、位置を設定します
-				pieceX = this.tvSample.Items[i].Pieces.AddFromTemplate(1, null, null);
+				pieceX = this.tvSample.Items.Item(i).Pieces.AddFromTemplate(1, null, null);
 				pieceX.Start = System.DateTime.Now.AddHours(13);
 				pieceX.Finish = System.Convert.ToDateTime(pieceX.Start).AddHours(2);
 				//関係線を右向き矢印で連結します
@@ -1679,7 +1680,7 @@ namespace RelatedLine
 			// SelectedPieces is 1-based. Since the right click left this piece as the only
 			// selection, index 1 is the piece clicked. The red fill marks it as the pending start
 			// until the next click or key resets it.
-			this.m_pieceConnectBase = this.tvSample.SelectedPieces[1];
+			this.m_pieceConnectBase = this.tvSample.SelectedPieces.Item(1);
 			this.m_pieceConnectBase.BarShape.Fill.BackColor =Int32ToUInt32 (System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.Red));
 		}
 
@@ -1751,7 +1752,7 @@ namespace RelatedLine
 				case GarleVia.TivObjectType.tivPiece: 
 					this.lblHitTestResult.Text = "tivPiece";
 					//ピースを選択
-					SelectPiece(this.tvSample.Items[objResult.ItemIndex].Pieces[objResult.PieceIndex]);
+					SelectPiece(this.tvSample.Items.Item(objResult.ItemIndex).Pieces.Item(objResult.PieceIndex));
 					
 					// While a connection start is pending, any button on a piece opens the arrow
 					// menu. Its items link m_pieceConnectBase to this piece, which SelectPiece has
@@ -1788,8 +1789,8 @@ namespace RelatedLine
 					break;
 				case GarleVia.TivObjectType.tivRelatedLine: 
 					//ピースと関係線を選択
-					SelectPiece(this.tvSample.Items[objResult.ItemIndex].Pieces[objResult.PieceIndex]);
-					SelectRelatedLine(this.m_piece.RelatedLines[objResult.RelatedLineIndex]);
+					SelectPiece(this.tvSample.Items.Item(objResult.ItemIndex).Pieces.Item(objResult.PieceIndex));
+					SelectRelatedLine(this.m_piece.RelatedLines.Item(objResult.RelatedLineIndex));
 					
 					// For lines made in this form, Tag holds the arrow index passed to
 					// AddRelatedLine, "0", "1" or "2".
@@ -2041,7 +2042,7 @@ namespace RelatedLine
 			// no piece is selected.
 			for (i = tvTarget.SelectedPieces.Count; i >= 1; i--)
 			{
-				tvTarget.SelectedPieces[i].Selected = false;
+				tvTarget.SelectedPieces.Item(i).Selected = false;
 			}
 		}
 
@@ -2054,8 +2055,8 @@ namespace RelatedLine
 			// through ItemIndex, by the piece's own Index.
 			for (i = objPieces.Count; i >= 1; i--)
 			{
-				GarleVia.Item objItem = tvTarget.Items[objPieces[i].ItemIndex];
-				objItem.Pieces.Remove(objPieces[i].Index);
+				GarleVia.Item objItem = tvTarget.Items.Item(objPieces.Item(i).ItemIndex);
+				objItem.Pieces.Remove(objPieces.Item(i).Index);
 			}
 		}
 

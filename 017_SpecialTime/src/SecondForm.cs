@@ -166,15 +166,15 @@ namespace SpecialTime
             st.Prohibited = true;
 			
 			// 列見出しプロパティの設定
-            ((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).get_Item(1))).Text = "名前";
-            ((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).get_Item(1))).Width = (float)40;
-            ((GarleVia.IFillFormat)(((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).get_Item(1))).Fill)).BackColor = (uint)i_backcolor;
-            ((GarleVia.IFillFormat)(((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).get_Item(1))).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
+            ((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Item(1))).Text = "名前";
+            ((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Item(1))).Width = (float)40;
+            ((GarleVia.IFillFormat)(((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Item(1))).Fill)).BackColor = (uint)i_backcolor;
+            ((GarleVia.IFillFormat)(((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Item(1))).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
             ((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Add(null,null);
-            ((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).get_Item(2))).Text = "当番";
-            ((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).get_Item(2))).Width = (float)40;
-            ((GarleVia.IFillFormat)(((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).get_Item(2))).Fill)).BackColor = (uint)i_backcolor;
-            ((GarleVia.IFillFormat)(((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).get_Item(2))).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
+            ((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Item(2))).Text = "当番";
+            ((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Item(2))).Width = (float)40;
+            ((GarleVia.IFillFormat)(((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Item(2))).Fill)).BackColor = (uint)i_backcolor;
+            ((GarleVia.IFillFormat)(((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Item(2))).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
 
             // Adds exactly five items, one for each row whose cells are filled below. Every
             // get_Item and get_Cell index used later must stay within this count.
@@ -190,7 +190,7 @@ namespace SpecialTime
 			
 			// Item indices start at 1. Item 1 is the late-night row, and 0:30–6:00 lies inside its
 			// open hours.
-			xPiece = (GarleVia.Piece)((GarleVia.IPieces)(((GarleVia.IItem)(((GarleVia.IItems)(axLanvoTorView1.Items)).get_Item(1))).Pieces)).Add(null,null);
+			xPiece = (GarleVia.Piece)((GarleVia.IPieces)(((GarleVia.IItem)(((GarleVia.IItems)(axLanvoTorView1.Items)).Item(1))).Pieces)).Add(null,null);
             ((GarleVia.IPiece)(xPiece)).Start = "2010/3/2 0:30";
             ((GarleVia.IPiece)(xPiece)).Finish = "2010/3/2 6:00";
             ((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Shape = GarleVia.TivBarShape.tivBarShapeRectangle;
@@ -200,7 +200,7 @@ namespace SpecialTime
             ((GarleVia.IPiece)(xPiece)).Prohibited = true;
 
 			// Item 2 is an afternoon row, and 16:30–23:00 lies inside its open 16:00–24:00.
-			xPiece = (GarleVia.Piece)((GarleVia.IPieces)(((GarleVia.IItem)(((GarleVia.IItems)(axLanvoTorView1.Items)).get_Item(2))).Pieces)).Add(null,null);
+			xPiece = (GarleVia.Piece)((GarleVia.IPieces)(((GarleVia.IItem)(((GarleVia.IItems)(axLanvoTorView1.Items)).Item(2))).Pieces)).Add(null,null);
             ((GarleVia.IPiece)(xPiece)).Start = "2010/3/2 16:30";
             ((GarleVia.IPiece)(xPiece)).Finish = "2010/3/2 23:00";
             ((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Shape = GarleVia.TivBarShape.tivBarShapeRectangle;
@@ -210,7 +210,7 @@ namespace SpecialTime
             ((GarleVia.IPiece)(xPiece)).Prohibited = true;
 
 			// Item 3 is a morning row, and 8:30–15:00 lies inside its open 8:00–16:00.
-			xPiece = (GarleVia.Piece)((GarleVia.IPieces)(((GarleVia.IItem)(((GarleVia.IItems)(axLanvoTorView1.Items)).get_Item(3))).Pieces)).Add(null,null);
+			xPiece = (GarleVia.Piece)((GarleVia.IPieces)(((GarleVia.IItem)(((GarleVia.IItems)(axLanvoTorView1.Items)).Item(3))).Pieces)).Add(null,null);
             ((GarleVia.IPiece)(xPiece)).Start = "2010/3/2 8:30";
             ((GarleVia.IPiece)(xPiece)).Finish = "2010/3/2 15:00";
             ((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Shape = GarleVia.TivBarShape.tivBarShapeRectangle;
@@ -219,36 +219,36 @@ namespace SpecialTime
             ((GarleVia.ILineFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Line)).Style = GarleVia.TivLineStyle.tivLineSolid;
             ((GarleVia.IPiece)(xPiece)).Prohibited = true;
 
-            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(1, 1))).Value = "山田";
-            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(1, 2))).Value = "深夜番";
-            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(2, 1))).Value = "斎藤";
-            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(2, 2))).Value = "午後番";
-            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(3, 1))).Value = "加藤";
-            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(3, 2))).Value = "朝番";
-            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(4, 1))).Value = "高橋";
-            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(4, 2))).Value = "午後番";
-            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(5, 1))).Value = "鈴木";
-            ((GarleVia.ICell)(axLanvoTorView1.get_Cell(5, 2))).Value = "朝番";
+            ((GarleVia.ICell)(axLanvoTorView1.Cell(1, 1))).Value = "山田";
+            ((GarleVia.ICell)(axLanvoTorView1.Cell(1, 2))).Value = "深夜番";
+            ((GarleVia.ICell)(axLanvoTorView1.Cell(2, 1))).Value = "斎藤";
+            ((GarleVia.ICell)(axLanvoTorView1.Cell(2, 2))).Value = "午後番";
+            ((GarleVia.ICell)(axLanvoTorView1.Cell(3, 1))).Value = "加藤";
+            ((GarleVia.ICell)(axLanvoTorView1.Cell(3, 2))).Value = "朝番";
+            ((GarleVia.ICell)(axLanvoTorView1.Cell(4, 1))).Value = "高橋";
+            ((GarleVia.ICell)(axLanvoTorView1.Cell(4, 2))).Value = "午後番";
+            ((GarleVia.ICell)(axLanvoTorView1.Cell(5, 1))).Value = "鈴木";
+            ((GarleVia.ICell)(axLanvoTorView1.Cell(5, 2))).Value = "朝番";
 
             // Links each row to the special time set named in its 当番 cell. It must run after the
             // cells are filled and the three sets are created. The text has to match those cell
             // values exactly, or the row gets no set.
             for (int i=1; i <= ((GarleVia.IItems)(axLanvoTorView1.Items)).Count; i++)
 			{
-                xItem = ((GarleVia.IItems)(axLanvoTorView1.Items)).get_Item(i);
+                xItem = ((GarleVia.IItems)(axLanvoTorView1.Items)).Item(i);
 				
 				// Column 2 is the 当番 column added above; column 1 holds the name.
-				if ( ((GarleVia.ICell)(((GarleVia.ICells)(xItem.Cells)).get_Item(2))).Value.ToString().CompareTo("朝番") == 0 )
+				if ( ((GarleVia.ICell)(((GarleVia.ICells)(xItem.Cells)).Item(2))).Value.ToString().CompareTo("朝番") == 0 )
 				{
                     // 当番に応じた特別時間帯グループのセット
                     ((GarleVia.IItemPiecePane)(xItem.PiecePane)).SpecialTimeSet = stSetAsa;
 				}
-				else if ( ((GarleVia.ICell)(((GarleVia.ICells)(xItem.Cells)).get_Item(2))).Value.ToString().CompareTo("午後番") == 0 )
+				else if ( ((GarleVia.ICell)(((GarleVia.ICells)(xItem.Cells)).Item(2))).Value.ToString().CompareTo("午後番") == 0 )
 				{
                     // 当番に応じた特別時間帯グループのセット
                     ((GarleVia.IItemPiecePane)(xItem.PiecePane)).SpecialTimeSet = stSetGo;
 				}
-				else if ( ((GarleVia.ICell)(((GarleVia.ICells)(xItem.Cells)).get_Item(2))).Value.ToString().CompareTo("深夜番") == 0 )
+				else if ( ((GarleVia.ICell)(((GarleVia.ICells)(xItem.Cells)).Item(2))).Value.ToString().CompareTo("深夜番") == 0 )
 				{
                     // 当番に応じた特別時間帯グループのセット
                     ((GarleVia.IItemPiecePane)(xItem.PiecePane)).SpecialTimeSet = stSetShin;

@@ -237,19 +237,19 @@ namespace Tasks
 		{
 			//アイテムの作成と値の設定
 			GarleVia.Item objItem = tvProject.Items.Add(null, null);
-			objItem.Cells[1].Value = strTaskName;
-			objItem.Cells[2].Value = strTerm;
-			objItem.Cells[2].HorAlign = TivTextHorAlign.tivTextHorAlignRight;
-			objItem.Cells[3].Value = strProgress;
-			objItem.Cells[3].HorAlign = TivTextHorAlign.tivTextHorAlignRight;
+			objItem.Cells.Item(1).Value = strTaskName;
+			objItem.Cells.Item(2).Value = strTerm;
+			objItem.Cells.Item(2).HorAlign = TivTextHorAlign.tivTextHorAlignRight;
+			objItem.Cells.Item(3).Value = strProgress;
+			objItem.Cells.Item(3).HorAlign = TivTextHorAlign.tivTextHorAlignRight;
 
 			//フォーマット設定
 			objItem.PiecePane.Fill.BackColor = Convert.ToUInt32(15663103);    //明るい水色
-			objItem.Cells[1].Fill.BackColor = Convert.ToUInt32(13417386);     //濃いめのグレー
-			objItem.Cells[2].Fill.BackColor = Convert.ToUInt32(13417403);     //薄いめのグレー
-			objItem.Cells[3].Fill.BackColor = Convert.ToUInt32(13417403);     //薄いめのグレー
-			objItem.Cells[1].Image("ImageList", "task");
-			objItem.Cells[1].ImagePosition = TivImagePosition.TivImagePositionInCell;
+			objItem.Cells.Item(1).Fill.BackColor = Convert.ToUInt32(13417386);     //濃いめのグレー
+			objItem.Cells.Item(2).Fill.BackColor = Convert.ToUInt32(13417403);     //薄いめのグレー
+			objItem.Cells.Item(3).Fill.BackColor = Convert.ToUInt32(13417403);     //薄いめのグレー
+			objItem.Cells.Item(1).Image("ImageList", "task");
+			objItem.Cells.Item(1).ImagePosition = TivImagePosition.TivImagePositionInCell;
 
 			//ピースの設定
 			GarleVia.Piece objPiece = objItem.Pieces.Add(null, null);
@@ -280,20 +280,20 @@ namespace Tasks
 		{
 			//----アイテムの作成と値の設定 ----
 			GarleVia.Item objItem = tvProject.Items.Add(null, null);
-			objItem.Cells[1].Value = strTaskName;
-			objItem.Cells[1].IndentLevel = 2;
-			objItem.Cells[2].Value = "-";
-			objItem.Cells[2].HorAlign = TivTextHorAlign.tivTextHorAlignRight;
-			objItem.Cells[3].Value = "-";
-			objItem.Cells[3].HorAlign = TivTextHorAlign.tivTextHorAlignRight;
+			objItem.Cells.Item(1).Value = strTaskName;
+			objItem.Cells.Item(1).IndentLevel = 2;
+			objItem.Cells.Item(2).Value = "-";
+			objItem.Cells.Item(2).HorAlign = TivTextHorAlign.tivTextHorAlignRight;
+			objItem.Cells.Item(3).Value = "-";
+			objItem.Cells.Item(3).HorAlign = TivTextHorAlign.tivTextHorAlignRight;
 
 			//フォーマット設定
 			objItem.PiecePane.Fill.BackColor = Convert.ToUInt32(15663103);    //明るい水色
-			objItem.Cells[1].Fill.BackColor = Convert.ToUInt32(15654348);     //濃いめのブルー
-			objItem.Cells[2].Fill.BackColor = Convert.ToUInt32(15654365);     //薄いめのブルー
-			objItem.Cells[3].Fill.BackColor = Convert.ToUInt32(15654365);     //薄いめのブルー
-			objItem.Cells[1].Image("ImageList", "thander");
-			objItem.Cells[1].ImagePosition = GarleVia.TivImagePosition.TivImagePositionInCell;
+			objItem.Cells.Item(1).Fill.BackColor = Convert.ToUInt32(15654348);     //濃いめのブルー
+			objItem.Cells.Item(2).Fill.BackColor = Convert.ToUInt32(15654365);     //薄いめのブルー
+			objItem.Cells.Item(3).Fill.BackColor = Convert.ToUInt32(15654365);     //薄いめのブルー
+			objItem.Cells.Item(1).Image("ImageList", "thander");
+			objItem.Cells.Item(1).ImagePosition = GarleVia.TivImagePosition.TivImagePositionInCell;
 
 			return objItem;
 		}
@@ -344,18 +344,18 @@ namespace Tasks
 			short intDiv)
 		{
 			GarleVia.Item objItem = tvProject.Items.Add(null, null);
-			objItem.Cells[1].Value = strTaskName;
-			objItem.Cells[1].IndentLevel = 2;
-			objItem.Cells[2].Value = strTerm;
-			objItem.Cells[2].HorAlign = TivTextHorAlign.tivTextHorAlignRight;
-			objItem.Cells[3].Value = strProgress;
-			objItem.Cells[3].HorAlign = TivTextHorAlign.tivTextHorAlignRight;
+			objItem.Cells.Item(1).Value = strTaskName;
+			objItem.Cells.Item(1).IndentLevel = 2;
+			objItem.Cells.Item(2).Value = strTerm;
+			objItem.Cells.Item(2).HorAlign = TivTextHorAlign.tivTextHorAlignRight;
+			objItem.Cells.Item(3).Value = strProgress;
+			objItem.Cells.Item(3).HorAlign = TivTextHorAlign.tivTextHorAlignRight;
 			objItem.PiecePane.Fill.BackColor = Convert.ToUInt32(15663103);    //明るい水色
-			objItem.Cells[1].Fill.BackColor = Convert.ToUInt32(15654348);     //濃いめのブルー
-			objItem.Cells[2].Fill.BackColor = Convert.ToUInt32(15654365);     //薄いめのブルー
-			objItem.Cells[3].Fill.BackColor = Convert.ToUInt32(15654365);     //薄いめのブルー
-			objItem.Cells[1].Image("ImageList", "memo");
-			objItem.Cells[1].ImagePosition = GarleVia.TivImagePosition.TivImagePositionInCell;
+			objItem.Cells.Item(1).Fill.BackColor = Convert.ToUInt32(15654348);     //濃いめのブルー
+			objItem.Cells.Item(2).Fill.BackColor = Convert.ToUInt32(15654365);     //薄いめのブルー
+			objItem.Cells.Item(3).Fill.BackColor = Convert.ToUInt32(15654365);     //薄いめのブルー
+			objItem.Cells.Item(1).Image("ImageList", "memo");
+			objItem.Cells.Item(1).ImagePosition = GarleVia.TivImagePosition.TivImagePositionInCell;
 
 			GarleVia.Piece objPiece;
 			GarleVia.Piece nextPiece = null;
@@ -465,22 +465,22 @@ namespace Tasks
 			bl.SizeChangeMode = TivSizeChangeMode.TivSizeChangeModeHidden;
 
             // トラッカーハンドルの状態をデフォルトと同じにしておく
-            bl.TrackerHandles[1].Hidden = true;
-            bl.TrackerHandles[2].Hidden = true;
-            bl.TrackerHandles[3].Hidden = true;
-            bl.TrackerHandles[4].Hidden = true;
-            bl.TrackerHandles[5].Hidden = true;
-            bl.TrackerHandles[6].Hidden = true;
-            bl.TrackerHandles[7].Hidden = true;
-            bl.TrackerHandles[8].Hidden = true;
-            bl.TrackerHandles[9].Hidden = true;
+            bl.TrackerHandles.Item(1).Hidden = true;
+            bl.TrackerHandles.Item(2).Hidden = true;
+            bl.TrackerHandles.Item(3).Hidden = true;
+            bl.TrackerHandles.Item(4).Hidden = true;
+            bl.TrackerHandles.Item(5).Hidden = true;
+            bl.TrackerHandles.Item(6).Hidden = true;
+            bl.TrackerHandles.Item(7).Hidden = true;
+            bl.TrackerHandles.Item(8).Hidden = true;
+            bl.TrackerHandles.Item(9).Hidden = true;
 
             // 吹き出しのトラッカーハンドルを設定
-            bl.TrackerHandles[1].HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
-            bl.TrackerHandles[3].HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
-            bl.TrackerHandles[5].HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
-            bl.TrackerHandles[7].HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
-            bl.TrackerHandles[9].HandleShape.Fill.BackColor = System.Convert.ToUInt32(ColorTranslator.ToOle(Color.Yellow));
+            bl.TrackerHandles.Item(1).HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
+            bl.TrackerHandles.Item(3).HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
+            bl.TrackerHandles.Item(5).HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
+            bl.TrackerHandles.Item(7).HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
+            bl.TrackerHandles.Item(9).HandleShape.Fill.BackColor = System.Convert.ToUInt32(ColorTranslator.ToOle(Color.Yellow));
 
             return bl;
 		}
@@ -491,11 +491,11 @@ namespace Tasks
 			if (pieceSrc.Progresses.Count <= 0) return;
 			// Completed tasks (PercentTo of 1 or more) get no point on the progress line.
 			// Progresses is indexed from 1.
-			if (Convert.ToSingle(pieceSrc.Progresses[1].PercentTo) >= 1) return;
+			if (Convert.ToSingle(pieceSrc.Progresses.Item(1).PercentTo) >= 1) return;
 
 			// ProgressLines[1] is the line added in frmTasks_Load, so that line must exist before
 			// any AddTask or AddDivTask call.
-			GarleVia.ProgressLine	plLine = tvProject.ProgressLines[1];
+			GarleVia.ProgressLine	plLine = tvProject.ProgressLines.Item(1);
 			GarleVia.ProgressPoint ppPoint = plLine.ProgressPoints.Add(null, null);
 			ppPoint.TargetPiece = pieceSrc;
 			ppPoint.PointShape.Shape = TivPointShape.TivPointShapeLongDia;
@@ -506,15 +506,15 @@ namespace Tasks
 		//吹き出しのトラッカーハンドルの表示／非表示切り替え
 		private void HiddenBalloonTrackerHandles(bool blnHidden, GarleVia.Balloon balTarget)
 		{
-			balTarget.TrackerHandles[1].Hidden = blnHidden;
-			balTarget.TrackerHandles[2].Hidden = blnHidden;
-			balTarget.TrackerHandles[3].Hidden = blnHidden;
-			balTarget.TrackerHandles[4].Hidden = blnHidden;
-			balTarget.TrackerHandles[5].Hidden = blnHidden;
-			balTarget.TrackerHandles[6].Hidden = blnHidden;
-			balTarget.TrackerHandles[7].Hidden = blnHidden;
-			balTarget.TrackerHandles[8].Hidden = blnHidden;
-			balTarget.TrackerHandles[9].Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(1).Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(2).Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(3).Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(4).Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(5).Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(6).Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(7).Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(8).Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(9).Hidden = blnHidden;
 		}
 
 		#endregion
@@ -526,12 +526,12 @@ namespace Tasks
 		{
 			if (chkVisibleProgressLine.CheckState == CheckState.Checked)
 			{
-				tvProject.ProgressLines[1].Hidden = false;
+				tvProject.ProgressLines.Item(1).Hidden = false;
 				tvProject.CurrentTime.Hidden = true;
 			}
 			else
 			{
-				tvProject.ProgressLines[1].Hidden = true;
+				tvProject.ProgressLines.Item(1).Hidden = true;
 				tvProject.CurrentTime.Hidden = false;
 			}
 		}
@@ -553,7 +553,7 @@ namespace Tasks
 					// ever shows handles.
 					if (m_balCarrent != null) HiddenBalloonTrackerHandles(true, m_balCarrent);
 					// The hit-test indices locate the clicked balloon through its item and piece.
-					m_balCarrent = tvProject.Items[objResult.ItemIndex].Pieces[objResult.PieceIndex].Balloons[objResult.BalloonIndex];
+					m_balCarrent = tvProject.Items.Item(objResult.ItemIndex).Pieces.Item(objResult.PieceIndex).Balloons.Item(objResult.BalloonIndex);
 					HiddenBalloonTrackerHandles(false, m_balCarrent);
 					break;
 				default:
