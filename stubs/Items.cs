@@ -31,9 +31,15 @@ namespace GarleVia
             foreach (ItemImpl item in List.ToArray()) Remove(1);
         }
 
+        /// <summary>
+        /// Adds a row made from an item template. The designer's templates are lost with its state;
+        /// the stand-in's templates 1 and 2 are rows of the plain look.
+        /// </summary>
         public Item AddFromTemplate(object ItemTemplateIndex, object Index, object Key)
         {
-            throw new NotSupportedException("The stand-in has no item templates.");
+            int template = Values.ToIndex(ItemTemplateIndex);
+            if (template < 1 || template > 2) throw new ArgumentOutOfRangeException("ItemTemplateIndex", template, "No such item template.");
+            return Add(Index, Key);
         }
 
         public int Move(int OldIndex, int NewIndex, object Count)

@@ -9,6 +9,7 @@ namespace GarleVia
     {
         private void DrawPiece(Graphics g, PieceImpl piece)
         {
+            if (piece.Start == null || piece.Hidden) return;
             RectangleF bar = BarBounds(piece);
             if (!piece.StartOnly) DrawBar(g, piece.Bar.Shape, bar, piece.Bar.FillFormat, piece.Bar.LineFormat);
             foreach (ProgressImpl progress in piece.ProgressList.List)

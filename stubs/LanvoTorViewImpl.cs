@@ -217,11 +217,6 @@ namespace GarleVia
             Changed();
         }
 
-        public HitTestResult HitTest(float X, float Y)
-        {
-            throw new NotSupportedException("The stand-in has no hit test yet.");
-        }
-
         public void OLEDrag()
         {
             throw new NotSupportedException("The stand-in has no OLE drag yet.");
@@ -235,11 +230,6 @@ namespace GarleVia
         public void PrintStart(PrintInfo PrintInfo)
         {
             throw new NotSupportedException("The stand-in does not print.");
-        }
-
-        public void PrintPreview(PrintInfo PrintInfo)
-        {
-            throw new NotSupportedException("The stand-in has no print preview yet.");
         }
 
         public bool GetCellRect(int ItemIndex, int ColumnIndex, ref float Left, ref float Top, ref float Right, ref float Bottom)
@@ -300,11 +290,6 @@ namespace GarleVia
         public int PieceCountByTime(object Start, object Finish, object bHoldWhole, object strTag, object bWeight)
         {
             throw new NotSupportedException("The stand-in does not count pieces by time.");
-        }
-
-        public void SaveFile(string FileName, TivSaveFileFormat FileFormat, OutputInfo OutputInfo)
-        {
-            throw new NotSupportedException("The stand-in does not save yet.");
         }
 
         public OutputInfo CreateOutputInfo()

@@ -36,9 +36,17 @@ namespace GarleVia
             while (Count > 0) Remove(1);
         }
 
+        /// <summary>
+        /// Adds a piece made from a piece template. The designer's templates are lost with its state;
+        /// the stand-in's template 1 is a piece of the plain look with a caption at its centre.
+        /// </summary>
         public Piece AddFromTemplate(object PieceTemplateIndex, object Index, object Key)
         {
-            throw new NotSupportedException("The stand-in has no piece templates.");
+            int template = Values.ToIndex(PieceTemplateIndex);
+            if (template != 1) throw new ArgumentOutOfRangeException("PieceTemplateIndex", template, "No such piece template.");
+            Piece piece = Add(Index, Key);
+            piece.Captions.Add(null, null);
+            return piece;
         }
 
         public int Move(int OldIndex, int NewIndex, object Count)

@@ -71,4 +71,44 @@ public class ChartRulesTests : IDisposable
         Ui.Drag(chart, Ui.At(chart, 1, day.AddHours(6)), Ui.At(chart, 1, day.AddHours(8)));
         Assert.Equal(1, ax.Items.Item(1).Pieces.Count);
     }
+
+    [Fact]
+    public void DraggingAPieceMovesItByWholeMinutesWithinTheLimitsUnlessCancelled()
+    {
+        DateTime day = DateTime.Today;
+        Piece piece = ax.Items.Add().Pieces.Add();
+        piece.Start = day.AddHours(1);
+        piece.Finish = day.AddHours(2);
+        ax.BeforePieceMoveMouseChange += (sender, e) => e.maxTime = day.AddHours(3).AddSeconds(30);
+        bool cancel = false;
+        int reported = 0;
+        ax.AfterPieceMove += (sender, e) => { reported = e.minutes; e.cancel.Value = cancel; };
+        Ui.Drag(chart, Ui.At(chart, 1, day.AddHours(1.5)), Ui.At(chart, 1, day.AddHours(4)));
+        Assert.Equal(day.AddHours(2).AddSeconds(30), piece.Start);
+        Assert.Equal(day.AddHours(3).AddSeconds(30), piece.Finish);
+        Assert.Equal(60, reported);
+        cancel = true;
+        Ui.Drag(chart, Ui.At(chart, 1, day.AddHours(2.5)), Ui.At(chart, 1, day.AddHours(2)));
+        Assert.Equal(day.AddHours(2).AddSeconds(30), piece.Start);
+    }
+
+    [Fact]
+    public void DraggingAPiecesEdgeStretchesItAndClickingSelectsIt()
+    {
+        DateTime day = DateTime.Today;
+        Piece piece = ax.Items.Add().Pieces.Add();
+        piece.Start = day.AddHours(1);
+        piece.Finish = day.AddHours(2);
+        short edge = -1;
+        ax.AfterPieceTimeChange += (sender, e) => edge = e.which;
+        Ui.Drag(chart, Ui.At(chart, 1, day.AddHours(2)), Ui.At(chart, 1, day.AddHours(3)));
+        Assert.Equal(1, edge);
+        Assert.Equal(day.AddHours(3), piece.Finish);
+        Assert.Equal(day.AddHours(1), piece.Start);
+        Ui.Drag(chart, Ui.At(chart, 1, day.AddHours(1.5)), Ui.At(chart, 1, day.AddHours(1.5)));
+        Assert.Equal(1, ax.SelectedPieces.Count);
+        Assert.Same(piece, ax.SelectedPieces.Item(1));
+        Ui.Drag(chart, Ui.At(chart, 1, day.AddHours(5)), Ui.At(chart, 1, day.AddHours(5)));
+        Assert.Equal(0, ax.SelectedPieces.Count);
+    }
 }
