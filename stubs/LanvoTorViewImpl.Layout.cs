@@ -112,11 +112,14 @@ namespace GarleVia
             return Scale.TimeAfter(viewTopTime, x - PaneLeft);
         }
 
-        /// <summary>The rectangle a piece's bar is drawn in: the middle of its row.</summary>
+        /// <summary>The rectangle a piece's bar is drawn in: the middle of its row, or its lane (PieceLayout).</summary>
         internal RectangleF BarBounds(PieceImpl piece)
         {
             float top = RowTop(piece.Row);
             float left = X(piece.StartTime), right = X(piece.FinishTime);
+            int lane, lanes;
+            Lane(piece, out lane, out lanes);
+            if (lanes > 1) return new RectangleF(left, top + 2 + lane * (ItemHeight - 4f) / lanes, Math.Max(0, right - left), (ItemHeight - 4f) / lanes);
             return new RectangleF(left, top + ItemHeight * 0.25f, Math.Max(0, right - left), ItemHeight * 0.5f);
         }
     }

@@ -247,16 +247,6 @@ namespace GarleVia
             throw new NotSupportedException("The stand-in does not sort yet.");
         }
 
-        public int CalcDragItemInterval(float X, float Y, Piece DragPiece)
-        {
-            throw new NotSupportedException("The stand-in has no drag intervals yet.");
-        }
-
-        public int CalcDragMinuteInterval(float X, float Y, Piece DragPiece, int DeltaX)
-        {
-            throw new NotSupportedException("The stand-in has no drag intervals yet.");
-        }
-
         public void PrintDirect(PrintInfo PrintInfo)
         {
             throw new NotSupportedException("The stand-in does not print.");

@@ -222,9 +222,10 @@ namespace GarleVia
             throw new NotSupportedException("The stand-in draws no piece on a device context.");
         }
 
+        /// <summary>A rubber band from a point while the button stays down: the piece it is released over, or null.</summary>
         public Piece StartStretchSelect(float X, float Y)
         {
-            throw new NotSupportedException("The stand-in has no stretch select yet.");
+            return View.StretchSelect(this, X, Y);
         }
 
         public SpecialTimes GetSpecialTimes()

@@ -69,6 +69,7 @@ namespace DragDropV3
             this.LanvoTorView1.OLEDragDrop += new AxGarleVia._DLanvoTorViewEvents_OLEDragDropEventHandler(this.LanvoTorView1_OLEDragDrop);
             this.LanvoTorView1.AfterPieceAdd += new AxGarleVia._DLanvoTorViewEvents_AfterPieceAddEventHandler(this.LanvoTorView1_AfterPieceAdd);
             this.LanvoTorView1.PieceMoveStart += new AxGarleVia._DLanvoTorViewEvents_PieceMoveStartEventHandler(this.LanvoTorView1_PieceMoveStart);
+            this.LanvoTorView1.MouseDownEvent += new AxGarleVia._DLanvoTorViewEvents_MouseDownEventHandler(this.frmDragDropV3_MouseDown);
             // 
             // chkAddPiece
             // 
@@ -168,7 +169,6 @@ namespace DragDropV3
             this.Name = "frmDragDropV3";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "タイムビューV3機能紹介 - 吹き出しと関係線も含めたドラッグドロップ";
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.frmDragDropV3_MouseDown);
             this.Load += new System.EventHandler(this.frmDragDropV3_Load);
             ((System.ComponentModel.ISupportInitialize)(this.LanvoTorView1)).EndInit();
             this.ResumeLayout(false);
@@ -334,7 +334,7 @@ namespace DragDropV3
                             }
                             //コレクションの順番を保持する
                             newPieceDest = LanvoTorView1.Items.Item((object)index).Pieces.Add(piecesrc.Index + m);
-                            pieces.Add(newPieceDest.Index);
+                            pieces.Add((long)newPieceDest.Index);
                         }
                         else
                             newPieceDest = LanvoTorView1.Items.Item((object)index).Pieces.Add();
@@ -472,10 +472,10 @@ namespace DragDropV3
                 e.cancel.Value = false;
         }
 
-        private void frmDragDropV3_MouseDown(System.Object sender, System.Windows.Forms.MouseEventArgs e)
+        private void frmDragDropV3_MouseDown(System.Object sender, AxGarleVia._DLanvoTorViewEvents_MouseDownEvent e)
         {
-            float X = e.X;
-            float Y = e.Y;
+            float X = e.x;
+            float Y = e.y;
             //クリック位置情報を取得する
             HitTestResult hittestresult = LanvoTorView1.HitTest(X, Y);
 
