@@ -34,6 +34,7 @@ namespace GarleVia
                 case TivBarShape.tivBarShapeThinLine: DrawLine(g, band.Left, mid, band.Right, 1, fill); return;
                 case TivBarShape.tivBarShapeUpperThinLine: DrawLine(g, band.Left, y, band.Right, 1, fill); return;
                 case TivBarShape.tivBarShapeLowerThinLine: DrawLine(g, band.Left, y + h, band.Right, 1, fill); return;
+                case TivBarShape.tivFillBottomCenterCurveLine: DrawLine(g, band.Left, y + h * 3 / 4, band.Right, 3, fill); return;
                 case TivBarShape.tivBarShapeUpperRectangle: band = new RectangleF(band.Left, y, band.Width, h / 2); break;
                 case TivBarShape.tivBarShapeLowerRectangle: band = new RectangleF(band.Left, mid, band.Width, h / 2); break;
                 case TivBarShape.tivBarShapeCenterRectangle: band = new RectangleF(band.Left, y + h / 4, band.Width, h / 2); break;

@@ -26,9 +26,11 @@ namespace GarleVia
             return Get(Index);
         }
 
+        /// <summary>Removes a piece, and the related lines of other pieces that end at it.</summary>
         public void Remove(object Index)
         {
-            RemoveAt(Index);
+            PieceImpl piece = RemoveAt(Index);
+            foreach (RelatedLineImpl line in new JoinRelatedLinesImpl(View, piece)) line.Owner.LineList.Detach(line);
         }
 
         public void Clear()

@@ -345,7 +345,7 @@ namespace PieceDivideUI
             }
             else
             {
-                if (e.which == short.Parse(TivTime.tivStart.ToString())) return;
+                if (e.which == (short)TivTime.tivFinish) return;
                 pieceRight = LanvoTorView1.SelectedPieces.Item(1);
                 pieceLeft = item4.Pieces.Item(1);
                 dateStart = Convert.ToDateTime(pieceLeft.Start);

@@ -148,6 +148,13 @@ public class frmProgressLine : Form
     }
     void frmProgressLine_Load(object sender, EventArgs e)
     {
+        // The designer state held a day-based scale: months over days, one day per step.
+        LanvoTorView1.TimeScale.Large.Unit = GarleVia.TivScaleUnit.tivScaleUnitMonth;
+        LanvoTorView1.TimeScale.Large.Format = "yyyy/m";
+        LanvoTorView1.TimeScale.Medium.Unit = GarleVia.TivScaleUnit.tivScaleUnitDay;
+        LanvoTorView1.TimeScale.Medium.Format = "d";
+        LanvoTorView1.TimeScale.Small.Unit = GarleVia.TivScaleUnit.tivScaleUnitDay;
+        LanvoTorView1.TimeScale.WidthPerScale = 15;
         LanvoTorView1.ViewTopTime = "2003/10/05";
         LanvoTorView1.CurrentTime.Hidden = true;
         LanvoTorView1.Items.Add(null, null);
