@@ -67,11 +67,14 @@ namespace GarleVia
             BeginBalloonGesture(e.Location, hit, ref started);
             BeginProgressGesture(e.Location, hit, ref started);
             if (started == null) SelectByClick(hit, false);
-            BeginDivideGesture(e.Location, hit, ref started);
-            BeginPieceDragGesture(e.Location, hit, ref started);
-            if (started == null) started = BeginPieceGesture(e.Location, hit);
-            BeginTrackingGesture(e.Location, hit, ref started);
-            if (started == null) started = BeginAddGesture(e.Location, hit);
+            // The pieces' own gestures take hold of what lies under lines and progress parts.
+            HitTestResultImpl under = new HitTestResultImpl { ObjectType = TivObjectType.tivObjectNothing };
+            HitTestPanes(e.Location, under);
+            BeginDivideGesture(e.Location, under, ref started);
+            BeginPieceDragGesture(e.Location, under, ref started);
+            if (started == null) started = BeginPieceGesture(e.Location, under);
+            BeginTrackingGesture(e.Location, under, ref started);
+            if (started == null) started = BeginAddGesture(e.Location, under);
             if (started == null) return;
             started.Press = started.Current = e.Location;
             gesture = started;

@@ -108,7 +108,7 @@ public class DragDropTests : IDisposable
     {
         Piece from = Bar(1, 2, 6), to = Bar(4, 3, 7);
         object start = from.Start;
-        HoldAndDrag(chart, Ui.At(chart, 1, top.AddHours(4)), Ui.At(chart, 4, top.AddHours(5)));
+        HoldAndDrag(chart, Ui.At(chart, 1, top.AddHours(3)), Ui.At(chart, 4, top.AddHours(5)));
         Assert.Equal(1, from.RelatedLines.Count);
         Assert.Equal(new[] { 4, 1 }, new[] { from.RelatedLines.Item(1).RelationInfo.ItemIndex, from.RelatedLines.Item(1).RelationInfo.PieceIndex });
         Assert.Equal(start, from.Start);
@@ -122,7 +122,7 @@ public class DragDropTests : IDisposable
         bar.RelatedLines.Add().Connect(target);
         parent.RelatedLines.Add().Connect(bar);
         string balloon = bar.Balloons.Item(1).Caption.Text;
-        HoldAndDrag(chart, Ui.At(chart, 1, top.AddHours(4)), Ui.At(chart, 2, top.AddHours(7)));
+        HoldAndDrag(chart, Ui.At(chart, 1, top.AddHours(3)), Ui.At(chart, 2, top.AddHours(6)));
 
         Assert.Equal(0, chart.Items.Item(1).Pieces.Count);
         Piece moved = chart.Items.Item(2).Pieces.Item(1);
@@ -143,7 +143,7 @@ public class DragDropTests : IDisposable
         Piece first = Bar(1, 1, 3), second = Bar(1, 5, 7);
         first.Selected = true;
         second.Selected = true;
-        HoldAndDrag(chart, Ui.At(chart, 1, top.AddHours(2)), Ui.At(chart, 1, top.AddHours(3)));
+        HoldAndDrag(chart, Ui.At(chart, 1, top.AddHours(1.5)), Ui.At(chart, 1, top.AddHours(2.5)));
         Pieces row = chart.Items.Item(1).Pieces;
         Assert.Equal(2, row.Count);
         Assert.InRange(((DateTime)row.Item(1).Start - (DateTime)first.Start).TotalMinutes, 57, 63);
