@@ -180,10 +180,14 @@ namespace GarleVia
             get { return Owner.CellList.IndexOf(this); }
         }
 
-        /// <summary>The text the cell shows for its value.</summary>
+        /// <summary>The text the cell shows for its value; a date at midnight shows its date only.</summary>
         internal string Text
         {
-            get { return value == null ? "" : Convert.ToString(value); }
+            get
+            {
+                if (value is DateTime && ((DateTime)value).TimeOfDay == TimeSpan.Zero) return ((DateTime)value).ToShortDateString();
+                return value == null ? "" : Convert.ToString(value);
+            }
         }
 
         /// <summary>Shows an image of an image list in the cell.</summary>

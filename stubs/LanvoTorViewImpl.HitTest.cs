@@ -113,12 +113,11 @@ namespace GarleVia
         /// <summary>A column header or cell, or the grip on a column's right edge.</summary>
         private void HitTestHeaders(PointF p, HitTestResultImpl result, bool header)
         {
-            float left = 0;
             for (int i = 0; i < Columns.Count; i++)
             {
                 ColumnHeaderImpl column = Columns.List[i];
                 if (column.Hidden) continue;
-                float right = left + column.Width;
+                float right = ColumnLeft(i) + column.Width;
                 if (p.X < right + GripWidth)
                 {
                     result.ColumnIndex = i + 1;
@@ -127,7 +126,6 @@ namespace GarleVia
                     else continue;
                     return;
                 }
-                left = right;
             }
         }
 

@@ -31,6 +31,7 @@ namespace GarleVia
                 topIndex = e.NewValue;
                 Invalidate();
             };
+            InitializeCellScroll();
             Controls.Add(hScroll);
             Controls.Add(vScroll);
             LayoutScrollBars();
@@ -48,6 +49,7 @@ namespace GarleVia
             int h = SystemInformation.HorizontalScrollBarHeight, w = SystemInformation.VerticalScrollBarWidth;
             hScroll.SetBounds(PaneLeft, ClientSize.Height - h, Math.Max(0, ClientSize.Width - PaneLeft - w), h);
             vScroll.SetBounds(ClientSize.Width - w, ScaleHeight, w, Math.Max(0, ClientSize.Height - ScaleHeight - h));
+            LayoutCellScroll();
             UpdateScrollBars();
         }
 

@@ -57,7 +57,7 @@ namespace GarleVia
         /// <summary>Repaints after a change of the model.</summary>
         internal void Changed()
         {
-            UpdateScrollBars();
+            LayoutScrollBars();
             Invalidate();
         }
 
@@ -312,9 +312,10 @@ namespace GarleVia
             throw new NotSupportedException("The stand-in converts no device units.");
         }
 
+        /// <summary>The stand-in's own about box.</summary>
         public void AboutBox()
         {
-            throw new NotSupportedException("The stand-in has no about box yet.");
+            MessageBox.Show("Time chart control - stand-in\n\nA managed stand-in for the native time-chart control, which cannot be had on this system. It keeps the chart, draws it and raises its events.", "About");
         }
 
         void IConnectionPointContainer.EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
