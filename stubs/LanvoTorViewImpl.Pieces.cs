@@ -17,8 +17,8 @@ namespace GarleVia
                 float x1 = X(piece.TimeAt(progress.From)), x2 = X(piece.TimeAt(progress.To));
                 DrawBar(g, progress.Shape, new RectangleF(Math.Min(x1, x2), bar.Top, Math.Abs(x2 - x1), bar.Height), progress.FillFormat, progress.LineFormat);
             }
-            DrawPoint(g, piece.StartPoint, bar.Left, bar);
-            if (!piece.StartOnly) DrawPoint(g, piece.FinishPoint, bar.Right, bar);
+            DrawPoint(g, piece.StartPoint, PointBounds(piece.StartPoint, bar, false));
+            if (!piece.StartOnly) DrawPoint(g, piece.FinishPoint, PointBounds(piece.FinishPoint, bar, true));
             foreach (PieceCaptionImpl caption in piece.CaptionList.List) DrawCaption(g, caption, bar);
         }
 
@@ -26,8 +26,25 @@ namespace GarleVia
         internal static void DrawBar(Graphics g, TivBarShape shape, RectangleF band, FillFormatImpl fill, LineFormatImpl line)
         {
             float h = band.Height, y = band.Top, mid = y + h / 2;
+            HatchStyle? array = BarArray(shape);
             switch (shape)
             {
+                case TivBarShape.tivBarNothing: return;
+                case TivBarShape.tivBarRound:
+                    using (GraphicsPath path = new GraphicsPath())
+                    {
+                        float d = Math.Min(h, band.Width);
+                        if (d <= 0) return;
+                        path.AddArc(band.Left, y, d, h, 90, 180);
+                        path.AddArc(band.Right - d, y, d, h, 270, 180);
+                        path.CloseFigure();
+                        DrawShape(g, path, fill, line);
+                    }
+                    return;
+                case TivBarShape.tivBarStripe:
+                    Fill(g, fill, new RectangleF(band.Left, y + h / 3, band.Width, h / 3));
+                    Outline(g, line, band);
+                    return;
                 case TivBarShape.tivBarShapeLine: DrawLine(g, band.Left, mid, band.Right, 3, fill); return;
                 case TivBarShape.tivBarShapeUpperLine: DrawLine(g, band.Left, y, band.Right, 3, fill); return;
                 case TivBarShape.tivBarShapeLowerLine: DrawLine(g, band.Left, y + h, band.Right, 3, fill); return;
@@ -54,7 +71,35 @@ namespace GarleVia
                     return;
             }
             Fill(g, fill, band);
+            if (array.HasValue && band.Width > 0)
+                using (Brush b = new HatchBrush(array.Value, Values.ToColor(fill.ForeColor), Color.Transparent)) g.FillRectangle(b, band);
             Outline(g, line, band);
+        }
+
+        /// <summary>The marks a bar of an array shape is drawn with, in its fill's ForeColor.</summary>
+        private static HatchStyle? BarArray(TivBarShape shape)
+        {
+            switch (shape)
+            {
+                case TivBarShape.tivBarArrayDiagonal1: return HatchStyle.WideDownwardDiagonal;
+                case TivBarShape.tivBarArrayDiagonal2: return HatchStyle.WideUpwardDiagonal;
+                case TivBarShape.tivBarArrayVertical: return HatchStyle.LightVertical;
+                case TivBarShape.tivBarArrayHorizontal: return HatchStyle.LightHorizontal;
+                case TivBarShape.tivBarArrayMesh: return HatchStyle.SmallGrid;
+                case TivBarShape.tivBarArrayLattice: return HatchStyle.DiagonalCross;
+                default: return null;
+            }
+        }
+
+        /// <summary>Fills a path with a fill format and outlines it with a line format.</summary>
+        private static void DrawShape(Graphics g, GraphicsPath path, FillFormatImpl fill, LineFormatImpl line)
+        {
+            GraphicsState state = g.Save();
+            g.SetClip(path, CombineMode.Intersect);
+            Fill(g, fill, path.GetBounds());
+            g.Restore(state);
+            using (Pen pen = LinePen(line))
+                if (pen != null) g.DrawPath(pen, path);
         }
 
         private static void DrawLine(Graphics g, float x1, float y, float x2, float width, FillFormatImpl fill)
@@ -62,17 +107,36 @@ namespace GarleVia
             using (Pen pen = new Pen(Values.ToColor(fill.BackColor), width)) g.DrawLine(pen, x1, y, x2, y);
         }
 
-        /// <summary>A start or finish point shape, centred on its time.</summary>
-        private void DrawPoint(Graphics g, PointShapeImpl point, float x, RectangleF bar)
+        /// <summary>
+        /// The box of a start or finish point shape: PiecePointHorScale and PiecePointVerScale percent
+        /// of a square a little taller than the bar, centred on its time, inset into the bar, or left of its time.
+        /// </summary>
+        internal RectangleF PointBounds(PointShapeImpl point, RectangleF bar, bool finish)
+        {
+            float x = finish ? bar.Right : bar.Left, size = bar.Height + 4;
+            float w = size * piecePointHorScale / 100, h = size * piecePointVerScale / 100;
+            float left = x - w / 2;
+            if (point.Position == TivPointPosition.tivPointPositionInset) left = finish ? x - w : x;
+            else if (point.Position == TivPointPosition.tivPointPositionOutsideLeft) left = x - w;
+            return new RectangleF(left, bar.Top + bar.Height / 2 - h / 2, w, h);
+        }
+
+        /// <summary>A point shape in its box, with its fill and line, or its image.</summary>
+        internal void DrawPoint(Graphics g, PointShapeImpl point, RectangleF r)
         {
             if (point.Shape == TivPointShape.tivPointShapeNull) return;
-            float size = bar.Height + 4;
-            RectangleF r = new RectangleF(x - size / 2, bar.Top + bar.Height / 2 - size / 2, size, size);
-            PointF[] outline = PointOutline(point.Shape, r);
-            using (Brush brush = new SolidBrush(Color.Black))
+            if (point.Shape == TivPointShape.tivPointShapeImage)
             {
-                if (outline == null) g.FillEllipse(brush, r);
-                else g.FillPolygon(brush, outline);
+                Bitmap image = point.ImageKey == null ? null : ImageListList.Find(point.ImageList, point.ImageKey);
+                if (image != null) g.DrawImage(image, r);
+                return;
+            }
+            PointF[] outline = PointOutline(point.Shape, r);
+            using (GraphicsPath path = new GraphicsPath())
+            {
+                if (outline == null) path.AddEllipse(r);
+                else path.AddPolygon(outline);
+                DrawShape(g, path, point.FillFormat, point.LineFormat);
             }
         }
 
@@ -91,35 +155,56 @@ namespace GarleVia
                 case TivPointShape.tivPointShapeTriangleLeft: return new[] { new PointF(l + w, t), new PointF(l + w, t + h), new PointF(l, cy) };
                 case TivPointShape.tivPointShapeTriangleRight: return new[] { new PointF(l, t), new PointF(l + w, cy), new PointF(l, t + h) };
                 case TivPointShape.tivPointShapeRightFreeness: return new[] { new PointF(l, t), new PointF(cx, t), new PointF(l + w, cy), new PointF(cx, t + h), new PointF(l, t + h), new PointF(cx, cy) };
-                case TivPointShape.tivPointShapeStar:
-                    PointF[] star = new PointF[10];
-                    for (int i = 0; i < 10; i++)
-                    {
-                        double a = Math.PI * i / 5 - Math.PI / 2, radius = i % 2 == 0 ? w / 2 : w / 5;
-                        star[i] = new PointF(cx + (float)(radius * Math.Cos(a)), cy + (float)(radius * Math.Sin(a)));
-                    }
-                    return star;
+                case TivPointShape.tivPointStraight: return new[] { new PointF(cx - w / 8, t), new PointF(cx + w / 8, t), new PointF(cx + w / 8, t + h), new PointF(cx - w / 8, t + h) };
+                case TivPointShape.tivPointDirectionUpDown:
+                    return new[] { new PointF(cx, t), new PointF(l + w, t + h / 3), new PointF(cx + w / 6, t + h / 3), new PointF(cx + w / 6, t + h * 2 / 3), new PointF(l + w, t + h * 2 / 3),
+                        new PointF(cx, t + h), new PointF(l, t + h * 2 / 3), new PointF(cx - w / 6, t + h * 2 / 3), new PointF(cx - w / 6, t + h / 3), new PointF(l, t + h / 3) };
+                case TivPointShape.tivPointPentagon: return Polygon(5, r, 1);
+                case TivPointShape.tivPointHexagon: return Polygon(6, r, 1);
+                case TivPointShape.tivPointShapeStar: return Polygon(10, r, 0.4f);
                 default: return new[] { new PointF(l, t), new PointF(l + w, t), new PointF(l + w, t + h), new PointF(l, t + h) };
             }
         }
 
-        /// <summary>A caption inside, above, below, left or right of its bar.</summary>
+        /// <summary>A polygon of n corners in a box, first corner at the top; every second corner at a share of the radius (a star).</summary>
+        private static PointF[] Polygon(int n, RectangleF r, float inner)
+        {
+            PointF[] corners = new PointF[n];
+            for (int i = 0; i < n; i++)
+            {
+                double a = 2 * Math.PI * i / n - Math.PI / 2, share = i % 2 == 0 ? 1 : inner;
+                corners[i] = new PointF(r.Left + r.Width / 2 + (float)(share * r.Width / 2 * Math.Cos(a)), r.Top + r.Height / 2 + (float)(share * r.Height / 2 * Math.Sin(a)));
+            }
+            return corners;
+        }
+
+        /// <summary>
+        /// A caption inside, above, below, beside or at a corner of its bar, in its colour: its lines
+        /// (split at \r) aligned by HorAlign; beside the bar, VerAlign places the block.
+        /// </summary>
         private void DrawCaption(Graphics g, PieceCaptionImpl caption, RectangleF bar)
         {
-            string text = caption.Shown;
+            string text = caption.Shown.Replace("\r\n", "\n").Replace('\r', '\n');
             if (text.Length == 0) return;
             SizeF size = g.MeasureString(text, Font);
-            RectangleF r;
+            float centre = bar.Left + bar.Width / 2 - size.Width / 2, above = bar.Top - size.Height;
+            float beside = caption.VerAlign == TivTextVerAlign.tivTextVerAlignTop ? bar.Top
+                : caption.VerAlign == TivTextVerAlign.tivTextVerAlignBottom ? bar.Bottom - size.Height : bar.Top + bar.Height / 2 - size.Height / 2;
+            PointF at;
             switch (caption.Position)
             {
-                case TivPieceCaptionPosition.tivPieceTop: r = new RectangleF(bar.Left + bar.Width / 2 - size.Width / 2, bar.Top - size.Height, size.Width, size.Height); break;
-                case TivPieceCaptionPosition.tivPieceBottom: r = new RectangleF(bar.Left + bar.Width / 2 - size.Width / 2, bar.Bottom, size.Width, size.Height); break;
-                case TivPieceCaptionPosition.tivPieceLeft: r = new RectangleF(bar.Left - size.Width - 4, bar.Top + bar.Height / 2 - size.Height / 2, size.Width, size.Height); break;
-                case TivPieceCaptionPosition.tivPieceRight: r = new RectangleF(bar.Right + 4, bar.Top + bar.Height / 2 - size.Height / 2, size.Width, size.Height); break;
-                case TivPieceCaptionPosition.tivPieceCaptionInOuterLeftEdge: r = new RectangleF(PaneLeft + 2, bar.Top + bar.Height / 2 - size.Height / 2, size.Width, size.Height); break;
-                default: r = new RectangleF(bar.Left + bar.Width / 2 - size.Width / 2, bar.Top + bar.Height / 2 - size.Height / 2, size.Width, size.Height); break;
+                case TivPieceCaptionPosition.tivPieceTop: at = new PointF(centre, above); break;
+                case TivPieceCaptionPosition.tivPieceBottom: at = new PointF(centre, bar.Bottom); break;
+                case TivPieceCaptionPosition.tivPieceLeft: at = new PointF(bar.Left - size.Width - 4, beside); break;
+                case TivPieceCaptionPosition.tivPieceRight: at = new PointF(bar.Right + 4, beside); break;
+                case TivPieceCaptionPosition.tivPieceCaptionPositionTopRight: at = new PointF(bar.Right, above); break;
+                case TivPieceCaptionPosition.tivPieceCaptionPositionBottomRight: at = new PointF(bar.Right, bar.Bottom); break;
+                case TivPieceCaptionPosition.tivCaptionTopLeft: at = new PointF(bar.Left - size.Width, above); break;
+                case TivPieceCaptionPosition.TivPieceCaptionPositionBottomLeft: at = new PointF(bar.Left - size.Width, bar.Bottom); break;
+                case TivPieceCaptionPosition.tivPieceCaptionInOuterLeftEdge: at = new PointF(PaneLeft + 2, beside); break;
+                default: at = new PointF(centre, beside); break;
             }
-            DrawText(g, text, Font, Color.Black, r, StringAlignment.Near, StringAlignment.Near);
+            DrawText(g, text, Font, Values.ToColor(caption.Color), new RectangleF(at, size), Alignment(caption.HorAlign), StringAlignment.Near);
         }
     }
 }
