@@ -53,6 +53,7 @@ namespace GarleVia
         internal readonly CellsImpl CellList;
         internal readonly PiecesImpl PieceList;
         internal readonly ItemPiecePaneImpl Pane;
+        private bool pageBreak;
 
         public ItemImpl(LanvoTorViewImpl view) : base(view)
         {
@@ -81,6 +82,13 @@ namespace GarleVia
         public ItemPiecePane PiecePane
         {
             get { return Pane; }
+        }
+
+        /// <summary>Printing starts a new page after this row.</summary>
+        public bool PageBreak
+        {
+            get { return pageBreak; }
+            set { Set(ref pageBreak, value); }
         }
 
         public HittingPieces GetPieceByTime(object Date)
@@ -117,6 +125,7 @@ namespace GarleVia
         private uint color = Values.SysWindowText;
         private TivTextHorAlign horAlign = TivTextHorAlign.tivTextHorAlignLeft;
         private TivImagePosition imagePosition = TivImagePosition.tivImagePositionLeft;
+        private TivTextVerAlign verAlign = TivTextVerAlign.tivTextVerAlignCenter;
         private short indentLevel;
         internal readonly FillFormatImpl FillFormat;
         internal readonly LineFormatImpl Bottom, Right;
@@ -161,6 +170,12 @@ namespace GarleVia
         {
             get { return imagePosition; }
             set { Set(ref imagePosition, value); }
+        }
+
+        public TivTextVerAlign VerAlign
+        {
+            get { return verAlign; }
+            set { Set(ref verAlign, value); }
         }
 
         public short IndentLevel
@@ -238,6 +253,7 @@ namespace GarleVia
         private TivTextVerAlign verAlign = TivTextVerAlign.tivTextVerAlignCenter;
         private bool wordWrap, hidden;
         private stdole.StdFont font;
+        private TivMergeMode mergeMode = TivMergeMode.tivMergeNone;
         internal readonly FillFormatImpl FillFormat;
         internal readonly LineFormatImpl Bottom, Right;
 
@@ -311,6 +327,18 @@ namespace GarleVia
         {
             get { return width; }
             set { width = value; Changed(); }
+        }
+
+        public int Index
+        {
+            get { return View.Columns.IndexOf(this); }
+        }
+
+        /// <summary>How equal cells that follow each other in this column are merged.</summary>
+        public TivMergeMode MergeMode
+        {
+            get { return mergeMode; }
+            set { Set(ref mergeMode, value); }
         }
 
         public void let_Font(stdole.StdFont pVal)

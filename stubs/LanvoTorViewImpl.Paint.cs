@@ -129,6 +129,7 @@ namespace GarleVia
         internal static void DrawText(Graphics g, string text, Font font, Color color, RectangleF r, StringAlignment horizontal, StringAlignment vertical)
         {
             if (string.IsNullOrEmpty(text) || r.Width <= 0) return;
+            if (PrintingTextInBlack) color = Color.Black;
             using (StringFormat format = new StringFormat(StringFormatFlags.NoWrap) { Alignment = horizontal, LineAlignment = vertical, Trimming = StringTrimming.None })
             using (Brush brush = new SolidBrush(color))
                 g.DrawString(text, font, brush, r, format);

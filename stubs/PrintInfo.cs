@@ -20,6 +20,25 @@ namespace GarleVia
         public object FinishColumn { get; set; }
 
         public TivPaperSize PaperSize { get; set; }
+
+        /// <summary>Room above and below the chart on every page, in centimetres.</summary>
+        public float HeaderHeight { get; set; }
+
+        public float FooterHeight { get; set; }
+
+        public TivPrintOrientation Orientation { get; set; }
+
+        public LineFormat ChartBorder { get; } = new LineFormatImpl(null, TivLineStyle.tivLineNull, Values.SysWindowText);
+
+        /// <summary>Text printed in black whatever its colour.</summary>
+        public bool MonochromeText { get; set; }
+
+        /// <summary>Percent of the chart's size on screen; 0 or less fits the chart to the paper's width.</summary>
+        public short Magnification { get; set; }
+
+        /// <summary>Print the times as far as the view reaches, not out to whole scale steps; the stand-in
+        /// always prints the view's times.</summary>
+        public bool JustClippingToScale { get; set; }
     }
 
     /// <summary>What part of the chart to save.</summary>

@@ -195,9 +195,16 @@ namespace GarleVia
         private bool hidden;
         private TivMode updateMode = TivMode.tivAutomatic;
         private DateTime time = DateTime.Now;
+        internal readonly LineFormatImpl LineFormat;
 
         public CurrentTimeImpl(LanvoTorViewImpl view) : base(view)
         {
+            LineFormat = new LineFormatImpl(view, TivLineStyle.tivLineSolid, Values.SysWindowText);
+        }
+
+        public LineFormat Line
+        {
+            get { return LineFormat; }
         }
 
         public bool Hidden

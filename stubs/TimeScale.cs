@@ -1,6 +1,7 @@
 // Stand-in for the native time-chart control (which cannot be had on Linux): the time scale, its
 // three tiers, and the mapping between times and distances along the chart.
 using System;
+using System.Collections.Generic;
 
 namespace GarleVia
 {
@@ -17,6 +18,7 @@ namespace GarleVia
         private TivDayOfWeek firstDayOfWeek = TivDayOfWeek.tivSunday;
         private SpecialTimeSet specialTimeSet;
         private TivWindowFit windowFit = TivWindowFit.tivWindowFitNone;
+        internal readonly Dictionary<TivDayOfWeek, uint> DayColors = new Dictionary<TivDayOfWeek, uint>();
 
         public TimeScaleImpl(LanvoTorViewImpl view) : base(view)
         {
@@ -78,9 +80,11 @@ namespace GarleVia
             throw new NotSupportedException("The stand-in sets no scale range.");
         }
 
+        /// <summary>The colour of the labels of one day of the week.</summary>
         public void DayOfWeekColor(TivDayOfWeek DayOfWeek, object Color)
         {
-            throw new NotSupportedException("The stand-in has no weekday colours yet.");
+            DayColors[DayOfWeek] = Convert.ToUInt32(Color);
+            Changed();
         }
 
         internal DayOfWeek FirstDay
@@ -190,6 +194,7 @@ namespace GarleVia
         private uint color = Values.SysButtonText;
         private stdole.StdFont font;
         private bool hidden, slidingLetter = true;
+        private SpecialTimeSet specialTimeSet;
         internal readonly FillFormatImpl FillFormat;
 
         public LetterScaleImpl(LanvoTorViewImpl view, TivScaleUnit unit, int interval, string format) : base(view)
@@ -229,6 +234,13 @@ namespace GarleVia
         {
             get { return hidden; }
             set { Set(ref hidden, value); }
+        }
+
+        /// <summary>Special times shown on this tier.</summary>
+        public SpecialTimeSet SpecialTimeSet
+        {
+            get { return specialTimeSet; }
+            set { Set(ref specialTimeSet, value); }
         }
 
         /// <summary>Whether a label whose start is scrolled out of view slides along to stay readable.</summary>
@@ -280,6 +292,7 @@ namespace GarleVia
         private int interval = 1, subInterval;
         private float height = 8;
         private bool hidden;
+        private SpecialTimeSet specialTimeSet;
         internal readonly FillFormatImpl FillFormat;
         internal readonly LineFormatImpl LineFormat, SubLineFormat;
 
@@ -305,6 +318,13 @@ namespace GarleVia
         public FillFormat Fill
         {
             get { return FillFormat; }
+        }
+
+        /// <summary>Special times shown on this tier.</summary>
+        public SpecialTimeSet SpecialTimeSet
+        {
+            get { return specialTimeSet; }
+            set { Set(ref specialTimeSet, value); }
         }
 
         /// <summary>The lines at every step.</summary>

@@ -310,6 +310,9 @@ namespace GarleVia
 
         [DispId(19)]
         short IndentLevel { get; set; }
+
+        [DispId(20)]
+        TivTextVerAlign VerAlign { get; set; }
     }
 
     [ComImport]
@@ -364,6 +367,12 @@ namespace GarleVia
 
         [DispId(26)]
         stdole.StdFont Font { get; set; }
+
+        [DispId(27)]
+        int Index { get; }
+
+        [DispId(28)]
+        TivMergeMode MergeMode { get; set; }
     }
 
     [ComImport]
@@ -430,6 +439,9 @@ namespace GarleVia
 
         [DispId(12)]
         ItemPiecePane PiecePane { get; }
+
+        [DispId(13)]
+        bool PageBreak { get; set; }
     }
 
     [ComImport]
@@ -490,6 +502,9 @@ namespace GarleVia
 
         [DispId(19)]
         float Height { get; set; }
+
+        [DispId(20)]
+        SpecialTimeSet SpecialTimeSet { get; set; }
     }
 
     [ComImport]
@@ -1196,6 +1211,27 @@ namespace GarleVia
 
         [DispId(7)]
         TivPaperSize PaperSize { get; set; }
+
+        [DispId(8)]
+        float HeaderHeight { get; set; }
+
+        [DispId(9)]
+        float FooterHeight { get; set; }
+
+        [DispId(10)]
+        TivPrintOrientation Orientation { get; set; }
+
+        [DispId(11)]
+        LineFormat ChartBorder { get; }
+
+        [DispId(12)]
+        bool MonochromeText { get; set; }
+
+        [DispId(13)]
+        short Magnification { get; set; }
+
+        [DispId(14)]
+        bool JustClippingToScale { get; set; }
     }
 
     [ComImport]
@@ -1384,6 +1420,9 @@ namespace GarleVia
 
         [DispId(9)]
         LineFormat SubLine { get; }
+
+        [DispId(10)]
+        SpecialTimeSet SpecialTimeSet { get; set; }
     }
 
     [ComImport]
@@ -1468,6 +1507,9 @@ namespace GarleVia
 
         [DispId(3)]
         object Time { get; set; }
+
+        [DispId(4)]
+        LineFormat Line { get; }
     }
 
     [ComImport]

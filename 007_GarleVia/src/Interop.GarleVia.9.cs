@@ -196,6 +196,9 @@ namespace GarleVia
 
         [DispId(19)]
         public virtual extern short IndentLevel { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(20)]
+        public virtual extern TivTextVerAlign VerAlign { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     public partial class CellsClass
@@ -238,6 +241,12 @@ namespace GarleVia
 
         [DispId(26)]
         public virtual extern stdole.StdFont Font { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(27)]
+        public virtual extern int Index { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(28)]
+        public virtual extern TivMergeMode MergeMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     public partial class ColumnHeadersClass
@@ -268,6 +277,9 @@ namespace GarleVia
 
         [DispId(12)]
         public virtual extern ItemPiecePane PiecePane { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(13)]
+        public virtual extern bool PageBreak { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     public partial class ItemsClass
@@ -310,6 +322,9 @@ namespace GarleVia
 
         [DispId(19)]
         public virtual extern float Height { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        [DispId(20)]
+        public virtual extern SpecialTimeSet SpecialTimeSet { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
     public partial class PieceClass

@@ -151,6 +151,8 @@ namespace jp.co.rentebex.TimeView.Introduction
 		}
 		private void frmMain_Load(object sender, System.EventArgs e)
 		{
+			// The designer state (OcxState) held a second column header, which Load styles below.
+			axLanvoTorView1.ColumnHeaders.Add(null, null);
 			// 注)タイムビューに必要な情報を設定
 			IPiece pePiece;
 			IPieceCaption csPieceCaption;

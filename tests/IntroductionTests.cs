@@ -1,0 +1,192 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using GarleVia;
+using jp.co.rentebex.TimeView.Introduction;
+using Xunit;
+
+/// <summary>008_jpcorentebexTimeViewIntroduction: the demo chart, the print settings and the print preview.</summary>
+public class IntroductionTests : IDisposable
+{
+    private readonly frmMain form = Ui.Show(new frmMain());
+    private readonly LanvoTorViewImpl chart;
+    private readonly dlgPrint dialog;
+
+    public IntroductionTests()
+    {
+        chart = Ui.Chart(form, "axLanvoTorView1");
+        dialog = (dlgPrint)typeof(frmMain).GetField("frm", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+    }
+
+    public void Dispose()
+    {
+        dialog.Dispose();
+        form.Dispose();
+    }
+
+    private MenuItem FileMenu(int index)
+    {
+        return form.Menu.MenuItems[0].MenuItems[index];
+    }
+
+    private void Choose(string comboBox, int index)
+    {
+        Ui.Find<ComboBox>(dialog, comboBox).SelectedIndex = index;
+    }
+
+    /// <summary>Clicks PrintPreview and returns copies of the pages the preview window showed, closing it.</summary>
+    private List<Bitmap> Preview()
+    {
+        List<Bitmap> pages = new List<Bitmap>();
+        using (Timer timer = new Timer { Interval = 100 })
+        {
+            timer.Tick += delegate
+            {
+                Form preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "印刷プレビュー");
+                if (preview == null) return;
+                timer.Stop();
+                foreach (PictureBox box in preview.Controls) pages.Add(new Bitmap(box.Image));
+                preview.Close();
+            };
+            timer.Start();
+            Ui.Find<Button>(form, "cmdPrintPreview").PerformClick();
+        }
+        return pages;
+    }
+
+    private static int[] Pixels(Bitmap page)
+    {
+        BitmapData data = page.LockBits(new Rectangle(0, 0, page.Width, page.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
+        int[] pixels = new int[page.Width * page.Height];
+        Marshal.Copy(data.Scan0, pixels, 0, pixels.Length);
+        page.UnlockBits(data);
+        return pixels;
+    }
+
+    /// <summary>The bounds of what is printed on a page (all that is not white).</summary>
+    private static Rectangle Drawn(Bitmap page)
+    {
+        int[] pixels = Pixels(page);
+        int left = page.Width, top = page.Height, right = 0, bottom = 0;
+        for (int i = 0; i < pixels.Length; i++)
+            if (pixels[i] != Color.White.ToArgb())
+            {
+                left = Math.Min(left, i % page.Width);
+                right = Math.Max(right, i % page.Width + 1);
+                top = Math.Min(top, i / page.Width);
+                bottom = Math.Max(bottom, i / page.Width + 1);
+            }
+        return Rectangle.FromLTRB(left, top, right, bottom);
+    }
+
+    [Fact]
+    public void LoadBuildsTheDemoChartAndFillsTheScrollingCellsFromEachRowsFirstPiece()
+    {
+        Assert.Equal(new[] { "地域", "作業名", "予定\r開始", "予定\r終了", "進捗\r率", "担当" }, chart.Columns.List.Select(c => c.Text));
+        Assert.Equal(6, chart.Items.Count);
+        Assert.All(chart.ItemList.List, item => Assert.Equal(5, item.Pieces.Count));
+        Assert.Equal(new object[] { "8/18", "8/21", "70%", "1班" }, new[] { 3, 4, 5, 6 }.Select(c => chart.Cell(1, c).Value));
+        Assert.Equal(new object[] { "8/17", "-", "3班" }, new[] { 3, 4, 6 }.Select(c => chart.Cell(3, c).Value));
+        Assert.Equal(new DateTime(2001, 8, 28, 15, 0, 0), chart.CurrentTime.Time);
+        Assert.Equal(250f, chart.CellPaneWidth);
+        Assert.False(dialog.Visible);
+    }
+
+    [Fact]
+    public void PrintSettingsMenuShowsTheDialogAgainAfterClosingHidesIt()
+    {
+        FileMenu(0).PerformClick();
+        Assert.True(dialog.Visible);
+        Ui.Find<Button>(dialog, "cmdClose").PerformClick();
+        Assert.False(dialog.Visible);
+        Assert.False(dialog.IsDisposed);
+        FileMenu(0).PerformClick();
+        Assert.True(dialog.Visible);
+    }
+
+    [Fact]
+    public void PrintPreviewShowsTheChosenPaperAndPagesAndClearsThePageBreakAfterwards()
+    {
+        Choose("cboOrientation", 1);
+        Choose("cboPaperSize", 1);
+        Ui.Find<CheckBox>(dialog, "chkBreak").Checked = true;
+        Choose("cboBreakItem", 1);
+
+        List<Bitmap> pages = Preview();
+        Assert.Equal(2, pages.Count);
+        Assert.All(pages, page => Assert.Equal(new Size(1654, 1169), page.Size));
+        Assert.True(Drawn(pages[0]).Height < Drawn(pages[1]).Height);
+        Assert.DoesNotContain(chart.ItemList.List, item => item.PageBreak);
+    }
+
+    [Fact]
+    public void ExitClosesTheProgram()
+    {
+        FileMenu(1).PerformClick();
+        Assert.True(form.IsDisposed);
+    }
+
+    [Fact]
+    public void DraggingOnAnEmptyStretchDrawsABarAndDraggingABarMovesIt()
+    {
+        Ui.Drag(chart, Ui.At(chart, 2, new DateTime(2001, 9, 10)), Ui.At(chart, 2, new DateTime(2001, 9, 24)));
+        Assert.Equal(6, chart.Items.Item(2).Pieces.Count);
+        Piece drawn = chart.Items.Item(2).Pieces.Item(6);
+        Assert.True(Math.Abs(((DateTime)drawn.Start - new DateTime(2001, 9, 10)).TotalDays) < 1);
+        Assert.True(Math.Abs(((DateTime)drawn.Finish - new DateTime(2001, 9, 24)).TotalDays) < 1);
+
+        Piece moved = chart.Items.Item(1).Pieces.Item(2);
+        Ui.Drag(chart, Ui.At(chart, 1, new DateTime(2001, 8, 28, 12, 0, 0)), Ui.At(chart, 1, new DateTime(2001, 9, 11, 12, 0, 0)));
+        Assert.True(Math.Abs(((DateTime)moved.Start - new DateTime(2001, 9, 9, 12, 0, 0)).TotalDays) < 1);
+    }
+
+    [Fact]
+    public void TheDialogReadsMinusOneUntilAValueIsChosenAndThenTheControlsValues()
+    {
+        Assert.Equal(new[] { -1, -1, -1, -1, -1, -1 }, new[] { dialog.Orientation, dialog.PaperSize, dialog.ColFrom, dialog.ColTo, dialog.BreakItem, dialog.Magnification });
+        Assert.False(dialog.col || dialog.Break || dialog.Mono);
+        Choose("cboOrientation", 1);
+        Choose("cboPaperSize", 4);
+        Choose("cboColFrom", 1);
+        Choose("cboColTo", 5);
+        Choose("cboBreakItem", 5);
+        Choose("cboMagnification", 3);
+        Assert.Equal(new[] { (int)TivPrintOrientation.tivPrintLandscape, (int)TivPaperSize.tivPaperB5, 2, 6, 6, 150 },
+            new[] { dialog.Orientation, dialog.PaperSize, dialog.ColFrom, dialog.ColTo, dialog.BreakItem, dialog.Magnification });
+    }
+
+    [Fact]
+    public void UnchosenSettingsPrintOnePortraitA4PageFittingTheWidthBelowTheHeader()
+    {
+        List<Bitmap> pages = Preview();
+        Assert.Single(pages);
+        Assert.Equal(new Size(827, 1169), pages[0].Size);
+        Rectangle drawn = Drawn(pages[0]);
+        Assert.Equal(new[] { 100, 100 + 59 }, new[] { drawn.Left, drawn.Top });
+        Assert.InRange(drawn.Right, 725, 727);
+    }
+
+    [Fact]
+    public void TheColumnRangeLimitsTheCellsMagnificationScalesAndMonochromeTextIsBlack()
+    {
+        int pane = chart.RowsArea.Right - (int)chart.CellPaneWidth;
+        Ui.Find<CheckBox>(dialog, "chkCol").Checked = true;
+        Choose("cboColFrom", 1);
+        Choose("cboColTo", 2);
+        Choose("cboMagnification", 2);
+        Ui.Find<CheckBox>(dialog, "chkMono").Checked = true;
+        chart.Cell(1, 2).Color = 0x0000FF;
+        Bitmap page = Preview()[0];
+        Assert.Equal(90 + 40 + pane, Drawn(page).Width);
+        Assert.DoesNotContain(Color.Red.ToArgb(), Pixels(page));
+
+        Ui.Find<CheckBox>(dialog, "chkCol").Checked = false;
+        Choose("cboMagnification", 0);
+        Assert.InRange(Drawn(Preview()[0]).Width, (75 + 90 + 4 * 40 + pane) / 2 - 1, (75 + 90 + 4 * 40 + pane) / 2 + 1);
+    }
+}
