@@ -141,7 +141,9 @@ public class IntroductionTests : IDisposable
         Assert.True(Math.Abs(((DateTime)drawn.Finish - new DateTime(2001, 9, 24)).TotalDays) < 1);
 
         Piece moved = chart.Items.Item(1).Pieces.Item(2);
-        Ui.Drag(chart, Ui.At(chart, 1, new DateTime(2001, 8, 28, 12, 0, 0)), Ui.At(chart, 1, new DateTime(2001, 9, 11, 12, 0, 0)));
+        System.Drawing.Point press = Enumerable.Range(0, 20).Select(dx => Ui.At(chart, 1, (DateTime)moved.Start) + new Size(dx, 0))
+            .First(p => chart.HitTest(p.X, p.Y).ObjectType == TivObjectType.tivPiece);
+        Ui.Drag(chart, press, Ui.At(chart, 1, chart.TimeAtX(press.X).AddDays(14)));
         Assert.True(Math.Abs(((DateTime)moved.Start - new DateTime(2001, 9, 9, 12, 0, 0)).TotalDays) < 1);
     }
 
@@ -180,10 +182,10 @@ public class IntroductionTests : IDisposable
         Choose("cboColTo", 2);
         Choose("cboMagnification", 2);
         Ui.Find<CheckBox>(dialog, "chkMono").Checked = true;
-        chart.Cell(1, 2).Color = 0x0000FF;
+        chart.Cell(1, 2).Color = 0x030201;
         Bitmap page = Preview()[0];
         Assert.Equal(90 + 40 + pane, Drawn(page).Width);
-        Assert.DoesNotContain(Color.Red.ToArgb(), Pixels(page));
+        Assert.DoesNotContain(Color.FromArgb(1, 2, 3).ToArgb(), Pixels(page));
 
         Ui.Find<CheckBox>(dialog, "chkCol").Checked = false;
         Choose("cboMagnification", 0);
