@@ -163,18 +163,18 @@ namespace GarleVia
             get { return Handles; }
         }
 
+        /// <summary>Whether the balloon is shown (it and its piece not hidden) and lies at least
+        /// partly in the piece pane.</summary>
         public bool IsVisible()
         {
-            return !hidden && !Owner.Hidden && Owner.Index > 0;
+            return View.BalloonOnScreen(this);
         }
 
-        /// <summary>Places the balloon's box: its top-left corner and its size.</summary>
+        /// <summary>Places the balloon's box on a rectangle of the window, in pixels: PosRelPoint
+        /// from its origin, and its size in the unit of SizeStyle.</summary>
         public void SetRect(Point TopLeft, float Width, float Height)
         {
-            PosRel.X = TopLeft.X;
-            PosRel.Y = TopLeft.Y;
-            Shape.Width = Width;
-            Shape.Height = Height;
+            View.PlaceBalloon(this, TopLeft.X, TopLeft.Y, Width, Height);
         }
 
         public void StartEdit()
@@ -286,7 +286,7 @@ namespace GarleVia
 
         public CaptionImpl(LanvoTorViewImpl view) : base(view)
         {
-            font = new StdFontImpl(view);
+            font = new StdFontImpl(view) { Name = "ＭＳ Ｐゴシック" };
         }
 
         public string Text

@@ -54,6 +54,9 @@ namespace GarleVia
 
         partial void BeginTrackingGesture(System.Drawing.Point p, HitTestResultImpl hit, ref Gesture started);
 
+        // Tips where the mouse rests (in the balloons' file).
+        partial void RestMouse(System.Drawing.Point p);
+
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
@@ -82,6 +85,7 @@ namespace GarleVia
             base.OnMouseMove(e);
             short button = ButtonCode(e.Button), shift = ShiftCode;
             Raise(s => s.MouseMove(button, shift, e.X, e.Y));
+            RestMouse(e.Location);
             if (gesture == null) return;
             gesture.Move(e.Location);
             Invalidate();

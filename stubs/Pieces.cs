@@ -26,9 +26,10 @@ namespace GarleVia
             return Get(Index);
         }
 
+        /// <summary>Removes a piece (with its balloons), and drops it from the selection.</summary>
         public void Remove(object Index)
         {
-            RemoveAt(Index);
+            View.Selection.Remove(RemoveAt(Index));
         }
 
         public void Clear()

@@ -2663,6 +2663,9 @@ namespace Balloon
 				frmSaveFile frmSave = new frmSaveFile();
 				frmSave.txtSaveFile.Text = Application.StartupPath + "\\吹き出しイメージ保存";
 				frmSave.ShowDialog();
+				// frmSaveFile ends by hiding, and Mono gives this window its input back only when a
+				// dialog closes.
+				Enabled = true;
 
 				if (frmSave.m_bOK == true)
 				{
