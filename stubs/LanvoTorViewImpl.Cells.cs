@@ -102,11 +102,5 @@ namespace GarleVia
             using (Pen pen = LinePen(bottom))
                 if (pen != null) g.DrawLine(pen, r.Left, r.Bottom - 1, r.Right - 1, r.Bottom - 1);
         }
-
-        private static StringAlignment Alignment(TivTextHorAlign align)
-        {
-            return align == TivTextHorAlign.tivTextHorAlignRight ? StringAlignment.Far
-                : align == TivTextHorAlign.tivTextHorAlignCenter ? StringAlignment.Center : StringAlignment.Near;
-        }
     }
 }

@@ -134,5 +134,16 @@ namespace GarleVia
             using (Brush brush = new SolidBrush(color))
                 g.DrawString(text, font, brush, r, format);
         }
+
+        /// <summary>The string alignment of a text alignment.</summary>
+        internal static StringAlignment Alignment(TivTextHorAlign align)
+        {
+            return align == TivTextHorAlign.tivTextHorAlignCenter ? StringAlignment.Center : align == TivTextHorAlign.tivTextHorAlignRight ? StringAlignment.Far : StringAlignment.Near;
+        }
+
+        internal static StringAlignment Alignment(TivTextVerAlign align)
+        {
+            return align == TivTextVerAlign.tivTextVerAlignCenter ? StringAlignment.Center : align == TivTextVerAlign.tivTextVerAlignBottom ? StringAlignment.Far : StringAlignment.Near;
+        }
     }
 }

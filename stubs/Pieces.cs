@@ -26,10 +26,12 @@ namespace GarleVia
             return Get(Index);
         }
 
-        /// <summary>Removes a piece, and the related lines of other pieces that end at it.</summary>
+        /// <summary>Removes a piece (with its balloons), drops it from the selection, and removes the
+        /// related lines of other pieces that end at it.</summary>
         public void Remove(object Index)
         {
             PieceImpl piece = RemoveAt(Index);
+            View.Selection.Remove(piece);
             foreach (RelatedLineImpl line in new JoinRelatedLinesImpl(View, piece)) line.Owner.LineList.Detach(line);
         }
 
