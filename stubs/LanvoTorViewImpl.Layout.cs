@@ -20,9 +20,9 @@ namespace GarleVia
             vScroll = new VScrollBar { Minimum = 1, SmallChange = 1, Visible = false };
             hScroll.Scroll += delegate (object sender, ScrollEventArgs e)
             {
-                int steps = e.NewValue - e.OldValue;
-                if (steps == 0) return;
-                viewTopTime = TimeScaleImpl.AddSteps(Scale.SmallTier.Unit, Scale.SmallTier.Interval, viewTopTime, steps);
+                // The scroll bar's value before the change: Mono reports no OldValue.
+                int steps = e.NewValue - hScroll.Value;
+                if (steps != 0) viewTopTime = Scale.TimeAfter(viewTopTime, steps * Scale.StepWidth);
                 if (e.Type == ScrollEventType.EndScroll || e.NewValue < 100 || e.NewValue > 900) e.NewValue = 500;
                 Invalidate();
             };
@@ -72,7 +72,7 @@ namespace GarleVia
 
         internal int ScaleHeight
         {
-            get { return (int)(Scale.LargeTier.Height + Scale.MediumTier.Height + Scale.SmallTier.Height); }
+            get { return (int)(Scale.LargeTier.ShownHeight + Scale.MediumTier.ShownHeight + (Scale.SmallTier.Hidden ? 0 : Scale.SmallTier.Height)); }
         }
 
         /// <summary>The area of the rows, below the scale and above the scroll bar.</summary>

@@ -161,7 +161,9 @@ namespace GarleVia
                 if (Math.Abs(Current.X - Press.X) < 3) return;
                 DateTime from = WholeMinute(view.TimeAtX(Math.Min(Press.X, Current.X)));
                 DateTime to = WholeMinute(view.TimeAtX(Math.Max(Press.X, Current.X)));
-                view.LimitSpan(null, item, from, to, ref from, ref to);
+                DateTime press = WholeMinute(view.TimeAtX(Press.X));
+                view.LimitSpan(null, item, press, press, ref from, ref to);
+                if (from >= to) return;
                 ReturnBooleanImpl cancel = new ReturnBooleanImpl(false);
                 ReturnDateImpl start = new ReturnDateImpl(from), finish = new ReturnDateImpl(to);
                 view.Raise(s => s.AfterPieceAdd(cancel, start, finish, item));

@@ -41,7 +41,6 @@ namespace GarleVia
                 int top = RowTop(item);
                 if (top + ItemHeight < rows.Top || top > rows.Bottom) continue;
                 DrawCells(g, item, top);
-                g.DrawLine(SystemPens.ControlLight, PaneLeft, top + ItemHeight - 1, rows.Right, top + ItemHeight - 1);
             }
             g.SetClip(new Rectangle(PaneLeft, rows.Top, Math.Max(0, rows.Right - PaneLeft), rows.Height));
             DrawSpecialTimes(g, rows);
@@ -101,6 +100,8 @@ namespace GarleVia
                 case TivFillPattern.tivPatternFineForwardDiagonal: return HatchStyle.LightDownwardDiagonal;
                 case TivFillPattern.tivPatternFineDiagonalCross: return HatchStyle.SmallCheckerBoard;
                 case TivFillPattern.tivPattern3D: return HatchStyle.Shingle;
+                case TivFillPattern.TivFillDarkDownDiag: return HatchStyle.DarkDownwardDiagonal;
+                case TivFillPattern.tivDkUpwardDiagonal: return HatchStyle.DarkUpwardDiagonal;
                 default: return null;
             }
         }

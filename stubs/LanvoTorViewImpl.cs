@@ -57,7 +57,7 @@ namespace GarleVia
         /// <summary>Repaints after a change of the model.</summary>
         internal void Changed()
         {
-            UpdateScrollBars();
+            LayoutScrollBars();
             Invalidate();
         }
 
@@ -384,8 +384,8 @@ namespace GarleVia
 
         public PiecePaneImpl(LanvoTorViewImpl view) : base(view)
         {
-            Large = new LineFormatImpl(view, TivLineStyle.tivLineNull, Values.SysButtonShadow);
-            Medium = new LineFormatImpl(view, TivLineStyle.tivLineNull, Values.SysButtonFace);
+            Large = new LineFormatImpl(view, TivLineStyle.tivLineSolid, Values.SysButtonShadow);
+            Medium = new LineFormatImpl(view, TivLineStyle.tivLineSolid, Values.SysButtonFace);
         }
 
         /// <summary>Milliseconds a press on a piece must last before dragging it starts a move.</summary>

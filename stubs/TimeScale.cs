@@ -1,12 +1,14 @@
 // Stand-in for the native time-chart control (which cannot be had on Linux): the time scale, its
 // three tiers, and the mapping between times and distances along the chart.
 using System;
+using System.Collections.Generic;
 
 namespace GarleVia
 {
     /// <summary>
     /// The scale above the piece pane: Large and Medium tiers show labels, the Small tier shows
-    /// lines. One Small step (Unit times Interval) is WidthPerScale pixels wide.
+    /// lines. One Small step (Unit times Interval) is WidthPerScale pixels wide; with the Small
+    /// tier hidden, one step of the lowest tier shown.
     /// </summary>
     public class TimeScaleImpl : ModelObject, TimeScale
     {
@@ -17,6 +19,7 @@ namespace GarleVia
         private TivDayOfWeek firstDayOfWeek = TivDayOfWeek.tivSunday;
         private SpecialTimeSet specialTimeSet;
         private TivWindowFit windowFit = TivWindowFit.tivWindowFitNone;
+        private readonly Dictionary<DayOfWeek, uint> dayColors = new Dictionary<DayOfWeek, uint>();
 
         public TimeScaleImpl(LanvoTorViewImpl view) : base(view)
         {
@@ -78,9 +81,22 @@ namespace GarleVia
             throw new NotSupportedException("The stand-in sets no scale range.");
         }
 
+        /// <summary>Gives the labels of the days that fall on a weekday their own colour (none
+        /// when Color is left out).</summary>
         public void DayOfWeekColor(TivDayOfWeek DayOfWeek, object Color)
         {
-            throw new NotSupportedException("The stand-in has no weekday colours yet.");
+            if (Values.Missing(Color)) dayColors.Remove((DayOfWeek)(int)DayOfWeek);
+            else dayColors[(DayOfWeek)(int)DayOfWeek] = Convert.ToUInt32(Color);
+            Changed();
+        }
+
+        /// <summary>The colour of a tier's label for the step starting at a time: the weekday's
+        /// colour on tiers of days or shorter steps, else the tier's.</summary>
+        internal uint LabelColor(LetterScaleImpl tier, DateTime step)
+        {
+            uint color;
+            bool daily = tier.Unit == TivScaleUnit.tivScaleUnitDay || tier.Unit == TivScaleUnit.tivScaleUnitHour || tier.Unit == TivScaleUnit.tivScaleUnitMinute;
+            return daily && dayColors.TryGetValue(step.DayOfWeek, out color) ? color : tier.Color;
         }
 
         internal DayOfWeek FirstDay
@@ -88,16 +104,50 @@ namespace GarleVia
             get { return (DayOfWeek)(int)firstDayOfWeek; }
         }
 
+        /// <summary>The tier whose steps WidthPerScale measures: the Small tier, or with it hidden
+        /// the Medium tier, or with that hidden too the Large tier.</summary>
+        private void Step(out TivScaleUnit unit, out int interval)
+        {
+            LetterScaleImpl tier = MediumTier.Hidden ? LargeTier : MediumTier;
+            bool small = !SmallTier.Hidden || tier.Hidden;
+            unit = small ? SmallTier.Unit : tier.Unit;
+            interval = small ? SmallTier.Interval : tier.Interval;
+        }
+
+        private double Steps(DateTime from, DateTime to)
+        {
+            TivScaleUnit unit;
+            int interval;
+            Step(out unit, out interval);
+            return Steps(unit, interval, from, to);
+        }
+
+        /// <summary>The pixels of one step: WidthPerScale, or with WindowFit the width that lets
+        /// the Large step in view fill the piece pane.</summary>
+        internal double StepWidth
+        {
+            get
+            {
+                if (windowFit != TivWindowFit.tivWindowFitLargeScale) return widthPerScale;
+                DateTime large = Floor(View.ViewTop, LargeTier.Unit, LargeTier.Interval, FirstDay);
+                return Math.Max(1, View.RowsArea.Right - View.PaneLeft) / Steps(large, Next(large, LargeTier.Unit, LargeTier.Interval));
+            }
+        }
+
         /// <summary>Pixels from one time to another along the chart (negative when to is earlier).</summary>
         internal double Distance(DateTime from, DateTime to)
         {
-            return Steps(SmallTier.Unit, SmallTier.Interval, from, to) * widthPerScale;
+            return Steps(from, to) * StepWidth;
         }
 
         /// <summary>The time lying a number of pixels after a time.</summary>
         internal DateTime TimeAfter(DateTime from, double pixels)
         {
-            return AddSteps(SmallTier.Unit, SmallTier.Interval, from, widthPerScale == 0 ? 0 : pixels / widthPerScale);
+            TivScaleUnit unit;
+            int interval;
+            Step(out unit, out interval);
+            double width = StepWidth;
+            return AddSteps(unit, interval, from, width == 0 ? 0 : pixels / width);
         }
 
         /// <summary>How many steps of Interval units lie between two times, with fractions.</summary>
@@ -229,6 +279,13 @@ namespace GarleVia
         {
             get { return hidden; }
             set { Set(ref hidden, value); }
+        }
+
+        /// <summary>The height the tier takes: none when hidden, and at least one and a half
+        /// times its font's size (in pixels at 96 dots per inch), so that the labels fit.</summary>
+        internal float ShownHeight
+        {
+            get { return hidden ? 0 : Math.Max(height, (float)font.Size * 96 / 72 * 1.5f); }
         }
 
         /// <summary>Whether a label whose start is scrolled out of view slides along to stay readable.</summary>

@@ -177,6 +177,7 @@ namespace jp.co.rentebex.TimeView.Appearance
             this.axLanvoTorView2.OcxState = ((System.Windows.Forms.AxHost.State)(resources.GetObject("axLanvoTorView2.OcxState")));
             this.axLanvoTorView2.Size = new System.Drawing.Size(488, 222);
             this.axLanvoTorView2.TabIndex = 6;
+            this.axLanvoTorView2.AfterPieceAdd += new AxGarleVia._DLanvoTorViewEvents_AfterPieceAddEventHandler(this.axLanvoTorView2_AfterPieceAdd);
             // 
             // MainForm
             // 
@@ -207,6 +208,8 @@ namespace jp.co.rentebex.TimeView.Appearance
 
         private void MainForm_Load(object sender, System.EventArgs e)
         {
+            // The second column header was held by the designer state (OcxState), which is lost.
+            axLanvoTorView2.ColumnHeaders.Add(null, null);
             // Schedules must be filled before the piece loop below reads it.
             LoadSchedule();
             
@@ -301,8 +304,7 @@ namespace jp.co.rentebex.TimeView.Appearance
         {
             // Setting the cancel flag stops the control from adding the piece itself. The piece is
             // then rebuilt by hand so that it gets the same Progress (30%) and centred value
-            // caption as the loaded pieces. No handler for this event is registered in
-            // InitializeComponent.
+            // caption as the loaded pieces.
             e.cancel.Value = true;
             GarleVia.Piece pPiece = e.item.Pieces.Add(null,null);
             pPiece.Start = e.start;
