@@ -375,8 +375,8 @@ namespace GarleVia
 
         public PiecePaneImpl(LanvoTorViewImpl view) : base(view)
         {
-            Large = new LineFormatImpl(view, TivLineStyle.tivLineNull, Values.SysButtonShadow);
-            Medium = new LineFormatImpl(view, TivLineStyle.tivLineNull, Values.SysButtonFace);
+            Large = new LineFormatImpl(view, TivLineStyle.tivLineSolid, Values.SysButtonShadow);
+            Medium = new LineFormatImpl(view, TivLineStyle.tivLineSolid, Values.SysButtonFace);
         }
 
         /// <summary>Milliseconds a press on a piece must last before dragging it starts a move.</summary>

@@ -199,7 +199,7 @@ namespace GarleVia
 
         public CurrentTimeImpl(LanvoTorViewImpl view) : base(view)
         {
-            LineFormat = new LineFormatImpl(view, TivLineStyle.tivLineSolid, Values.SysWindowText);
+            LineFormat = new LineFormatImpl(view, TivLineStyle.tivLineSolid, 0xFF);
         }
 
         public LineFormat Line
