@@ -242,11 +242,6 @@ namespace GarleVia
             throw new NotSupportedException("The stand-in does not scroll by call.");
         }
 
-        public void Sort(object StartItemIndex, object FinishItemIndex, object StartColumnIndex, object FinishColumnIndex, object Order, object Custom)
-        {
-            throw new NotSupportedException("The stand-in does not sort yet.");
-        }
-
         public int CalcDragItemInterval(float X, float Y, Piece DragPiece)
         {
             throw new NotSupportedException("The stand-in has no drag intervals yet.");
