@@ -20,7 +20,7 @@ namespace GarleVia
             vScroll = new VScrollBar { Minimum = 1, SmallChange = 1, Visible = false };
             hScroll.Scroll += delegate (object sender, ScrollEventArgs e)
             {
-                int steps = e.NewValue - e.OldValue;
+                int steps = e.NewValue - hScroll.Value;
                 if (steps == 0) return;
                 viewTopTime = TimeScaleImpl.AddSteps(Scale.SmallTier.Unit, Scale.SmallTier.Interval, viewTopTime, steps);
                 if (e.Type == ScrollEventType.EndScroll || e.NewValue < 100 || e.NewValue > 900) e.NewValue = 500;
