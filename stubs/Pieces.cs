@@ -28,7 +28,7 @@ namespace GarleVia
 
         public void Remove(object Index)
         {
-            RemoveAt(Index);
+            RemoveAt(Index).Removed();
         }
 
         public void Clear()
@@ -202,6 +202,13 @@ namespace GarleVia
         public PointShape FinishShape
         {
             get { return FinishPoint; }
+        }
+
+        /// <summary>A removed piece leaves the selection and takes the lines that end at it along.</summary>
+        internal void Removed()
+        {
+            View.Selection.Remove(this);
+            foreach (RelatedLineImpl line in new JoinRelatedLinesImpl(View, this)) line.Owner.LineList.Detach(line);
         }
 
         /// <summary>The time at a fraction of the piece's span.</summary>

@@ -113,7 +113,7 @@ namespace GarleVia
 
         public bool IsVisible()
         {
-            return !hidden && IsConnected() && !Owner.Hidden && !Target.Hidden;
+            return !hidden && IsConnected() && Owner.LineList.IndexOf(this) > 0 && Owner.Index > 0 && !Owner.Hidden && !Target.Hidden;
         }
 
         /// <summary>Where the line leaves its owner, in percent of the piece's length and height.</summary>
