@@ -59,9 +59,11 @@ namespace GarleVia
             base.OnMouseDown(e);
             Focus();
             short button = ButtonCode(e.Button), shift = ShiftCode;
+            bool held = (MouseButtons & e.Button) != 0;
             Raise(s => s.MouseDown(button, shift, e.X, e.Y));
             gesture = null;
-            if (e.Button != MouseButtons.Left) return;
+            // A handler that opened a menu or a dialog took the release: no gesture starts.
+            if (e.Button != MouseButtons.Left || held && (MouseButtons & e.Button) == 0) return;
             HitTestResultImpl hit = (HitTestResultImpl)HitTest(e.X, e.Y);
             Gesture started = null;
             BeginBalloonGesture(e.Location, hit, ref started);
