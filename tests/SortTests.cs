@@ -214,10 +214,10 @@ internal static class Modal
         return text;
     }
 
-    /// <summary>The open form of a type, or null.</summary>
-    internal static T OpenForm<T>() where T : Form
+    /// <summary>The shown form of a name or title, or null.</summary>
+    internal static Form OpenForm(string name)
     {
-        return Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible);
+        return Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && (f.Name == name || f.Text == name));
     }
 
     /// <summary>Clicks an item (null: none) of a context menu that is open and closes it; false when it is not open.</summary>

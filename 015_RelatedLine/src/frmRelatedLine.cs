@@ -1041,6 +1041,8 @@ namespace RelatedLine
 
 		private void frmRelatedLine_Load(object sender, System.EventArgs e)
 		{
+			// The designer state held a second column header.
+			this.tvSample.ColumnHeaders.Add(null, null);
 			//列見出しのフォントを設定します
 			this.tvSample.ColumnHeaders.Item(1).Font.Bold = true;
 			this.tvSample.ColumnHeaders.Item(2).Font.Italic = true;
@@ -1775,6 +1777,8 @@ namespace RelatedLine
 						ptPoint.X = e.x;
 						ptPoint.Y = e.y;
 						this.menuPiece.Show(this.tvSample, ptPoint);
+						// 連結 runs inside Show: returning keeps its pending start from the reset below.
+						return;
 					}
 					break;
 					
