@@ -131,5 +131,14 @@ namespace GarleVia
 
         // What a cell finds at a point inside it (its image, its indent grip), in the cells' file.
         partial void HitTestCellContent(PointF p, ItemImpl item, HitTestResultImpl result);
+
+        /// <summary>The distance from a point to a line segment.</summary>
+        internal static float Distance(PointF p, PointF a, PointF b)
+        {
+            float dx = b.X - a.X, dy = b.Y - a.Y, length = dx * dx + dy * dy;
+            float t = length == 0 ? 0 : Math.Max(0, Math.Min(1, ((p.X - a.X) * dx + (p.Y - a.Y) * dy) / length));
+            float ex = a.X + t * dx - p.X, ey = a.Y + t * dy - p.Y;
+            return (float)Math.Sqrt(ex * ex + ey * ey);
+        }
     }
 }

@@ -62,17 +62,19 @@ namespace GarleVia
             base.OnMouseDown(e);
             Focus();
             short button = ButtonCode(e.Button), shift = ShiftCode;
+            bool held = (MouseButtons & e.Button) != 0;
             Raise(s => s.MouseDown(button, shift, e.X, e.Y));
             gesture = null;
-            if (e.Button != MouseButtons.Left) return;
+            // A handler that opened a menu or a dialog took the release: no gesture starts.
+            if (e.Button != MouseButtons.Left || held && (MouseButtons & e.Button) == 0) return;
             HitTestResultImpl hit = (HitTestResultImpl)HitTest(e.X, e.Y);
             Gesture started = null;
             BeginBalloonGesture(e.Location, hit, ref started);
             BeginProgressGesture(e.Location, hit, ref started);
-            if (started == null) SelectByClick(hit, false);
-            // The pieces' own gestures take hold of what lies under lines and progress parts.
+            // Selection and the pieces' own gestures take hold of what lies under lines and progress parts.
             HitTestResultImpl under = new HitTestResultImpl { ObjectType = TivObjectType.tivObjectNothing };
             HitTestPanes(e.Location, under);
+            if (started == null) SelectByClick(hit.BalloonIndex > 0 ? hit : under, false);
             BeginDivideGesture(e.Location, under, ref started);
             BeginPieceDragGesture(e.Location, under, ref started);
             if (started == null) started = BeginPieceGesture(e.Location, under);

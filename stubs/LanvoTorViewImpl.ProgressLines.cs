@@ -48,7 +48,7 @@ namespace GarleVia
                 }
                 PointF[] path = ProgressLinePath(line, RowsArea);
                 for (int j = 1; j < path.Length; j++)
-                    if (DistanceToSegment(p, path[j - 1], path[j]) <= GripWidth)
+                    if (Distance(p, path[j - 1], path[j]) <= GripWidth)
                     {
                         result.ObjectType = TivObjectType.tivProgressLine;
                         return;
@@ -100,14 +100,6 @@ namespace GarleVia
             }
             path.Add(new PointF(x, rows.Bottom));
             return path.ToArray();
-        }
-
-        private static double DistanceToSegment(PointF p, PointF a, PointF b)
-        {
-            double dx = b.X - a.X, dy = b.Y - a.Y, length = dx * dx + dy * dy;
-            double t = length == 0 ? 0 : Math.Max(0, Math.Min(1, ((p.X - a.X) * dx + (p.Y - a.Y) * dy) / length));
-            double ex = p.X - (a.X + t * dx), ey = p.Y - (a.Y + t * dy);
-            return Math.Sqrt(ex * ex + ey * ey);
         }
     }
 }

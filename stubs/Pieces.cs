@@ -30,9 +30,7 @@ namespace GarleVia
         /// related lines of other pieces that end at it.</summary>
         public void Remove(object Index)
         {
-            PieceImpl piece = RemoveAt(Index);
-            View.Selection.Remove(piece);
-            foreach (RelatedLineImpl line in new JoinRelatedLinesImpl(View, piece)) line.Owner.LineList.Detach(line);
+            RemoveAt(Index).Removed();
         }
 
         public void Clear()
@@ -206,6 +204,13 @@ namespace GarleVia
         public PointShape FinishShape
         {
             get { return FinishPoint; }
+        }
+
+        /// <summary>A removed piece leaves the selection and takes the lines that end at it along.</summary>
+        internal void Removed()
+        {
+            View.Selection.Remove(this);
+            foreach (RelatedLineImpl line in new JoinRelatedLinesImpl(View, this)) line.Owner.LineList.Detach(line);
         }
 
         /// <summary>The time at a fraction of the piece's span.</summary>
