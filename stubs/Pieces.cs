@@ -440,7 +440,7 @@ namespace GarleVia
             set { type = value; Changed(); }
         }
 
-        /// <summary>The text the caption shows.</summary>
+        /// <summary>The text the caption shows (a value caption shows the value a piece has: its progress).</summary>
         internal string Shown
         {
             get
@@ -453,6 +453,7 @@ namespace GarleVia
                     case TivPieceCaptionType.tivPieceCaptionFinish: return Values.Format(Owner.FinishTime, format);
                     case TivPieceCaptionType.tivPieceCaptionProgress1From: return ProgressText(1, true, false);
                     case TivPieceCaptionType.tivPieceCaptionProgress1To: return ProgressText(1, false, true);
+                    case TivPieceCaptionType.TivCaptionValue: return ProgressText(1, false, true);
                     case TivPieceCaptionType.tivPieceCaptionProgress1FromTo: return ProgressText(1, true, true);
                     case TivPieceCaptionType.tivPieceCaptionProgress2From: return ProgressText(2, true, false);
                     case TivPieceCaptionType.tivPieceCaptionProgress2To: return ProgressText(2, false, true);
