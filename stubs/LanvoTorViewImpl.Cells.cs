@@ -80,7 +80,7 @@ namespace GarleVia
                 if (i >= item.CellList.Count) return;
                 CellImpl cell = item.CellList.List[i];
                 Fill(g, cell.FillFormat, r);
-                RectangleF text = RectangleF.Inflate(r, -2, 0);
+                RectangleF text = RectangleF.FromLTRB(r.Left + 2 + cell.IndentLevel * 8, r.Top, r.Right - 2, r.Bottom); // 8 pixels a level
                 Bitmap image = cell.ImageKey == null ? null : ImageListList.Find(cell.ImageList, cell.ImageKey);
                 if (image != null)
                 {

@@ -122,16 +122,18 @@ namespace GarleVia
             return new RectangleF(left, bar.Top + bar.Height / 2 - h / 2, w, h);
         }
 
-        /// <summary>A point shape in its box, with its fill and line, or its image.</summary>
+        /// <summary>A point shape in its box, with its fill and line, or its image; the image of
+        /// another shape goes left of it.</summary>
         internal void DrawPoint(Graphics g, PointShapeImpl point, RectangleF r)
         {
             if (point.Shape == TivPointShape.tivPointShapeNull) return;
+            Bitmap image = point.ImageKey == null ? null : ImageListList.Find(point.ImageList, point.ImageKey);
             if (point.Shape == TivPointShape.tivPointShapeImage)
             {
-                Bitmap image = point.ImageKey == null ? null : ImageListList.Find(point.ImageList, point.ImageKey);
                 if (image != null) g.DrawImage(image, r);
                 return;
             }
+            if (image != null) g.DrawImage(image, r.Left - image.Width, r.Top + (r.Height - image.Height) / 2, image.Width, image.Height);
             PointF[] outline = PointOutline(point.Shape, r);
             using (GraphicsPath path = new GraphicsPath())
             {
@@ -149,6 +151,7 @@ namespace GarleVia
             {
                 case TivPointShape.tivPointShapeCircle: return null;
                 case TivPointShape.tivPointShapeDiamond: return new[] { new PointF(cx, t), new PointF(l + w, cy), new PointF(cx, t + h), new PointF(l, cy) };
+                case TivPointShape.TivPointShapeLongDia: return new[] { new PointF(cx, t), new PointF(cx + w / 4, cy), new PointF(cx, t + h), new PointF(cx - w / 4, cy) };
                 case TivPointShape.tivPointShapeHomeBase: return new[] { new PointF(l, t), new PointF(cx, t), new PointF(l + w, cy), new PointF(cx, t + h), new PointF(l, t + h) };
                 case TivPointShape.tivPointShapeHomeBaseReverse: return new[] { new PointF(l + w, t), new PointF(cx, t), new PointF(l, cy), new PointF(cx, t + h), new PointF(l + w, t + h) };
                 case TivPointShape.tivPointShapeTriangleUp: return new[] { new PointF(cx, t), new PointF(l + w, t + h), new PointF(l, t + h) };

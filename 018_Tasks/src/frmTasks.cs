@@ -171,6 +171,18 @@ namespace Tasks
 			object[] aryImageKeys = {"memo", "review", "thander", "flag", "task"};
 			System.EventArgs eventArgs = new System.EventArgs();
 
+			// The designer state held three column headers, the first wide enough for the task names, and a
+			// day-based scale: months over weeks, a day per step.
+			tvProject.ColumnHeaders.Item(1).Width = 120;
+			tvProject.ColumnHeaders.Add(null, null);
+			tvProject.ColumnHeaders.Add(null, null);
+			tvProject.TimeScale.Large.Unit = TivScaleUnit.tivScaleUnitMonth;
+			tvProject.TimeScale.Large.Format = "yyyy/m";
+			tvProject.TimeScale.Medium.Unit = TivScaleUnit.tivScaleUnitWeek;
+			tvProject.TimeScale.Medium.Format = "d";
+			tvProject.TimeScale.Small.Unit = TivScaleUnit.tivScaleUnitDay;
+			tvProject.TimeScale.WidthPerScale = 12;
+
 			//開始は2003/7/28から
 			tvProject.ViewTopTime = Convert.ToDateTime("2003/7/28");
 
@@ -202,7 +214,7 @@ namespace Tasks
 			objPieces[0] = AddMilestone(objMilestoneRow, "レビュー",   Convert.ToDateTime("2003/8/8"),  5592575, "review");  //赤
 			objPieces[0] = AddMilestone(objMilestoneRow, "βリリース", Convert.ToDateTime("2003/8/18"), 5592575, "flag");    //赤
 			// This overwrites the milestone stored in objPieces[0] by the lines above, so the
-			// dependency at 204 starts from this task.
+			// first dependency below starts from this task.
 			objPieces[0] = AddTask("調査/設計",				 "5d",  "100%", Convert.ToDateTime("2003/8/4"),  Convert.ToDateTime("2003/8/9"),  1   , 10092441, 13434828);
 			objPieces[1] = AddTask("実装",					 "10d",  "80%", Convert.ToDateTime("2003/8/11"), Convert.ToDateTime("2003/8/23"), 0.8f, 10092441, 13434828);
 			objPieces[2] = AddDivTask("テスト/デバッグ",		 "10d",   "0%", Convert.ToDateTime("2003/8/25"), Convert.ToDateTime("2003/9/6"),  0f,   10092441, 13434828, 2);
