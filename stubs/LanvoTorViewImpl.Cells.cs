@@ -81,17 +81,37 @@ namespace GarleVia
                 CellImpl cell = item.CellList.List[i];
                 Fill(g, cell.FillFormat, r);
                 RectangleF text = RectangleF.Inflate(r, -2, 0);
-                Bitmap image = cell.ImageKey == null ? null : ImageListList.Find(cell.ImageList, cell.ImageKey);
+                Bitmap image;
+                RectangleF at = ImageBounds(cell, r, out image);
                 if (image != null)
                 {
                     bool right = cell.ImagePosition == TivImagePosition.tivImagePositionRight;
-                    float x = right ? text.Right - image.Width : text.Left;
-                    g.DrawImage(image, x, r.Top + (r.Height - image.Height) / 2, image.Width, image.Height);
+                    g.DrawImage(image, at);
                     text = new RectangleF(right ? text.Left : text.Left + image.Width + 2, text.Top, text.Width - image.Width - 2, text.Height);
                 }
                 DrawText(g, cell.Text, Font, Values.ToColor(cell.Color), text, Alignment(cell.HorAlign), StringAlignment.Center);
                 DrawBorders(g, cell.Right, cell.Bottom, r);
             });
+        }
+
+        /// <summary>Where a cell's image lies in the cell's rectangle: at the left or right of its text, centred down.</summary>
+        private RectangleF ImageBounds(CellImpl cell, RectangleF r, out Bitmap image)
+        {
+            image = cell.ImageKey == null ? null : ImageListList.Find(cell.ImageList, cell.ImageKey);
+            if (image == null) return RectangleF.Empty;
+            RectangleF text = RectangleF.Inflate(r, -2, 0);
+            float x = cell.ImagePosition == TivImagePosition.tivImagePositionRight ? text.Right - image.Width : text.Left;
+            return new RectangleF(x, r.Top + (r.Height - image.Height) / 2, image.Width, image.Height);
+        }
+
+        /// <summary>In a cell, the grip on its left edge (where its content's indent starts) or its image.</summary>
+        partial void HitTestCellContent(PointF p, ItemImpl item, HitTestResultImpl result)
+        {
+            int i = result.ColumnIndex - 1;
+            RectangleF r = new RectangleF(ColumnLeft(i), RowTop(item), Columns.List[i].Width, ItemHeight);
+            Bitmap image;
+            if (p.X - r.Left < GripWidth) result.ObjectType = TivObjectType.tivCellIndentUIPoint;
+            else result.OnImage = ImageBounds(item.CellList.List[i], r, out image).Contains(p);
         }
 
         /// <summary>The right and bottom border lines of a header or cell.</summary>

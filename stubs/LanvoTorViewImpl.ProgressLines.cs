@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 
 namespace GarleVia
 {
@@ -17,17 +18,9 @@ namespace GarleVia
                 using (Pen pen = LinePen(line.LineFormat))
                     if (pen != null) g.DrawLines(pen, ProgressLinePath(line, rows));
                 foreach (KeyValuePair<ProgressPointImpl, PointF> bend in Bends(line))
-                {
-                    ProgressPointImpl point = bend.Key;
-                    if (point.Shape.Shape == TivPointShape.tivPointShapeNull) continue;
-                    RectangleF r = new RectangleF(bend.Value.X - point.Width / 2, bend.Value.Y - point.Height / 2, point.Width, point.Height);
-                    PointF[] outline = PointOutline(point.Shape.Shape, r);
-                    using (Brush brush = new SolidBrush(Values.ToColor(point.Shape.FillFormat.BackColor)))
-                    {
-                        if (outline == null) g.FillEllipse(brush, r);
-                        else g.FillPolygon(brush, outline);
-                    }
-                }
+                    using (GraphicsPath shape = PointPath(bend.Key, bend.Value))
+                    using (Brush brush = new SolidBrush(Values.ToColor(bend.Key.Shape.FillFormat.BackColor)))
+                        if (shape != null) g.FillPath(brush, shape);
             }
         }
 
@@ -42,7 +35,9 @@ namespace GarleVia
                 result.ProgressLineIndex = i;
                 foreach (KeyValuePair<ProgressPointImpl, PointF> bend in Bends(line))
                 {
-                    if (Math.Abs(p.X - bend.Value.X) > Math.Max(GripWidth, bend.Key.Width / 2) || Math.Abs(p.Y - bend.Value.Y) > Math.Max(GripWidth, bend.Key.Height / 2)) continue;
+                    bool grip = Math.Abs(p.X - bend.Value.X) <= GripWidth && Math.Abs(p.Y - bend.Value.Y) <= GripWidth;
+                    using (GraphicsPath shape = PointPath(bend.Key, bend.Value))
+                        if (!grip && (shape == null || !shape.IsVisible(p))) continue;
                     result.ObjectType = TivObjectType.tivProgressPoint;
                     return;
                 }
@@ -55,6 +50,18 @@ namespace GarleVia
                     }
             }
             result.ProgressLineIndex = 0;
+        }
+
+        /// <summary>The outline of a point's shape, Width by Height round where it bends the line; null for none.</summary>
+        private static GraphicsPath PointPath(ProgressPointImpl point, PointF at)
+        {
+            if (point.Shape.Shape == TivPointShape.tivPointShapeNull) return null;
+            RectangleF r = new RectangleF(at.X - point.Width / 2, at.Y - point.Height / 2, point.Width, point.Height);
+            PointF[] outline = PointOutline(point.Shape.Shape, r);
+            GraphicsPath path = new GraphicsPath();
+            if (outline == null) path.AddEllipse(r);
+            else path.AddPolygon(outline);
+            return path;
         }
 
         /// <summary>
