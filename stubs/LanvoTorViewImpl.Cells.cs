@@ -80,18 +80,44 @@ namespace GarleVia
                 if (i >= item.CellList.Count) return;
                 CellImpl cell = item.CellList.List[i];
                 Fill(g, cell.FillFormat, r);
-                RectangleF text = RectangleF.FromLTRB(r.Left + 2 + cell.IndentLevel * 8, r.Top, r.Right - 2, r.Bottom); // 8 pixels a level
-                Bitmap image = cell.ImageKey == null ? null : ImageListList.Find(cell.ImageList, cell.ImageKey);
+                RectangleF text = TextBounds(cell, r);
+                Bitmap image;
+                RectangleF at = ImageBounds(cell, r, out image);
                 if (image != null)
                 {
                     bool right = cell.ImagePosition == TivImagePosition.tivImagePositionRight;
-                    float x = right ? text.Right - image.Width : text.Left;
-                    g.DrawImage(image, x, r.Top + (r.Height - image.Height) / 2, image.Width, image.Height);
+                    g.DrawImage(image, at);
                     text = new RectangleF(right ? text.Left : text.Left + image.Width + 2, text.Top, text.Width - image.Width - 2, text.Height);
                 }
                 DrawText(g, cell.Text, Font, Values.ToColor(cell.Color), text, Alignment(cell.HorAlign), StringAlignment.Center);
                 DrawBorders(g, cell.Right, cell.Bottom, r);
             });
+        }
+
+        /// <summary>Where a cell's content lies in the cell's rectangle: indented 8 pixels a level.</summary>
+        private static RectangleF TextBounds(CellImpl cell, RectangleF r)
+        {
+            return RectangleF.FromLTRB(r.Left + 2 + cell.IndentLevel * 8, r.Top, r.Right - 2, r.Bottom);
+        }
+
+        /// <summary>Where a cell's image lies in the cell's rectangle: at the left or right of its text, centred down.</summary>
+        private RectangleF ImageBounds(CellImpl cell, RectangleF r, out Bitmap image)
+        {
+            image = cell.ImageKey == null ? null : ImageListList.Find(cell.ImageList, cell.ImageKey);
+            if (image == null) return RectangleF.Empty;
+            RectangleF text = TextBounds(cell, r);
+            float x = cell.ImagePosition == TivImagePosition.tivImagePositionRight ? text.Right - image.Width : text.Left;
+            return new RectangleF(x, r.Top + (r.Height - image.Height) / 2, image.Width, image.Height);
+        }
+
+        /// <summary>In a cell, the grip on its left edge (where its content's indent starts) or its image.</summary>
+        partial void HitTestCellContent(PointF p, ItemImpl item, HitTestResultImpl result)
+        {
+            int i = result.ColumnIndex - 1;
+            RectangleF r = new RectangleF(ColumnLeft(i), RowTop(item), Columns.List[i].Width, ItemHeight);
+            Bitmap image;
+            if (p.X - r.Left < GripWidth) result.ObjectType = TivObjectType.tivCellIndentUIPoint;
+            else result.OnImage = ImageBounds(item.CellList.List[i], r, out image).Contains(p);
         }
 
         /// <summary>The right and bottom border lines of a header or cell.</summary>
