@@ -69,7 +69,7 @@ namespace GarleVia
                 ColumnHeaderImpl column = Columns.List[i];
                 Fill(g, column.FillFormat, r);
                 DrawBorders(g, column.Right, column.Bottom, r);
-                DrawText(g, column.Text, Font, Values.ToColor(column.Color), RectangleF.Inflate(r, -2, 0), Alignment(column.HorAlign), (StringAlignment)column.VerAlign); // top, centre, bottom: near, centre, far
+                DrawText(g, column.Text, Font, Values.ToColor(column.Color), RectangleF.Inflate(r, -2, 0), Alignment(column.HorAlign), (StringAlignment)column.VerAlign, column.WordWrap); // top, centre, bottom: near, centre, far
             });
         }
 

@@ -127,11 +127,11 @@ namespace GarleVia
             return pen;
         }
 
-        internal static void DrawText(Graphics g, string text, Font font, Color color, RectangleF r, StringAlignment horizontal, StringAlignment vertical)
+        internal static void DrawText(Graphics g, string text, Font font, Color color, RectangleF r, StringAlignment horizontal, StringAlignment vertical, bool wrap = false)
         {
             if (string.IsNullOrEmpty(text) || r.Width <= 0) return;
             if (PrintingTextInBlack) color = Color.Black;
-            using (StringFormat format = new StringFormat(StringFormatFlags.NoWrap) { Alignment = horizontal, LineAlignment = vertical, Trimming = StringTrimming.None })
+            using (StringFormat format = new StringFormat(wrap ? 0 : StringFormatFlags.NoWrap) { Alignment = horizontal, LineAlignment = vertical, Trimming = StringTrimming.None })
             using (Brush brush = new SolidBrush(color))
                 g.DrawString(text, font, brush, r, format);
         }
