@@ -16,7 +16,7 @@ namespace GarleVia
         partial void BeginDivideGesture(System.Drawing.Point p, HitTestResultImpl hit, ref Gesture started)
         {
             if (started != null || pieceMoveMode != TivPieceMoveMode.tivPieceDivide || hit.ObjectType != TivObjectType.tivPiece) return;
-            PieceImpl piece = ItemList.List[hit.ItemIndex - 1].PieceList.List[hit.PieceIndex - 1];
+            PieceImpl piece = PieceOf(hit);
             ReturnBooleanImpl cancel = new ReturnBooleanImpl(false);
             object minTime = piece.StartTime, maxTime = null;
             Raise(s => s.BeforePieceDivideMouseChange(cancel, ref minTime, ref maxTime, piece));

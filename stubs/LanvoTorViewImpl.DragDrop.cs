@@ -18,7 +18,7 @@ namespace GarleVia
         partial void BeginPieceDragGesture(System.Drawing.Point p, HitTestResultImpl hit, ref Gesture started)
         {
             if (started != null || oleDragMode != TivOLEDragMode.tivOLEDragAutomatic || hit.ObjectType != TivObjectType.tivPiece) return;
-            started = new PieceDragGesture(this, ItemList.List[hit.ItemIndex - 1].PieceList.List[hit.PieceIndex - 1]);
+            started = new PieceDragGesture(this, PieceOf(hit));
         }
 
         /// <summary>

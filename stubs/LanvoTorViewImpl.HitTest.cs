@@ -49,6 +49,12 @@ namespace GarleVia
             }
         }
 
+        /// <summary>The piece a hit-test result names.</summary>
+        internal PieceImpl PieceOf(HitTestResultImpl hit)
+        {
+            return ItemList.List[hit.ItemIndex - 1].PieceList.List[hit.PieceIndex - 1];
+        }
+
         /// <summary>The piece at a point, and whether the point is on its start or finish edge.</summary>
         internal PieceImpl PieceAt(PointF p, out TivObjectType part)
         {

@@ -128,7 +128,7 @@ namespace GarleVia
             if ((pieceSelectMode == TivSelectMode.tivSelectModeDblClk) != doubleClick) return;
             bool onPiece = hit.ObjectType == TivObjectType.tivPiece || hit.ObjectType == TivObjectType.tivPieceStart || hit.ObjectType == TivObjectType.tivPieceFinish;
             if (!onPiece && hit.ObjectType != TivObjectType.tivPiecePane) return;
-            PieceImpl piece = onPiece ? ItemList.List[hit.ItemIndex - 1].PieceList.List[hit.PieceIndex - 1] : null;
+            PieceImpl piece = onPiece ? PieceOf(hit) : null;
             bool add = pieceSelectMode == TivSelectMode.tivSelectMultiple && (ModifierKeys & Keys.Control) != 0;
             if (piece != null && Selection.Contains(piece) && !add) return;
             if (piece == null && Selection.Count == 0) return;
@@ -205,7 +205,7 @@ namespace GarleVia
         private Gesture BeginPieceGesture(System.Drawing.Point p, HitTestResultImpl hit)
         {
             if (hit.ObjectType != TivObjectType.tivPiece && hit.ObjectType != TivObjectType.tivPieceStart && hit.ObjectType != TivObjectType.tivPieceFinish) return null;
-            PieceImpl piece = ItemList.List[hit.ItemIndex - 1].PieceList.List[hit.PieceIndex - 1];
+            PieceImpl piece = PieceOf(hit);
             ReturnBooleanImpl cancel = new ReturnBooleanImpl(false);
             object minTime = null, maxTime = null;
             if (hit.ObjectType == TivObjectType.tivPiece)

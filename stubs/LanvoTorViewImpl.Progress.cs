@@ -55,18 +55,14 @@ namespace GarleVia
         partial void BeginProgressGesture(System.Drawing.Point p, HitTestResultImpl hit, ref Gesture started)
         {
             if (started != null) return;
-            if (hit.ObjectType == TivObjectType.tivProgress || hit.ObjectType == TivObjectType.tivProgressLine || hit.ObjectType == TivObjectType.tivProgressPoint)
+            if (hit.ObjectType == TivObjectType.tivProgressLine || hit.ObjectType == TivObjectType.tivProgressPoint)
             {
-                hit.ObjectType = TivObjectType.tivObjectNothing;
+                // A progress end under a progress line takes the press.
+                hit = new HitTestResultImpl { ObjectType = TivObjectType.tivObjectNothing };
                 HitTestProgresses(p, hit);
-                if (hit.ObjectType != TivObjectType.tivProgressUIPoint)
-                {
-                    hit.ObjectType = TivObjectType.tivObjectNothing;
-                    HitTestPanes(p, hit);
-                }
             }
             if (hit.ObjectType != TivObjectType.tivProgressUIPoint) return;
-            PieceImpl piece = ItemList.List[hit.ItemIndex - 1].PieceList.List[hit.PieceIndex - 1];
+            PieceImpl piece = PieceOf(hit);
             int index = hit.ProgressIndex;
             ProgressImpl progress = piece.ProgressList.List[index - 1];
             bool from = hit.SizeUIPointType == TivSizeUIPointType.tivSizeUIPointTypeLeft;

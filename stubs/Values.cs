@@ -68,10 +68,6 @@ namespace GarleVia
             return Color.FromArgb((int)(ole & 0xFF), (int)((ole >> 8) & 0xFF), (int)((ole >> 16) & 0xFF));
         }
 
-        internal static uint ToOle(Color color)
-        {
-            return (uint)(color.R | (color.G << 8) | (color.B << 16));
-        }
 
         internal const uint SysWindow = 0x80000005, SysWindowText = 0x80000008, SysButtonFace = 0x8000000F,
             SysButtonShadow = 0x80000010, SysGrayText = 0x80000011, SysButtonText = 0x80000012;
