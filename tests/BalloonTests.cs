@@ -356,7 +356,7 @@ public class BalloonTests : IDisposable
         keyDown.Invoke(form, new object[] { new KeyEventArgs(Keys.Prior | Keys.Shift) });
         keyDown.Invoke(form, new object[] { new KeyEventArgs(Keys.Prior | Keys.Shift) });
         Assert.Equal(5, form.tabOperation.SelectedIndex);
-        string[] info = Modal.Answer(form, () => Modal.Click(Ui.Find<PictureBox>(form, "picInfo")), dialog => dialog.Close());
+        string[] info = Modal.Answer(form, () => Ui.Click(Ui.Find<PictureBox>(form, "picInfo")), dialog => dialog.Close());
         Assert.Equal("このサンプルの使い方", info[0]);
         Assert.Contains("吹き出しを追加することができます", info[1]);
         Ui.Find<Button>(form, "cmdOperation").PerformClick();
@@ -401,8 +401,7 @@ internal static class Modal
                 if (++tries < 100) owner.BeginInvoke(look);
                 return;
             }
-            FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-            shown = new[] { dialog.Text, text == null ? null : (string)text.GetValue(dialog) };
+            shown = new[] { dialog.Text, dialog.GetType().Name == "MessageBoxForm" ? Ui.MessageText(dialog) : null };
             answer(dialog);
         };
         owner.BeginInvoke(look);
@@ -425,8 +424,4 @@ internal static class Modal
         return shown;
     }
 
-    internal static void Click(Control control)
-    {
-        typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-    }
 }

@@ -126,7 +126,7 @@ public class BalloonUITests : IDisposable
     [Fact]
     public void ClickingTheInfoPictureShowsHowToUseTheSample()
     {
-        string[] shown = Modal.Answer(form, () => Modal.Click(Ui.Find<PictureBox>(form, "picInfo")), f => f.Close());
+        string[] shown = Modal.Answer(form, () => Ui.Click(Ui.Find<PictureBox>(form, "picInfo")), f => f.Close());
         Assert.Equal("このサンプルの使い方", shown[0]);
         Assert.Contains("ドラッグで吹き出しを追加できます", shown[1]);
     }

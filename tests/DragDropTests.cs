@@ -57,26 +57,6 @@ public class DragDropTests : IDisposable
         Application.DoEvents();
     }
 
-    /// <summary>Runs what shows a message box, answers it from a timer, and returns its caption and text.</summary>
-    private static string Answer(DialogResult answer, Action show)
-    {
-        string shown = null;
-        using (Timer timer = new Timer { Interval = 50 })
-        {
-            timer.Tick += delegate
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box == null) return;
-                timer.Stop();
-                shown = box.Text + "|" + box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-                box.DialogResult = answer;
-            };
-            timer.Start();
-            show();
-        }
-        return shown;
-    }
-
     [Fact]
     public void LoadShowsThirtyOneRowsReadyForDragAndDrop()
     {
@@ -185,7 +165,7 @@ public class DragDropTests : IDisposable
         Point end = Ui.At(chart, 1, top.AddHours(6));
         Point start = Enumerable.Range(-10, 30).Select(dx => new Point(end.X + dx, end.Y))
             .First(p => chart.HitTest(p.X, p.Y).ObjectType == TivObjectType.tivRelatedLineStart);
-        string shown = Answer(DialogResult.Yes, () => Ui.Mouse(chart, "OnMouseDown", MouseButtons.Left, start));
+        string shown = string.Join("|", Ui.MessageBox(DialogResult.Yes, () => Ui.Mouse(chart, "OnMouseDown", MouseButtons.Left, start)));
         Ui.Mouse(chart, "OnMouseUp", MouseButtons.Left, start);
         Assert.Equal("|関係線を削除しますか?", shown);
         Assert.Equal(0, from.RelatedLines.Count);
@@ -195,7 +175,7 @@ public class DragDropTests : IDisposable
     public void PicInfoClickShowsHowToUseTheSample()
     {
         PictureBox info = Ui.Find<PictureBox>(form, "picInfo");
-        string shown = Answer(DialogResult.OK, () => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(info, new object[] { EventArgs.Empty }));
+        string shown = string.Join("|", Ui.MessageBox(DialogResult.OK, () => Ui.Click(info)));
         Assert.StartsWith("このサンプルの使い方|・マウスでピースを追加すると", shown);
         Assert.Contains("コントロールキー", shown);
     }

@@ -158,7 +158,7 @@ public class HitTestTests : IDisposable
     [Fact]
     public void ClickingTheInfoIconShowsTheUsage()
     {
-        string[] shown = MessageBoxes.ShownOnClick(Ui.Find<PictureBox>(form, "picInfo"));
+        string[] shown = Ui.MessageBox(DialogResult.OK, () => Ui.Click(Ui.Find<PictureBox>(form, "picInfo")));
         Assert.Equal("このサンプルの使い方", shown[0]);
         Assert.StartsWith("・タイムビューの各部分にマウスを移動すると", shown[1]);
     }

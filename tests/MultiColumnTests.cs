@@ -27,28 +27,6 @@ public class MultiColumnTests : IDisposable
     }
 
     /// <summary>Runs an action that shows a message box, closes the box and returns its text (as Mono's message box keeps it).</summary>
-    private static string MessageOf(Action action)
-    {
-        string text = null;
-        using (Timer timer = new Timer { Interval = 100 })
-        {
-            timer.Tick += delegate
-            {
-                foreach (Form open in Application.OpenForms)
-                    if (open.GetType().Name == "MessageBoxForm")
-                    {
-                        text = (string)open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(open);
-                        timer.Stop();
-                        open.Close();
-                        return;
-                    }
-            };
-            timer.Start();
-            action();
-        }
-        return text;
-    }
-
     private static string Shown(Cell cell)
     {
         return ((CellImpl)cell).Text;
@@ -105,16 +83,16 @@ public class MultiColumnTests : IDisposable
     [Fact]
     public void VersionButtonShowsTheStandInsAboutBox()
     {
-        string text = MessageOf(() => Ui.Find<Button>(form, "cmdShowVer").PerformClick());
+        string text = Ui.MessageBox(DialogResult.OK, () => Ui.Find<Button>(form, "cmdShowVer").PerformClick())[1];
         Assert.Contains("stand-in", text);
     }
 
     [Fact]
     public void TextThatIsNoNumberShowsItsMessageAndClearsTheBox()
     {
-        Assert.Equal("数値を入力してください", MessageOf(() => Set("txtFixedColumns", "btnFixedColumns", "abc")));
-        Assert.Equal("数値を入力してください", MessageOf(() => Set("txtCellPane", "btnCellPaneWidth", "")));
-        Assert.Equal("列Indexを数値で入力してください", MessageOf(() => Set("txtHiddenColumn", "btnHiddenColumn", "x")));
+        Assert.Equal("数値を入力してください", Ui.MessageBox(DialogResult.OK, () => Set("txtFixedColumns", "btnFixedColumns", "abc"))[1]);
+        Assert.Equal("数値を入力してください", Ui.MessageBox(DialogResult.OK, () => Set("txtCellPane", "btnCellPaneWidth", ""))[1]);
+        Assert.Equal("列Indexを数値で入力してください", Ui.MessageBox(DialogResult.OK, () => Set("txtHiddenColumn", "btnHiddenColumn", "x"))[1]);
         Assert.Equal("", Ui.Find<TextBox>(form, "txtFixedColumns").Text);
         Assert.Equal("", Ui.Find<TextBox>(form, "txtHiddenColumn").Text);
         Assert.Equal(0, chart.FixedColumns);

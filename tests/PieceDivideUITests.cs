@@ -109,7 +109,7 @@ public class PieceDivideUITests : IDisposable
     [Fact]
     public void ClickingTheInfoIconShowsTheUsage()
     {
-        string[] shown = MessageBoxes.ShownOnClick(Ui.Find<PictureBox>(form, "picInfo"));
+        string[] shown = Ui.MessageBox(DialogResult.OK, () => Ui.Click(Ui.Find<PictureBox>(form, "picInfo")));
         Assert.Equal("このサンプルの使い方", shown[0]);
         Assert.StartsWith("・ピースをドラッグ開始位置から分割することができます。", shown[1]);
     }

@@ -100,7 +100,7 @@ public class ProgressLineTests : IDisposable
     public void TheCheckBoxesHideAndShowEachLine()
     {
         CheckBox day17 = Ui.Find<CheckBox>(form, "_chkProgressLineVisible_0"), day24 = Ui.Find<CheckBox>(form, "_chkProgressLineVisible_1");
-        typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(day17, new object[] { EventArgs.Empty });
+        Ui.Click(day17);
         Assert.True(chart.ProgressLines.Item(2).Hidden);
         day24.Checked = false;
         Assert.True(chart.ProgressLines.Item(1).Hidden);
@@ -114,7 +114,7 @@ public class ProgressLineTests : IDisposable
     [Fact]
     public void ClickingTheInfoIconShowsTheUsage()
     {
-        string[] shown = MessageBoxes.ShownOnClick(Ui.Find<PictureBox>(form, "picInfo"));
+        string[] shown = Ui.MessageBox(DialogResult.OK, () => Ui.Click(Ui.Find<PictureBox>(form, "picInfo")));
         Assert.Equal("このサンプルの使い方", shown[0]);
         Assert.StartsWith("・稲妻線を複数表示します。", shown[1]);
     }

@@ -84,7 +84,7 @@ public class ProgressUITests : IDisposable
     [Fact]
     public void ClickingTheInfoIconShowsTheUsage()
     {
-        string[] shown = MessageBoxes.ShownOnClick(Ui.Find<PictureBox>(form, "picInfo"));
+        string[] shown = Ui.MessageBox(DialogResult.OK, () => Ui.Click(Ui.Find<PictureBox>(form, "picInfo")));
         Assert.Equal("このサンプルの使い方", shown[0]);
         Assert.StartsWith("・達成率の両端をドラッグすると", shown[1]);
     }
@@ -120,31 +120,5 @@ public class ProgressUITests : IDisposable
             Assert.Equal("False 0.2 1;True 0 0.6;", limits);
             Assert.Equal(0f, reported);
         }
-    }
-}
-
-/// <summary>Message boxes a program shows: closed as soon as they are up.</summary>
-internal static class MessageBoxes
-{
-    /// <summary>Clicks a control that shows a message box; closes the box and returns its caption and text.</summary>
-    internal static string[] ShownOnClick(Control control)
-    {
-        string[] seen = null;
-        using (Timer timer = new Timer { Interval = 100 })
-        {
-            timer.Tick += delegate
-            {
-                foreach (Form box in Application.OpenForms)
-                    if (box.GetType().Name == "MessageBoxForm")
-                    {
-                        seen = new[] { box.Text, (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box) };
-                        box.Close();
-                        return;
-                    }
-            };
-            timer.Start();
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
-        }
-        return seen;
     }
 }

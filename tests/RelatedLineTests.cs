@@ -85,7 +85,7 @@ public class RelatedLineTests : IDisposable
         while (!(page is TabPage)) page = page.Parent;
         Ui.Find<TabControl>(form, "tabOperation").SelectedTab = (TabPage)page;
         Application.DoEvents();
-        if (button is CheckBox) ModalLoop.Click(button); // Mono's Checked raises no CheckStateChanged
+        if (button is CheckBox) Ui.Click(button); // Mono's Checked raises no CheckStateChanged
         else ((Button)button).PerformClick();
     }
 
@@ -308,7 +308,7 @@ public class RelatedLineTests : IDisposable
     public void PicInfoTellsHowToUseTheSample()
     {
         string text = null;
-        ModalLoop.Answer(() => ModalLoop.Click(Ui.Find<PictureBox>(form, "picInfo")), () => (text = ModalLoop.CloseMessageBox(DialogResult.OK)) != null);
+        ModalLoop.Answer(() => Ui.Click(Ui.Find<PictureBox>(form, "picInfo")), () => (text = ModalLoop.CloseMessageBox(DialogResult.OK)) != null);
         Assert.StartsWith("・関係線をクリックすると赤で表示されます。", text);
     }
 }

@@ -69,7 +69,7 @@ public class SortTests : IDisposable
     public void PicAlertTellsHowToOpenTheSortMenu()
     {
         string text = null;
-        ModalLoop.Answer(() => ModalLoop.Click(Ui.Find<PictureBox>(form, "picAlert")), () => (text = ModalLoop.CloseMessageBox(DialogResult.OK)) != null);
+        ModalLoop.Answer(() => Ui.Click(Ui.Find<PictureBox>(form, "picAlert")), () => (text = ModalLoop.CloseMessageBox(DialogResult.OK)) != null);
         Assert.Contains("列見出しの上に", text);
     }
 
@@ -198,18 +198,12 @@ internal static class ModalLoop
         }
     }
 
-    /// <summary>Clicks a control that has no PerformClick, such as a picture.</summary>
-    internal static void Click(Control control)
-    {
-        typeof(Control).GetMethod("OnClick", Private).Invoke(control, new object[] { EventArgs.Empty });
-    }
-
     /// <summary>Closes the open message box with a result and gives its text; null when none is open.</summary>
     internal static string CloseMessageBox(DialogResult result)
     {
         Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm");
         if (box == null) return null;
-        string text = (string)box.GetType().GetField("msgbox_text", Private).GetValue(box);
+        string text = Ui.MessageText(box);
         box.DialogResult = result;
         return text;
     }

@@ -102,7 +102,7 @@ public class TasksTests : IDisposable
     [Fact]
     public void ClickingTheInfoIconShowsTheUsage()
     {
-        string[] shown = MessageBoxes.ShownOnClick(Ui.Find<PictureBox>(form, "picInfo"));
+        string[] shown = Ui.MessageBox(DialogResult.OK, () => Ui.Click(Ui.Find<PictureBox>(form, "picInfo")));
         Assert.Equal("このサンプルの使い方", shown[0]);
         Assert.StartsWith("・プロジェクト管理を想定した表示を行います。", shown[1]);
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using GarleVia;
@@ -50,5 +51,38 @@ internal static class Ui
     internal static Point At(LanvoTorViewImpl chart, int row, DateTime time)
     {
         return new Point((int)Math.Round(chart.X(time)), chart.RowTop(chart.ItemList.List[row - 1]) + LanvoTorViewImpl.ItemHeight / 2);
+    }
+
+    /// <summary>Clicks a control that has no PerformClick (a picture; a check box, whose Checked raises
+    /// no CheckStateChanged on Mono).</summary>
+    internal static void Click(Control control)
+    {
+        typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+    }
+
+    /// <summary>The text of a message box (Mono's message box form).</summary>
+    internal static string MessageText(Form box)
+    {
+        return (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+    }
+
+    /// <summary>Runs what shows a message box, answers it from a timer, and returns its caption and text.</summary>
+    internal static string[] MessageBox(DialogResult answer, Action show)
+    {
+        string[] shown = null;
+        using (Timer timer = new Timer { Interval = 50 })
+        {
+            timer.Tick += delegate
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                if (box == null) return;
+                timer.Stop();
+                shown = new[] { box.Text, MessageText(box) };
+                box.DialogResult = answer;
+            };
+            timer.Start();
+            show();
+        }
+        return shown;
     }
 }
