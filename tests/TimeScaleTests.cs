@@ -92,6 +92,18 @@ public class TimeScaleTests : IDisposable
     }
 
     [Fact]
+    public void EveryChartFitsItsFormWhenTheFormFirstOpens()
+    {
+        TimeScale.SecondForm second = Ui.Show(new TimeScale.SecondForm());
+        foreach (Form shown in new Form[] { form, second, Ui.Show(new TimeScale.AnotherForm()), Ui.Show(new SpecialTime.MainForm()), Ui.Show(new SpecialTime.SecondForm()) })
+            foreach (AxHost chart in shown.Controls.OfType<AxHost>())
+                Assert.Equal(shown.Width - 10, chart.Width);
+        LanvoTorViewImpl fitted = Ui.Chart(second, "axLanvoTorView6");
+        DateTime day = ((DateTime)fitted.ViewTopTime).Date;
+        Assert.InRange(Ui.Find<AxHost>(second, "axLanvoTorView6").Left + fitted.X(day.AddDays(1)), 0, second.ClientSize.Width);
+    }
+
+    [Fact]
     public void SecondFormShowsHalfDaysMinutesAFittedDayAndColouredWeekends()
     {
         TimeScale.SecondForm second = Ui.Show(new TimeScale.SecondForm());

@@ -288,6 +288,8 @@ namespace SpecialTime
 				else
 					item.PiecePane.SpecialTimeSet = specialTimeSet_03;
 			}
+			// The form's scaling at start widens the chart after its Resize handler has run: size it once more.
+			MainForm_Resize(this, System.EventArgs.Empty);
 		}
 
 		/// <summary>

@@ -254,6 +254,8 @@ namespace SpecialTime
                     ((GarleVia.IItemPiecePane)(xItem.PiecePane)).SpecialTimeSet = stSetShin;
 				}			
 			}
+			// The form's scaling at start widens the chart after its Resize handler has run: size it once more.
+			SecondForm_Resize(this, System.EventArgs.Empty);
 		}
 
         /// <summary>

@@ -145,6 +145,8 @@ namespace TimeScale
 			{
 				axLanvoTorView2.Items.Add(null, null).Cells.Item(1).Value = i.ToString();
 			}
+			// The form's scaling at start widens the charts after its Resize handler has run: size them once more.
+			AnotherForm_Resize(this, System.EventArgs.Empty);
 		}
 
 		/// <summary>

@@ -269,6 +269,8 @@ namespace TimeScale
 			axLanvoTorView3.TimeScale.WidthPerScale = 20;
 			axLanvoTorView3.Items.Add(null, null);
 			axLanvoTorView3.Items.Add(null, null);
+			// The form's scaling at start widens the charts after its Resize handler has run: size them once more.
+			MainForm_Resize(this, System.EventArgs.Empty);
 		}
 
 		private void MainForm_Resize(object sender, System.EventArgs e)

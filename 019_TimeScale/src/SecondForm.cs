@@ -254,6 +254,8 @@ namespace TimeScale
       specialTime.Finish = "0:00";
       specialTime.Fill.BackColor = RGB(0, 0, 255);
       axLanvoTorView7.TimeScale.SpecialTimeSet = specialTimeSet;
+      // The form's scaling at start widens the charts after its Resize handler has run: size them once more.
+      SecondForm_Resize(this, System.EventArgs.Empty);
     }
 
     private void SecondForm_Resize(object sender, System.EventArgs e)
