@@ -311,6 +311,21 @@ public class RelatedLineTests : IDisposable
         ModalLoop.Answer(() => Ui.Click(Ui.Find<PictureBox>(form, "picInfo")), () => (text = ModalLoop.CloseMessageBox(DialogResult.OK)) != null);
         Assert.StartsWith("・関係線をクリックすると赤で表示されます。", text);
     }
+
+    [Fact]
+    public void FinishPointDistancesAndArrowFillColourButtonsStepTheSelectedLine()
+    {
+        string[] buttons = { "RelPoint_0", "RelPoint_1", "MiniHeight_0", "MiniHeight_1", "StartFillColor_0", "StartFillColor_1", "FinishFillColor_0", "FinishFillColor_1" };
+        foreach (string name in buttons) Press("_cmd" + name);
+        Assert.All(buttons, name => Assert.Equal("選択されていません", Label("_lbl" + name)));
+        RelatedLineImpl line = SelectFirstLine();
+        foreach (string name in buttons) Press("_cmd" + name);
+        Assert.Equal(new object[] { 25f, 75f, 20f, 20f, Cyan, Cyan, Cyan, Cyan }, new object[] { line.FinishRelPoint.X, line.FinishRelPoint.Y, line.MiniWidthToPiece,
+            line.MiniHeightToPiece, line.StartShape.Fill.ForeColor, line.StartShape.Fill.BackColor, line.FinishShape.Fill.ForeColor, line.FinishShape.Fill.BackColor });
+        Assert.Equal(new[] { "25", "75", "20", "20", "水色", "水色", "水色", "水色" }, buttons.Select(name => Label("_lbl" + name)));
+        RectangleF to = chart.BarBounds(line.Target);
+        Assert.Equal(new PointF(to.Left + to.Width / 4, to.Top + to.Height * 3 / 4), chart.LinePath(line).Last());
+    }
 }
 
 /// <summary>The rules related lines rest on: routing, hit testing, and what removing a piece does.</summary>

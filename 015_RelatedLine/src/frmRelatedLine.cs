@@ -309,6 +309,7 @@ namespace RelatedLine
 			this._cmdMiniHeight_1.Size = new System.Drawing.Size(109, 20);
 			this._cmdMiniHeight_1.TabIndex = 17;
 			this._cmdMiniHeight_1.Text = "ピースまでのY位置";
+			this._cmdMiniHeight_1.Click += new System.EventHandler(this._cmdMiniHeight_1_Click);
 			
 			this._cmdMiniHeight_0.BackColor = System.Drawing.SystemColors.Control;
 			this._cmdMiniHeight_0.Cursor = System.Windows.Forms.Cursors.Default;
@@ -319,6 +320,7 @@ namespace RelatedLine
 			this._cmdMiniHeight_0.Size = new System.Drawing.Size(109, 20);
 			this._cmdMiniHeight_0.TabIndex = 15;
 			this._cmdMiniHeight_0.Text = "ピースまでのX位置";
+			this._cmdMiniHeight_0.Click += new System.EventHandler(this._cmdMiniHeight_0_Click);
 			
 			this._cmdRelPoint_1.BackColor = System.Drawing.SystemColors.Control;
 			this._cmdRelPoint_1.Cursor = System.Windows.Forms.Cursors.Default;
@@ -329,6 +331,7 @@ namespace RelatedLine
 			this._cmdRelPoint_1.Size = new System.Drawing.Size(109, 20);
 			this._cmdRelPoint_1.TabIndex = 13;
 			this._cmdRelPoint_1.Text = "Y位置";
+			this._cmdRelPoint_1.Click += new System.EventHandler(this._cmdRelPoint_1_Click);
 			
 			this._cmdRelPoint_0.BackColor = System.Drawing.SystemColors.Control;
 			this._cmdRelPoint_0.Cursor = System.Windows.Forms.Cursors.Default;
@@ -339,6 +342,7 @@ namespace RelatedLine
 			this._cmdRelPoint_0.Size = new System.Drawing.Size(109, 20);
 			this._cmdRelPoint_0.TabIndex = 11;
 			this._cmdRelPoint_0.Text = "&X位置";
+			this._cmdRelPoint_0.Click += new System.EventHandler(this._cmdRelPoint_0_Click);
 			
 			this.cmdStyle.BackColor = System.Drawing.SystemColors.Control;
 			this.cmdStyle.Cursor = System.Windows.Forms.Cursors.Default;
@@ -503,6 +507,7 @@ namespace RelatedLine
 			this._cmdStartFillColor_0.Size = new System.Drawing.Size(109, 20);
 			this._cmdStartFillColor_0.TabIndex = 29;
 			this._cmdStartFillColor_0.Text = "前景色";
+			this._cmdStartFillColor_0.Click += new System.EventHandler(this._cmdStartFillColor_0_Click);
 			
 			this.cmdStartAngle.BackColor = System.Drawing.SystemColors.Control;
 			this.cmdStartAngle.Cursor = System.Windows.Forms.Cursors.Default;
@@ -535,6 +540,7 @@ namespace RelatedLine
 			this._cmdStartFillColor_1.Size = new System.Drawing.Size(109, 20);
 			this._cmdStartFillColor_1.TabIndex = 31;
 			this._cmdStartFillColor_1.Text = "背景色";
+			this._cmdStartFillColor_1.Click += new System.EventHandler(this._cmdStartFillColor_1_Click);
 			
 			this.cmdStartLineColor.BackColor = System.Drawing.SystemColors.Control;
 			this.cmdStartLineColor.Cursor = System.Windows.Forms.Cursors.Default;
@@ -655,6 +661,7 @@ namespace RelatedLine
 			this._cmdFinishFillColor_1.Size = new System.Drawing.Size(109, 20);
 			this._cmdFinishFillColor_1.TabIndex = 47;
 			this._cmdFinishFillColor_1.Text = "背景色";
+			this._cmdFinishFillColor_1.Click += new System.EventHandler(this._cmdFinishFillColor_1_Click);
 			
 			this.cmdFinishLine.BackColor = System.Drawing.SystemColors.Control;
 			this.cmdFinishLine.Cursor = System.Windows.Forms.Cursors.Default;
@@ -687,6 +694,7 @@ namespace RelatedLine
 			this._cmdFinishFillColor_0.Size = new System.Drawing.Size(109, 20);
 			this._cmdFinishFillColor_0.TabIndex = 45;
 			this._cmdFinishFillColor_0.Text = "前景色";
+			this._cmdFinishFillColor_0.Click += new System.EventHandler(this._cmdFinishFillColor_0_Click);
 			
 			this.cmdFinishFill.BackColor = System.Drawing.SystemColors.Control;
 			this.cmdFinishFill.Cursor = System.Windows.Forms.Cursors.Default;
@@ -1333,6 +1341,28 @@ namespace RelatedLine
 			this.m_line.StartShape.Fill.Pattern = GetNextFillPattern(this.m_line.StartShape.Fill.Pattern, ref this.lblStartFill);
 		}
 
+		private void _cmdStartFillColor_0_Click(object sender, System.EventArgs e)
+		{
+			if (this.m_line == null)
+			{
+				this._lblStartFillColor_0.Text = "選択されていません";
+				return;
+			}
+			
+			this.m_line.StartShape.Fill.ForeColor = Int32ToUInt32(GetNextColor(UInt32ToInt32(this.m_line.StartShape.Fill.ForeColor), ref this._lblStartFillColor_0));
+		}
+
+		private void _cmdStartFillColor_1_Click(object sender, System.EventArgs e)
+		{
+			if (this.m_line == null)
+			{
+				this._lblStartFillColor_1.Text = "選択されていません";
+				return;
+			}
+			
+			this.m_line.StartShape.Fill.BackColor = Int32ToUInt32(GetNextColor(UInt32ToInt32(this.m_line.StartShape.Fill.BackColor), ref this._lblStartFillColor_1));
+		}
+
 		private void cmdStartLineColor_Click(object sender, System.EventArgs e)
 		{
 			if (this.m_line == null)
@@ -1476,6 +1506,28 @@ namespace RelatedLine
 			this.m_line.FinishShape.Fill.Pattern = GetNextFillPattern(this.m_line.FinishShape.Fill.Pattern, ref this.lblFinishFill);
 		}
 
+		private void _cmdFinishFillColor_0_Click(object sender, System.EventArgs e)
+		{
+			if (this.m_line == null)
+			{
+				this._lblFinishFillColor_0.Text = "選択されていません";
+				return;
+			}
+			
+			this.m_line.FinishShape.Fill.ForeColor = Int32ToUInt32(GetNextColor(UInt32ToInt32(this.m_line.FinishShape.Fill.ForeColor), ref this._lblFinishFillColor_0));
+		}
+
+		private void _cmdFinishFillColor_1_Click(object sender, System.EventArgs e)
+		{
+			if (this.m_line == null)
+			{
+				this._lblFinishFillColor_1.Text = "選択されていません";
+				return;
+			}
+			
+			this.m_line.FinishShape.Fill.BackColor = Int32ToUInt32(GetNextColor(UInt32ToInt32(this.m_line.FinishShape.Fill.BackColor), ref this._lblFinishFillColor_1));
+		}
+
 		private void cmdFinishLineColor_Click(object sender, System.EventArgs e)
 		{
 			if (this.m_line == null)
@@ -1598,6 +1650,86 @@ namespace RelatedLine
 					this.lblStyle.Text = "tivRelLineStyleBreakFirst";
 					break;
 			}
+		}
+
+		private void _cmdRelPoint_0_Click(object sender, System.EventArgs e)
+		{
+			if (this.m_line == null)
+			{
+				this._lblRelPoint_0.Text = "選択されていません";
+				return;
+			}
+			
+			float sngX;
+			sngX = this.m_line.FinishRelPoint.X;
+			// Steps by 25 and wraps past 100 back to 0: 0, 25, 50, 75, 100 percent of the finish piece.
+			sngX = sngX + 25;
+			if (sngX > 100)
+			{
+				sngX = 0f;
+			}
+			this.m_line.FinishRelPoint.X = sngX;
+			this._lblRelPoint_0.Text = sngX.ToString();
+		}
+
+		private void _cmdRelPoint_1_Click(object sender, System.EventArgs e)
+		{
+			if (this.m_line == null)
+			{
+				this._lblRelPoint_1.Text = "選択されていません";
+				return;
+			}
+			
+			float sngY;
+			sngY = this.m_line.FinishRelPoint.Y;
+			// Same stepping and wrap as the X position.
+			sngY = sngY + 25;
+			if (sngY > 100)
+			{
+				sngY = 0f;
+			}
+			this.m_line.FinishRelPoint.Y = sngY;
+			this._lblRelPoint_1.Text = sngY.ToString();
+		}
+
+		private void _cmdMiniHeight_0_Click(object sender, System.EventArgs e)
+		{
+			if (this.m_line == null)
+			{
+				this._lblMiniHeight_0.Text = "選択されていません";
+				return;
+			}
+			
+			float sngWidth;
+			sngWidth = this.m_line.MiniWidthToPiece;
+			// Steps by 10 and wraps past 100 back to 10.
+			sngWidth = sngWidth + 10;
+			if (sngWidth > 100)
+			{
+				sngWidth = 10f;
+			}
+			this.m_line.MiniWidthToPiece = sngWidth;
+			this._lblMiniHeight_0.Text = sngWidth.ToString();
+		}
+
+		private void _cmdMiniHeight_1_Click(object sender, System.EventArgs e)
+		{
+			if (this.m_line == null)
+			{
+				this._lblMiniHeight_1.Text = "選択されていません";
+				return;
+			}
+			
+			float sngHeight;
+			sngHeight = this.m_line.MiniHeightToPiece;
+			// Same stepping and wrap as the X distance.
+			sngHeight = sngHeight + 10;
+			if (sngHeight > 100)
+			{
+				sngHeight = 10f;
+			}
+			this.m_line.MiniHeightToPiece = sngHeight;
+			this._lblMiniHeight_1.Text = sngHeight.ToString();
 		}
 
 		private void cmdIsVisible_Click(object sender, System.EventArgs e)
