@@ -282,6 +282,7 @@ public class RelatedLineTests : IDisposable
         });
         using (Image saved = Image.FromFile(file)) Assert.Equal(chart.ClientSize, saved.Size);
         File.Delete(file);
+        Assert.True(form.Enabled);
     }
 
     [Fact]

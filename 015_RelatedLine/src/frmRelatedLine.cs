@@ -1766,6 +1766,9 @@ namespace RelatedLine
 				// from the dialog or the save is shown as a message instead of ending the program.
 				frmSaveFile.txtSaveFile.Text = System.Windows.Forms.Application.StartupPath + "\\関係線イメージ保存";
 				frmSaveFile.ShowDialog();
+				// frmSaveFile ends by hiding, and Mono gives this window its input back only when a
+				// dialog closes.
+				this.Enabled = true;
 				if (frmSaveFile.m_bOK)
 				{
 					this.tvSample.SaveFile(frmSaveFile.txtSaveFile.Text, frmSaveFile.m_fmtType, frmSaveFile.m_info);
