@@ -134,7 +134,7 @@ namespace Balloon
 			this._cmdOK_1.Location = new System.Drawing.Point(369, 258);
 			this._cmdOK_1.Name = "_cmdOK_1";
 			this._cmdOK_1.RightToLeft = System.Windows.Forms.RightToLeft.No;
-			this._cmdOK_1.Size = new System.Drawing.Size(109, 17);
+			this._cmdOK_1.Size = new System.Drawing.Size(109, 24);
 			this._cmdOK_1.TabIndex = 31;
 			this._cmdOK_1.Text = "Cancel";
 			this._cmdOK_1.Click += new System.EventHandler(this._cmdOK_1_Click);
@@ -147,7 +147,7 @@ namespace Balloon
 			this._cmdOK_0.Location = new System.Drawing.Point(252, 258);
 			this._cmdOK_0.Name = "_cmdOK_0";
 			this._cmdOK_0.RightToLeft = System.Windows.Forms.RightToLeft.No;
-			this._cmdOK_0.Size = new System.Drawing.Size(109, 17);
+			this._cmdOK_0.Size = new System.Drawing.Size(109, 24);
 			this._cmdOK_0.TabIndex = 30;
 			this._cmdOK_0.Text = "OK";
 			this._cmdOK_0.Click += new System.EventHandler(this._cmdOK_0_Click);
