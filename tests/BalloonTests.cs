@@ -277,7 +277,7 @@ public class BalloonTests : IDisposable
         DateTime baseTime = Convert.ToDateTime(b.PosBaseTime);
         string shown = Click("cmdPosBaseTime", "lblPosBaseTime");
         Assert.Equal(b.PosBaseTime.ToString(), shown);
-        Assert.Equal(1, (Convert.ToDateTime(b.PosBaseTime) - baseTime).TotalHours, 1);
+        Assert.Equal(3600, (Convert.ToDateTime(b.PosBaseTime) - baseTime).TotalSeconds, 0);
         Assert.Equal(chart.X(Convert.ToDateTime(b.PosBaseTime)) - 126, chart.BalloonBox(b).X, 2);
         Assert.Equal(chart.RowTop(b.Owner.Row), chart.BalloonBox(b).Y, 2);
     }

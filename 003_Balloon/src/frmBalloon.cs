@@ -2217,21 +2217,21 @@ namespace Balloon
 			}
 			else
 			{
-				float fConvDate;
+				double fConvDate;
 				DateTime typTmpDat1;
 				// Moves the base time one hour later. Times pass through OLE Automation dates,
 				// whose unit is one day, so adding 1 below means 24 hours. Once the result is more
 				// than a day after now, it restarts at the current time.
 				typTmpDat1 = System.Convert.ToDateTime(m_bal.PosBaseTime);
 				typTmpDat1 = typTmpDat1.AddHours(1);
-				fConvDate = System.Convert.ToSingle(typTmpDat1.ToOADate());
+				fConvDate = typTmpDat1.ToOADate();
 				DateTime typTmpDat2;
 				typTmpDat2 = DateTime.FromOADate(fConvDate);
 				typTmpDat1 = DateTime.Now;
 				if (typTmpDat2 > DateTime.FromOADate(typTmpDat1.ToOADate() + 1))
 				{
 					typTmpDat1 = DateTime.Now;
-					fConvDate = System.Convert.ToSingle(typTmpDat1.ToOADate());
+					fConvDate = typTmpDat1.ToOADate();
 				}
 
 				m_bal.PosBaseTime = DateTime.FromOADate(fConvDate);
