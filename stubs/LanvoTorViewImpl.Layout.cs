@@ -77,11 +77,12 @@ namespace GarleVia
             get { return (int)(Scale.LargeTier.ShownHeight + Scale.MediumTier.ShownHeight + (Scale.SmallTier.Hidden ? 0 : Scale.SmallTier.Height)); }
         }
 
-        /// <summary>The area of the rows, below the scale and above the scroll bar.</summary>
+        /// <summary>The area of the rows, below the scale and above the scroll bar (all below the scale when printed).</summary>
         internal Rectangle RowsArea
         {
             get
             {
+                if (Printing) return new Rectangle(0, ScaleHeight, printSize.Width, printSize.Height - ScaleHeight);
                 int bottom = ClientSize.Height - (hScroll == null ? 0 : hScroll.Height);
                 int right = ClientSize.Width - (vScroll != null && vScroll.Visible ? vScroll.Width : 0);
                 return new Rectangle(0, ScaleHeight, Math.Max(0, right), Math.Max(0, bottom - ScaleHeight));

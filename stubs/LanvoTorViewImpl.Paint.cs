@@ -54,7 +54,7 @@ namespace GarleVia
             DrawProgressLines(g, rows);
             DrawCurrentTime(g, rows);
             DrawBalloons(g);
-            DrawGesture(g);
+            if (!Printing) DrawGesture(g);
             g.Restore(state);
             g.FillRectangle(SystemBrushes.ControlDark, (int)CellPaneWidth, 0, SplitterWidth, rows.Bottom);
         }

@@ -34,8 +34,9 @@ namespace GarleVia
         /// <summary>
         /// The printed pages at 100 dots per inch, with one-inch margins, and HeaderHeight and FooterHeight
         /// (centimetres) left free above and below. Every page shows the scale and the column headers, then
-        /// as many rows as fit; a row with PageBreak ends its page. Magnification is a percentage of the
-        /// chart's size on screen; without one (0 or less) the chart fits the paper's width.
+        /// as many rows as fit; a row with PageBreak ends its page. A chart wider than the page goes on
+        /// across further pages. Magnification is a percentage of the chart's size on screen; without
+        /// one (0 or less) the chart fits the paper's width.
         /// </summary>
         internal List<Bitmap> PreviewPages(PrintInfo info)
         {
@@ -44,16 +45,20 @@ namespace GarleVia
             Size size = info.Orientation == TivPrintOrientation.tivPrintLandscape ? new Size(paper.Height, paper.Width) : new Size(paper.Width, paper.Height);
             Rectangle printable = Rectangle.FromLTRB(100, 100 + (int)(info.HeaderHeight * 100 / 2.54), size.Width - 100, size.Height - 100 - (int)(info.FooterHeight * 100 / 2.54));
             List<Bitmap> pages = new List<Bitmap>();
-            using (Bitmap sheet = PrintSheet(info))
+            int first, last;
+            Range(info.StartIndex, info.FinishIndex, ItemList.Count, out first, out last);
+            using (Bitmap sheet = PrintSheet(info.StartTime, info.FinishTime, first, last, info.StartColumn, info.FinishColumn, info.MonochromeText))
             {
                 float scale = info.Magnification > 0 ? info.Magnification / 100f : (float)printable.Width / sheet.Width;
                 int rowsPerPage = Math.Max(1, (int)(printable.Height / scale - ScaleHeight) / ItemHeight);
-                List<int> firstRows = new List<int> { 1 };
-                for (int row = 1; row < ItemList.Count; row++)
+                int across = info.Magnification > 0 ? Math.Max(1, (int)(printable.Width / scale)) : sheet.Width, pagesAcross = (sheet.Width + across - 1) / across;
+                List<int> firstRows = new List<int> { first };
+                for (int row = first; row < last; row++)
                     if (ItemList.List[row - 1].PageBreak || row + 1 - firstRows[firstRows.Count - 1] >= rowsPerPage) firstRows.Add(row + 1);
-                for (int i = 0; i < firstRows.Count; i++)
+                for (int k = 0; k < firstRows.Count * pagesAcross; k++)
                 {
-                    int rows = (i + 1 < firstRows.Count ? firstRows[i + 1] : ItemList.Count + 1) - firstRows[i];
+                    int i = k / pagesAcross, x = k % pagesAcross * across, width = Math.Min(across, sheet.Width - x);
+                    int rows = (i + 1 < firstRows.Count ? firstRows[i + 1] : last + 1) - firstRows[i];
                     Bitmap page = new Bitmap(size.Width, size.Height);
                     using (Graphics g = Graphics.FromImage(page))
                     {
@@ -61,10 +66,10 @@ namespace GarleVia
                         g.SetClip(printable);
                         g.TranslateTransform(printable.Left, printable.Top);
                         g.ScaleTransform(scale, scale);
-                        g.DrawImage(sheet, new Rectangle(0, 0, sheet.Width, ScaleHeight), new Rectangle(0, 0, sheet.Width, ScaleHeight), GraphicsUnit.Pixel);
-                        g.DrawImage(sheet, new Rectangle(0, ScaleHeight, sheet.Width, rows * ItemHeight),
-                            new Rectangle(0, ScaleHeight + (firstRows[i] - 1) * ItemHeight, sheet.Width, rows * ItemHeight), GraphicsUnit.Pixel);
-                        Outline(g, (LineFormatImpl)info.ChartBorder, new RectangleF(0, 0, sheet.Width, ScaleHeight + rows * ItemHeight));
+                        g.DrawImage(sheet, new Rectangle(0, 0, width, ScaleHeight), new Rectangle(x, 0, width, ScaleHeight), GraphicsUnit.Pixel);
+                        g.DrawImage(sheet, new Rectangle(0, ScaleHeight, width, rows * ItemHeight),
+                            new Rectangle(x, ScaleHeight + (firstRows[i] - first) * ItemHeight, width, rows * ItemHeight), GraphicsUnit.Pixel);
+                        Outline(g, (LineFormatImpl)info.ChartBorder, new RectangleF(0, 0, width, ScaleHeight + rows * ItemHeight));
                     }
                     pages.Add(page);
                 }
@@ -72,51 +77,73 @@ namespace GarleVia
             return pages;
         }
 
+        /// <summary>The size of the picture while the chart is drawn to be printed or saved; empty on screen.</summary>
+        private Size printSize;
+
         /// <summary>
-        /// The chart to print: the scale and every row, with the cells of the columns from StartColumn to
-        /// FinishColumn (all when not given) side by side, and the piece pane showing the times the view
-        /// shows. The window is drawn as many times as its rows need, scrolled down a windowful each time.
+        /// True while the chart is drawn to be printed or saved: its rows fill the picture, with no room
+        /// for scroll bars, and no editing marks (a tracker, the feedback of a gesture) are drawn.
         /// </summary>
-        private Bitmap PrintSheet(PrintInfo info)
+        internal bool Printing
         {
-            int from = Values.Missing(info.StartColumn) || Values.ToIndex(info.StartColumn) < 1 ? 1 : Values.ToIndex(info.StartColumn);
-            int to = Values.Missing(info.FinishColumn) || Values.ToIndex(info.FinishColumn) < 1 ? Columns.Count : Values.ToIndex(info.FinishColumn);
-            int left = 0, right = 0;
-            foreach (ColumnHeaderImpl column in Columns.List)
-                if (!column.Hidden)
-                {
-                    if (column.Index < from) left += (int)column.Width;
-                    if (column.Index <= to) right += (int)column.Width;
-                }
-            int cells = Math.Max(0, right - left), pane = (int)CellPaneWidth, paneWidth = Math.Max(0, RowsArea.Right - pane);
-            int rowsPerWindow = Math.Max(1, RowsArea.Height / ItemHeight), savedTop = topIndex;
+            get { return !printSize.IsEmpty; }
+        }
+
+        /// <summary>
+        /// The first and last of count (rows or columns) that a start and finish give: one not given or
+        /// below 1 (the programs pass 0 and -1) means the first or the last; one that is no number throws.
+        /// </summary>
+        private static void Range(object start, object finish, int count, out int first, out int last)
+        {
+            first = Values.Missing(start) || Values.ToIndex(start) < 1 ? 1 : Math.Min(Values.ToIndex(start), count);
+            last = Values.Missing(finish) || Values.ToIndex(finish) < 1 ? count : Math.Min(Values.ToIndex(finish), count);
+        }
+
+        /// <summary>
+        /// The chart to print or save: the scale and the rows first..last, with the cells of the columns
+        /// from StartColumn to FinishColumn side by side and the piece pane from StartTime to FinishTime
+        /// (the times the view shows when not given). The chart is drawn once into a picture that wide.
+        /// </summary>
+        private Bitmap PrintSheet(object startTime, object finishTime, int first, int last, object startColumn, object finishColumn, bool textInBlack)
+        {
+            int from, to;
+            Range(startColumn, finishColumn, Columns.Count, out from, out to);
+            DateTime start = Values.Missing(startTime) ? viewTopTime : Values.ToDate(startTime);
+            DateTime finish = Values.Missing(finishTime) ? TimeAtX(RowsArea.Right) : Values.ToDate(finishTime);
+            int left = (int)ShownWidth(0, from - 1), cells = (int)ShownWidth(from - 1, to), savedTop = topIndex;
+            DateTime savedTime = viewTopTime;
             float savedWidth = cellPaneWidth;
-            Bitmap sheet = new Bitmap(Math.Max(1, cells + paneWidth), ScaleHeight + ItemList.Count * ItemHeight);
-            PrintingTextInBlack = info.MonochromeText;
+            short savedFixed = fixedColumns;
             try
             {
-                using (Graphics g = Graphics.FromImage(sheet))
-                    for (int first = 1; first == 1 || first <= ItemList.Count; first += rowsPerWindow)
-                    {
-                        topIndex = first;
-                        int top = first == 1 ? 0 : ScaleHeight, height = ScaleHeight + rowsPerWindow * ItemHeight - top, at = top + (first - 1) * ItemHeight;
-                        using (Bitmap shown = Picture())
-                        {
-                            cellPaneWidth = -1;
-                            using (Bitmap sideBySide = Picture())
-                                g.DrawImage(sideBySide, new Rectangle(0, at, cells, height), new Rectangle(left, top, cells, height), GraphicsUnit.Pixel);
-                            cellPaneWidth = savedWidth;
-                            g.DrawImage(shown, new Rectangle(cells, at, paneWidth, height), new Rectangle(pane, top, paneWidth, height), GraphicsUnit.Pixel);
-                        }
-                    }
+                // Every column side by side and none scrolled, the first row at the top, the start at the left.
+                viewTopTime = start;
+                topIndex = first;
+                cellPaneWidth = -1;
+                fixedColumns = (short)Columns.Count;
+                PrintingTextInBlack = textInBlack;
+                int pane = (int)CellPaneWidth;
+                printSize = new Size(PaneLeft + (int)Math.Round(Scale.Distance(start, finish)), ScaleHeight + Math.Max(0, last - first + 1) * ItemHeight);
+                Bitmap sheet = new Bitmap(Math.Max(1, cells + printSize.Width - pane), printSize.Height);
+                using (Bitmap whole = new Bitmap(printSize.Width, printSize.Height))
+                using (Graphics g = Graphics.FromImage(whole))
+                using (Graphics s = Graphics.FromImage(sheet))
+                {
+                    Draw(g, new Rectangle(System.Drawing.Point.Empty, printSize));
+                    s.DrawImage(whole, new Rectangle(0, 0, cells, sheet.Height), new Rectangle(left, 0, cells, sheet.Height), GraphicsUnit.Pixel);
+                    s.DrawImage(whole, new Rectangle(cells, 0, sheet.Width - cells, sheet.Height), new Rectangle(pane, 0, sheet.Width - cells, sheet.Height), GraphicsUnit.Pixel);
+                }
+                return sheet;
             }
             finally
             {
                 PrintingTextInBlack = false;
+                printSize = Size.Empty;
+                viewTopTime = savedTime;
                 topIndex = savedTop;
                 cellPaneWidth = savedWidth;
+                fixedColumns = savedFixed;
             }
-            return sheet;
         }
 
         /// <summary>Paper sizes in hundredths of an inch.</summary>
@@ -141,12 +168,16 @@ namespace GarleVia
         }
 
         /// <summary>
-        /// Saves the chart as an image. Mono cannot write a metafile, so both formats are written as
-        /// a bitmap; a path written with backslashes is saved with the system's separator.
+        /// Saves the chart of the times, rows and columns OutputInfo gives as an image, drawn as printed.
+        /// Mono cannot write a metafile, so both formats are written as a bitmap; a path written with
+        /// backslashes is saved with the system's separator.
         /// </summary>
         public void SaveFile(string FileName, TivSaveFileFormat FileFormat, OutputInfo OutputInfo)
         {
-            using (Bitmap picture = Picture()) picture.Save(FileName.Replace('\\', Path.DirectorySeparatorChar), ImageFormat.Bmp);
+            int first, last;
+            Range(OutputInfo.StartIndex, OutputInfo.FinishIndex, ItemList.Count, out first, out last);
+            using (Bitmap picture = PrintSheet(OutputInfo.StartTime, OutputInfo.FinishTime, first, last, OutputInfo.StartColumn, OutputInfo.FinishColumn, false))
+                picture.Save(FileName.Replace('\\', Path.DirectorySeparatorChar), ImageFormat.Bmp);
         }
     }
 }

@@ -36,8 +36,8 @@ namespace GarleVia
         /// <summary>Percent of the chart's size on screen; 0 or less fits the chart to the paper's width.</summary>
         public short Magnification { get; set; }
 
-        /// <summary>Print the times as far as the view reaches, not out to whole scale steps; the stand-in
-        /// always prints the view's times.</summary>
+        /// <summary>Print the times as far as they are given, not out to whole scale steps; the stand-in
+        /// always prints them as given.</summary>
         public bool JustClippingToScale { get; set; }
     }
 

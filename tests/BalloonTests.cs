@@ -362,6 +362,60 @@ public class BalloonTests : IDisposable
         Ui.Find<Button>(form, "cmdOperation").PerformClick();
         Assert.True(form.IsDisposed);
     }
+
+    [Fact]
+    public void PrintPreviewShowsEveryRowFromNowToTomorrowWithoutTheTracker()
+    {
+        TrackerHandleImpl handle = Select(4, 1).Handles.List[0];
+        handle.Width = handle.Height = 20;
+        handle.Shape.FillFormat.BackColor = 0x123456;
+        Bitmap page = null;
+        Modal.Answer(form, () => Click("cmdPrint", "lblHitTestResult"), dialog =>
+        {
+            page = new Bitmap(dialog.Controls.OfType<PictureBox>().Single().Image);
+            dialog.Close();
+        });
+        // Fitted to 627 printable dots across: the column, the splitter and a day of hours, over the scale and 16 rows.
+        double height = 627 * (chart.ScaleHeight + 16 * 20) / (chart.Columns.List[0].Width + 2 + chart.Scale.Distance(DateTime.Now, DateTime.Now.AddDays(1)));
+        Assert.InRange(IntroductionTests.Drawn(page).Height, height - 2, height + 2);
+        Assert.DoesNotContain(Color.FromArgb(0x56, 0x34, 0x12).ToArgb(), IntroductionTests.Pixels(page));
+    }
+
+    /// <summary>Saves through the save dialog with the rows given; gives the message box shown, or null.</summary>
+    private string[] Save(string file, string firstRow, string lastRow)
+    {
+        return Ui.MessageBox(DialogResult.OK, () => Modal.Answer(form, () => Click("cmdSaveFile", "lblHitTestResult"), dialog =>
+        {
+            Ui.Find<TextBox>(dialog, "txtSaveFile").Text = file;
+            Ui.Find<TextBox>(dialog, "_txtItem_0").Text = firstRow;
+            Ui.Find<TextBox>(dialog, "_txtItem_1").Text = lastRow;
+            Ui.Find<Button>(dialog, "_cmdOK_0").PerformClick();
+        }));
+    }
+
+    [Fact]
+    public void SaveWritesTheColumnRowsAndDaysTheDialogGives()
+    {
+        string file = Path.Combine(Path.GetTempPath(), "balloon-save-ranges");
+        chart.Items.Item(3).Cells.Item(1).Fill.BackColor = 0x123456;
+        Assert.Null(Save(file, "3", "8"));
+        using (Bitmap saved = new Bitmap(file))
+        {
+            // Column 1, the splitter and the calendars' today to tomorrow, over the scale and rows 3 to 8.
+            Assert.Equal(new Size((int)chart.Columns.List[0].Width + 2 + (int)chart.Scale.Distance(DateTime.Today, DateTime.Today.AddDays(1)), chart.ScaleHeight + 6 * 20), saved.Size);
+            Assert.Equal(Color.FromArgb(0x56, 0x34, 0x12).ToArgb(), saved.GetPixel(1, chart.ScaleHeight + 10).ToArgb());
+        }
+        File.Delete(file);
+    }
+
+    [Fact]
+    public void ARowThatIsNoNumberEndsInTheErrorsMessageAndNoFile()
+    {
+        string file = Path.Combine(Path.GetTempPath(), "balloon-save-bad-row");
+        File.Delete(file);
+        Assert.Equal("Input string was not in a correct format.", Save(file, "abc", "8")[1]);
+        Assert.False(File.Exists(file));
+    }
 }
 
 /// <summary>Answers the modal windows and menus a job opens, as a user would.</summary>

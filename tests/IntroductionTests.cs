@@ -59,7 +59,7 @@ public class IntroductionTests : IDisposable
         return pages;
     }
 
-    private static int[] Pixels(Bitmap page)
+    internal static int[] Pixels(Bitmap page)
     {
         BitmapData data = page.LockBits(new Rectangle(0, 0, page.Width, page.Height), ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
         int[] pixels = new int[page.Width * page.Height];
@@ -69,7 +69,7 @@ public class IntroductionTests : IDisposable
     }
 
     /// <summary>The bounds of what is printed on a page (all that is not white).</summary>
-    private static Rectangle Drawn(Bitmap page)
+    internal static Rectangle Drawn(Bitmap page)
     {
         int[] pixels = Pixels(page);
         int left = page.Width, top = page.Height, right = 0, bottom = 0;
@@ -190,5 +190,18 @@ public class IntroductionTests : IDisposable
         Ui.Find<CheckBox>(dialog, "chkCol").Checked = false;
         Choose("cboMagnification", 0);
         Assert.InRange(Drawn(Preview()[0]).Width, (75 + 90 + 4 * 40 + pane) / 2 - 1, (75 + 90 + 4 * 40 + pane) / 2 + 1);
+    }
+
+    [Fact]
+    public void AChartWiderThanThePageGoesOnAcrossFurtherPages()
+    {
+        Choose("cboOrientation", 0);
+        Choose("cboPaperSize", 0);
+        Choose("cboMagnification", 4);
+        // Every column side by side, the splitter and the pane as the view shows it, at 200 %, on 627 printable dots across.
+        int wide = 2 * (75 + 90 + 4 * 40 + chart.RowsArea.Right - (int)chart.CellPaneWidth);
+        List<Bitmap> pages = Preview();
+        Assert.Equal((wide + 626) / 627, pages.Count);
+        Assert.InRange(pages.Sum(page => Drawn(page).Width), wide - pages.Count, wide + pages.Count);
     }
 }

@@ -256,16 +256,19 @@ public class RelatedLineTests : IDisposable
     [Fact]
     public void PrintShowsAPreviewOfTheChart()
     {
-        Image page = null;
+        Bitmap page = null;
         ModalLoop.Answer(() => Press("cmdPrint"), () =>
         {
             Form preview = ModalLoop.OpenForm("印刷プレビュー");
             if (preview == null) return false;
-            page = (Image)preview.Controls.OfType<PictureBox>().Single().Image.Clone();
+            page = new Bitmap(preview.Controls.OfType<PictureBox>().Single().Image);
             preview.Close();
             return true;
         });
         Assert.True(page.Height > page.Width);
+        // Fitted to 627 printable dots across: both columns, the splitter and a day of hours, over the scale and every row.
+        double height = 627 * (chart.ScaleHeight + chart.Items.Count * 20) / (chart.Columns.List.Sum(c => c.Width) + 2 + chart.Scale.Distance(DateTime.Now, DateTime.Now.AddDays(1)));
+        Assert.InRange(IntroductionTests.Drawn(page).Height, height - 2, height + 2);
     }
 
     [Fact]
@@ -280,7 +283,9 @@ public class RelatedLineTests : IDisposable
             Ui.Find<Button>(dialog, "_cmdOK_0").PerformClick();
             return true;
         });
-        using (Image saved = Image.FromFile(file)) Assert.Equal(chart.ClientSize, saved.Size);
+        // The dialog's own ranges: column 1 and the splitter, today to tomorrow, rows 1 to 10.
+        using (Image saved = Image.FromFile(file))
+            Assert.Equal(new Size((int)chart.Columns.List[0].Width + 2 + (int)chart.Scale.Distance(DateTime.Today, DateTime.Today.AddDays(1)), chart.ScaleHeight + 10 * 20), saved.Size);
         File.Delete(file);
     }
 
