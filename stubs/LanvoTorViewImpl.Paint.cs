@@ -59,8 +59,9 @@ namespace GarleVia
             g.FillRectangle(SystemBrushes.ControlDark, (int)CellPaneWidth, 0, SplitterWidth, rows.Bottom);
         }
 
-        /// <summary>Fills with BackColor (unless transparent) and hatches the Pattern in ForeColor.</summary>
-        internal static void Fill(Graphics g, FillFormatImpl fill, RectangleF r)
+        /// <summary>Fills with BackColor (unless transparent) and hatches the Pattern in ForeColor; within
+        /// an outline, when one is given.</summary>
+        internal static void Fill(Graphics g, FillFormatImpl fill, RectangleF r, GraphicsPath outline = null)
         {
             if (r.Width <= 0 || r.Height <= 0) return;
             Color back = Values.ToColor(fill.BackColor), fore = Values.ToColor(fill.ForeColor);
@@ -69,14 +70,20 @@ namespace GarleVia
             if (pattern == TivFillPattern.tivPatternVerticalGradation || pattern == TivFillPattern.tivPatternHorizontalGradation)
             {
                 LinearGradientMode mode = pattern == TivFillPattern.tivPatternVerticalGradation ? LinearGradientMode.Vertical : LinearGradientMode.Horizontal;
-                using (Brush b = new LinearGradientBrush(RectangleF.Inflate(r, 1, 1), back, fore, mode)) g.FillRectangle(b, r);
+                using (Brush b = new LinearGradientBrush(RectangleF.Inflate(r, 1, 1), back, fore, mode)) FillIn(g, b, r, outline);
                 return;
             }
             if (!transparent)
-                using (Brush b = new SolidBrush(back)) g.FillRectangle(b, r);
+                using (Brush b = new SolidBrush(back)) FillIn(g, b, r, outline);
             HatchStyle? hatch = Hatch(pattern);
             if (hatch.HasValue)
-                using (Brush b = new HatchBrush(hatch.Value, fore, Color.Transparent)) g.FillRectangle(b, r);
+                using (Brush b = new HatchBrush(hatch.Value, fore, Color.Transparent)) FillIn(g, b, r, outline);
+        }
+
+        private static void FillIn(Graphics g, Brush b, RectangleF r, GraphicsPath outline)
+        {
+            if (outline == null) g.FillRectangle(b, r);
+            else g.FillPath(b, outline);
         }
 
         private static HatchStyle? Hatch(TivFillPattern pattern)

@@ -362,6 +362,21 @@ public class BalloonTests : IDisposable
         Ui.Find<Button>(form, "cmdOperation").PerformClick();
         Assert.True(form.IsDisposed);
     }
+
+    [Fact]
+    public void ABalloonSizedInPixelsThenInCharactersDrawsFilledWithoutCrashing()
+    {
+        BalloonImpl b = Select(4, 1);
+        Click("cmdSizeStyle", "lblSizeStyle");
+        Assert.Equal("210", Click("_cmdSize_0", "_lblSize_0"));
+        Assert.Equal("202", Click("_cmdSize_1", "_lblSize_1"));
+        Assert.Equal("tivBalShapeSizeStyleChar", Click("cmdSizeStyle", "lblSizeStyle"));
+        chart.Refresh();
+        RectangleF box = chart.BalloonBox(b);
+        Assert.True(box.Width > 2000 && box.Height > 2000);
+        using (Bitmap picture = chart.Picture())
+            Assert.Equal(Values.ToColor(b.Shape.FillFormat.BackColor).ToArgb(), picture.GetPixel((int)box.Left + 4, chart.RowsArea.Bottom - 4).ToArgb());
+    }
 }
 
 /// <summary>Answers the modal windows and menus a job opens, as a user would.</summary>
