@@ -196,7 +196,8 @@ public class BalloonTests : IDisposable
         Assert.Equal("tivBalShapeConShapeLine", Click("cmdConnection", "lblConnection"));
         float width = chart.BalloonBox(b).Width;
         Assert.Equal("12", Click("_cmdSize_0", "_lblSize_0"));
-        Assert.Equal(width * 1.2f, chart.BalloonBox(b).Width, 2);
+        float margins = b.Caption.MarginLeft + b.Caption.MarginRight;
+        Assert.Equal((width - margins) * 1.2f + margins, chart.BalloonBox(b).Width, 2);
         Assert.Equal("4", Click("_cmdSize_1", "_lblSize_1"));
         Assert.Equal("tivBalShapeSizeStyleContiner", Click("cmdSizeStyle", "lblSizeStyle"));
         Assert.Equal(12, chart.BalloonBox(b).Width, 2);

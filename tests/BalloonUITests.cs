@@ -143,12 +143,12 @@ public class BalloonUITests : IDisposable
         b.PosBaseTime = baseTime;
         bar.Start = Convert.ToDateTime(bar.Start).AddHours(1);
         Assert.Equal(new PointF(chart.X(baseTime) + 80, chart.RowTop(b.Owner.Row) - 50), chart.BalloonBox(b).Location);
-        float perChar = chart.BalloonBox(b).Width / b.BalloonShape.Width;
+        float perChar = (chart.BalloonBox(b).Width - 4) / b.BalloonShape.Width;
         b.BalloonShape.SizeStyle = TivBalShapeSizeStyle.tivBalShapeSizeStyleContiner;
         Assert.Equal(b.BalloonShape.Width, chart.BalloonBox(b).Width);
         b.Caption.Font.Size = 18;
         b.BalloonShape.SizeStyle = TivBalShapeSizeStyle.tivBalShapeSizeStyleChar;
-        Assert.Equal(perChar * 2, chart.BalloonBox(b).Width / b.BalloonShape.Width, 1);
+        Assert.Equal(perChar * 2, (chart.BalloonBox(b).Width - 4) / b.BalloonShape.Width, 1);
     }
 
     [Fact]

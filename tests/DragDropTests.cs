@@ -179,6 +179,17 @@ public class DragDropTests : IDisposable
         Assert.StartsWith("このサンプルの使い方|・マウスでピースを追加すると", shown);
         Assert.Contains("コントロールキー", shown);
     }
+
+    [Fact]
+    public void TheNewBarsBalloonHoldsBothLinesWithinItsMargins()
+    {
+        BalloonImpl balloon = (BalloonImpl)Bar(2, 2, 6).Balloons.Item(1);
+        RectangleF box = chart.BalloonBox(balloon);
+        Caption caption = balloon.Caption;
+        using (Font font = StdFontImpl.ToFont(caption.Font))
+        using (Graphics g = chart.CreateGraphics())
+            Assert.True(2 * font.GetHeight(g) <= box.Height - caption.MarginTop - caption.MarginBottom);
+    }
 }
 
 /// <summary>The rules of dragging pieces out of a chart and dropping them, on two bare charts of one form.</summary>
