@@ -177,9 +177,10 @@ namespace GarleVia
             View.PlaceBalloon(this, TopLeft.X, TopLeft.Y, Width, Height);
         }
 
+        /// <summary>Edits the caption's text in place, as a double-click on the balloon does.</summary>
         public void StartEdit()
         {
-            throw new NotSupportedException("The stand-in does not edit balloon text in place.");
+            View.EditBalloon(this);
         }
     }
 

@@ -321,7 +321,11 @@ namespace GarleVia
             base.OnDoubleClick(e);
             Raise(s => s.DblClick());
             System.Drawing.Point p = PointToClient(MousePosition);
-            SelectByClick((HitTestResultImpl)HitTest(p.X, p.Y), true);
+            HitTestResultImpl hit = (HitTestResultImpl)HitTest(p.X, p.Y);
+            SelectByClick(hit, true);
+            if (hit.ObjectType != TivObjectType.tivBalloon) return;
+            BalloonImpl balloon = PieceOf(hit).BalloonList.List[hit.BalloonIndex - 1];
+            if (balloon.EditMode != TivMode.tivModeDisplay) balloon.StartEdit();
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

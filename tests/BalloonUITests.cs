@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using AxGarleVia;
 using GarleVia;
@@ -205,5 +206,110 @@ public class BalloonUITests : IDisposable
         Ui.Drag(chart, Ui.At(chart, 8, from), Ui.At(chart, 8, from.AddHours(3)));
         Assert.Equal(1, chart.Items.Item(8).Pieces.Count);
         Assert.Equal(3, (Convert.ToDateTime(chart.Items.Item(8).Pieces.Item(1).Finish) - Convert.ToDateTime(chart.Items.Item(8).Pieces.Item(1).Start)).TotalHours, 1);
+    }
+
+    private static Point Plus(PointF at, int dx, int dy)
+    {
+        return Point.Round(at) + new Size(dx, dy);
+    }
+
+    /// <summary>Double-clicks the chart where the mouse pointer is put, and gives the edit box it opened.</summary>
+    private TextBox DoubleClick(Point at)
+    {
+        Cursor.Position = chart.PointToScreen(at);
+        typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(chart, new object[] { EventArgs.Empty });
+        return chart.Controls.OfType<TextBox>().SingleOrDefault();
+    }
+
+    private static void Key(TextBox edit, Keys key)
+    {
+        typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(edit, new object[] { new KeyEventArgs(key) });
+    }
+
+    [Fact]
+    public void DraggingABalloonShowsAnOutlineAndMovesResizesOrReAnchorsItNotWhatLiesBeneath()
+    {
+        BalloonImpl b2 = Balloon(2), b3 = Balloon(3);
+        RectangleF box = chart.BalloonBox(b2);
+        PointF anchor = chart.BalloonAnchor(b2);
+        Ui.Mouse(chart, "OnMouseDown", MouseButtons.Left, Centre(box));
+        Ui.Mouse(chart, "OnMouseMove", MouseButtons.Left, Centre(box) + new Size(30, 40));
+        using (Bitmap picture = chart.Picture())
+            Assert.True(Enumerable.Range(0, (int)box.Width).Count(x => picture.GetPixel((int)box.Left + 30 + x, (int)Math.Round(box.Top) + 40).ToArgb() == Color.Black.ToArgb()) > box.Width / 4);
+        Ui.Mouse(chart, "OnMouseUp", MouseButtons.Left, Centre(box) + new Size(30, 40));
+        box.Offset(30, 40);
+        Assert.Equal(box, chart.BalloonBox(b2));
+        Assert.Equal(anchor, chart.BalloonAnchor(b2));
+        Ui.Drag(chart, Plus(new PointF(box.Left + box.Width / 3, box.Top - 2), 0, 0), Plus(new PointF(box.Left + box.Width / 3, box.Top - 2), -20, 10));
+        box.Offset(-20, 10);
+        Assert.Equal(box, chart.BalloonBox(b2));
+        Assert.Equal(new PointF(anchor.X - 20, anchor.Y + 10), chart.BalloonAnchor(b2));
+        RectangleF box3 = chart.BalloonBox(b3);
+        Ui.Drag(chart, Centre(box3), Centre(box3));
+        Ui.Drag(chart, Plus(new PointF(box3.Right + 2, box3.Bottom + 2), 0, 0), Plus(new PointF(box3.Right + 2, box3.Bottom + 2), 25, 15));
+        Assert.Equal(new RectangleF(box3.X, box3.Y, box3.Width + 25, box3.Height + 15), chart.BalloonBox(b3));
+        PointF anchor3 = chart.BalloonAnchor(b3);
+        Ui.Drag(chart, Plus(anchor3, 0, 0), Plus(anchor3, 40, 20));
+        Assert.Equal(new PointF(anchor3.X + 40, anchor3.Y + 20), chart.BalloonAnchor(b3));
+        Assert.Equal(1, chart.Items.Cast<Item>().Sum(i => i.Pieces.Count));
+        Assert.Equal(anchor3, new PointF(chart.BarBounds((PieceImpl)bar).Right, chart.BarBounds((PieceImpl)bar).Bottom));
+    }
+
+    [Fact]
+    public void SizeChangeModeTakesTheCornersForTheTrackerAndTheSidesForTheEdges()
+    {
+        BalloonImpl b1 = Balloon(1);
+        RectangleF box = chart.BalloonBox(b1);
+        Ui.Drag(chart, Point.Round(new PointF(box.Right - 5, box.Bottom - 5)), Point.Round(new PointF(box.Right - 5, box.Bottom - 5)));
+        Point side = Point.Round(new PointF(box.Right + 2, box.Top + box.Height / 2)), corner = Point.Round(new PointF(box.Right + 2, box.Top - 2));
+        Ui.Drag(chart, side, side + new Size(20, 0));
+        Assert.Equal(box, chart.BalloonBox(b1));
+        Ui.Drag(chart, corner, corner + new Size(20, -10));
+        Assert.Equal(RectangleF.FromLTRB(box.Left, box.Top - 10, box.Right + 20, box.Bottom), chart.BalloonBox(b1));
+        b1.SizeChangeMode = TivSizeChangeMode.tivSizeEdge;
+        box = chart.BalloonBox(b1);
+        corner = Point.Round(new PointF(box.Right + 2, box.Top - 2));
+        side = Point.Round(new PointF(box.Right + 2, box.Top + box.Height / 2));
+        Ui.Drag(chart, corner, corner + new Size(20, -10));
+        Assert.Equal(box, chart.BalloonBox(b1));
+        Ui.Drag(chart, side, side + new Size(-30, 0));
+        Assert.Equal(RectangleF.FromLTRB(box.Left, box.Top, box.Right - 30, box.Bottom), chart.BalloonBox(b1));
+    }
+
+    [Fact]
+    public void DoubleClickingABalloonEditsItsTextInPlaceWhichEnterWritesAndEscapeLeaves()
+    {
+        BalloonImpl b2 = Balloon(2);
+        Point at = Centre(chart.BalloonBox(b2));
+        TextBox edit = DoubleClick(at);
+        Assert.Equal("吹き出し2", edit.Text);
+        Assert.Equal(Rectangle.Round(chart.BalloonBox(b2)), edit.Bounds);
+        edit.Text = "書き換え";
+        Key(edit, Keys.Enter);
+        Assert.Equal("書き換え", b2.Caption.Text);
+        Assert.Empty(chart.Controls.OfType<TextBox>());
+        edit = DoubleClick(at);
+        edit.Text = "取り消し";
+        Key(edit, Keys.Escape);
+        Assert.Equal("書き換え", b2.Caption.Text);
+        Assert.Empty(chart.Controls.OfType<TextBox>());
+    }
+
+    [Fact]
+    public void TheEditLockKeepsBalloonsFromMovingResizingReAnchoringAndEditing()
+    {
+        Ui.Find<CheckBox>(form, "chkLock").CheckState = CheckState.Checked;
+        BalloonImpl b3 = Balloon(3);
+        RectangleF box = chart.BalloonBox(b3);
+        PointF anchor = chart.BalloonAnchor(b3);
+        object finish = bar.Finish;
+        Ui.Drag(chart, Centre(box), Centre(box) + new Size(30, 30));
+        Ui.Drag(chart, Plus(new PointF(box.Right + 2, box.Bottom + 2), 0, 0), Plus(new PointF(box.Right + 2, box.Bottom + 2), 20, 20));
+        Ui.Drag(chart, Plus(anchor, 0, 0), Plus(anchor, 60, 0));
+        Assert.Equal(box, chart.BalloonBox(b3));
+        Assert.Equal(anchor, chart.BalloonAnchor(b3));
+        Assert.Equal(finish, bar.Finish);
+        Assert.Null(DoubleClick(Centre(box)));
+        Assert.Equal("吹き出し3", b3.Caption.Text);
     }
 }

@@ -160,7 +160,7 @@ public class DragDropTests : IDisposable
     [Fact]
     public void ClickingTheStartOfARelatedLineAndAnsweringYesDeletesIt()
     {
-        Piece from = Bar(1, 2, 6), to = Bar(3, 8, 10);
+        Piece from = Bar(1, 2, 6), to = Bar(5, 8, 10);
         from.RelatedLines.Add().Connect(to);
         Point end = Ui.At(chart, 1, top.AddHours(6));
         Point start = Enumerable.Range(-10, 30).Select(dx => new Point(end.X + dx, end.Y))

@@ -123,4 +123,18 @@ public class TasksTests : IDisposable
         Assert.Equal(point, TimeScaleTests.Pixel(chart, x, middle(4) - 2));
         Assert.NotEqual(point, TimeScaleTests.Pixel(chart, x - 4, middle(4)));
     }
+
+    [Fact]
+    public void ABalloonMovesWithTheMouseButItsHandlesDoNotResizeIt()
+    {
+        BalloonImpl balloon = Balloon(4);
+        RectangleF box = chart.BalloonBox(balloon);
+        Point centre = new Point((int)(box.Left + box.Width / 2), (int)(box.Top + box.Height / 2));
+        Ui.Drag(chart, centre, centre + new Size(40, 60));
+        box.Offset(40, 60);
+        Assert.Equal(box, chart.BalloonBox(balloon));
+        Point corner = Point.Round(new PointF(box.Right + 2, box.Bottom + 2));
+        Ui.Drag(chart, corner, corner + new Size(30, 30));
+        Assert.Equal(box, chart.BalloonBox(balloon));
+    }
 }
