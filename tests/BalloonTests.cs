@@ -196,7 +196,8 @@ public class BalloonTests : IDisposable
         Assert.Equal("tivBalShapeConShapeLine", Click("cmdConnection", "lblConnection"));
         float width = chart.BalloonBox(b).Width;
         Assert.Equal("12", Click("_cmdSize_0", "_lblSize_0"));
-        Assert.Equal(width * 1.2f, chart.BalloonBox(b).Width, 2);
+        float margins = b.Caption.MarginLeft + b.Caption.MarginRight;
+        Assert.Equal((width - margins) * 1.2f + margins, chart.BalloonBox(b).Width, 2);
         Assert.Equal("4", Click("_cmdSize_1", "_lblSize_1"));
         Assert.Equal("tivBalShapeSizeStyleContiner", Click("cmdSizeStyle", "lblSizeStyle"));
         Assert.Equal(12, chart.BalloonBox(b).Width, 2);
@@ -415,6 +416,21 @@ public class BalloonTests : IDisposable
         File.Delete(file);
         Assert.Equal("Input string was not in a correct format.", Save(file, "abc", "8")[1]);
         Assert.False(File.Exists(file));
+    }
+
+    [Fact]
+    public void ABalloonSizedInPixelsThenInCharactersDrawsFilledWithoutCrashing()
+    {
+        BalloonImpl b = Select(4, 1);
+        Click("cmdSizeStyle", "lblSizeStyle");
+        Assert.Equal("210", Click("_cmdSize_0", "_lblSize_0"));
+        Assert.Equal("202", Click("_cmdSize_1", "_lblSize_1"));
+        Assert.Equal("tivBalShapeSizeStyleChar", Click("cmdSizeStyle", "lblSizeStyle"));
+        chart.Refresh();
+        RectangleF box = chart.BalloonBox(b);
+        Assert.True(box.Width > 2000 && box.Height > 2000);
+        using (Bitmap picture = chart.Picture())
+            Assert.Equal(Values.ToColor(b.Shape.FillFormat.BackColor).ToArgb(), picture.GetPixel((int)box.Left + 4, chart.RowsArea.Bottom - 4).ToArgb());
     }
 }
 

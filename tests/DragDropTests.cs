@@ -160,7 +160,7 @@ public class DragDropTests : IDisposable
     [Fact]
     public void ClickingTheStartOfARelatedLineAndAnsweringYesDeletesIt()
     {
-        Piece from = Bar(1, 2, 6), to = Bar(3, 8, 10);
+        Piece from = Bar(1, 2, 6), to = Bar(5, 8, 10);
         from.RelatedLines.Add().Connect(to);
         Point end = Ui.At(chart, 1, top.AddHours(6));
         Point start = Enumerable.Range(-10, 30).Select(dx => new Point(end.X + dx, end.Y))
@@ -178,6 +178,17 @@ public class DragDropTests : IDisposable
         string shown = string.Join("|", Ui.MessageBox(DialogResult.OK, () => Ui.Click(info)));
         Assert.StartsWith("このサンプルの使い方|・マウスでピースを追加すると", shown);
         Assert.Contains("コントロールキー", shown);
+    }
+
+    [Fact]
+    public void TheNewBarsBalloonHoldsBothLinesWithinItsMargins()
+    {
+        BalloonImpl balloon = (BalloonImpl)Bar(2, 2, 6).Balloons.Item(1);
+        RectangleF box = chart.BalloonBox(balloon);
+        Caption caption = balloon.Caption;
+        using (Font font = StdFontImpl.ToFont(caption.Font))
+        using (Graphics g = chart.CreateGraphics())
+            Assert.True(2 * font.GetHeight(g) <= box.Height - caption.MarginTop - caption.MarginBottom);
     }
 }
 
