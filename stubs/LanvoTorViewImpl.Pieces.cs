@@ -154,7 +154,9 @@ namespace GarleVia
                 case TivPointShape.TivPointShapeLongDia: return new[] { new PointF(cx, t), new PointF(cx + w / 4, cy), new PointF(cx, t + h), new PointF(cx - w / 4, cy) };
                 case TivPointShape.tivPointShapeHomeBase: return new[] { new PointF(l, t), new PointF(cx, t), new PointF(l + w, cy), new PointF(cx, t + h), new PointF(l, t + h) };
                 case TivPointShape.tivPointShapeHomeBaseReverse: return new[] { new PointF(l + w, t), new PointF(cx, t), new PointF(l, cy), new PointF(cx, t + h), new PointF(l + w, t + h) };
-                case TivPointShape.tivPointShapeTriangleUp: return new[] { new PointF(cx, t), new PointF(l + w, t + h), new PointF(l, t + h) };
+                case TivPointShape.tivPointShapeTriangleUp:
+                case TivPointShape.TivPointTriangle:
+                case TivPointShape.tivTriangleUpEx: return new[] { new PointF(cx, t), new PointF(l + w, t + h), new PointF(l, t + h) };
                 case TivPointShape.tivPointShapeTriangleDown: return new[] { new PointF(l, t), new PointF(l + w, t), new PointF(cx, t + h) };
                 case TivPointShape.tivPointShapeTriangleLeft: return new[] { new PointF(l + w, t), new PointF(l + w, t + h), new PointF(l, cy) };
                 case TivPointShape.tivPointShapeTriangleRight: return new[] { new PointF(l, t), new PointF(l + w, cy), new PointF(l, t + h) };
@@ -166,6 +168,10 @@ namespace GarleVia
                 case TivPointShape.tivPointPentagon: return Polygon(5, r, 1);
                 case TivPointShape.tivPointHexagon: return Polygon(6, r, 1);
                 case TivPointShape.tivPointShapeStar: return Polygon(10, r, 0.4f);
+                case TivPointShape.tivStarEx: return Polygon(12, r, 0.5f);
+                case TivPointShape.tivStarEx2: return Polygon(8, r, 0.4f);
+                case TivPointShape.tivStar3: return Polygon(6, r, 0.25f);
+                case TivPointShape.TivPointCocoon: return Cocoon(r);
                 default: return new[] { new PointF(l, t), new PointF(l + w, t), new PointF(l + w, t + h), new PointF(l, t + h) };
             }
         }
@@ -180,6 +186,18 @@ namespace GarleVia
                 corners[i] = new PointF(r.Left + r.Width / 2 + (float)(share * r.Width / 2 * Math.Cos(a)), r.Top + r.Height / 2 + (float)(share * r.Height / 2 * Math.Sin(a)));
             }
             return corners;
+        }
+
+        /// <summary>A cocoon in a box: two lobes across it, joined by a narrower waist.</summary>
+        private static PointF[] Cocoon(RectangleF r)
+        {
+            PointF[] outline = new PointF[24];
+            for (int i = 0; i < outline.Length; i++)
+            {
+                double a = 2 * Math.PI * i / outline.Length, waist = 0.36 + 0.84 * Math.Cos(a) * Math.Cos(a);
+                outline[i] = new PointF(r.Left + r.Width / 2 + (float)(r.Width / 2 * Math.Cos(a)), r.Top + r.Height / 2 + (float)(waist * r.Height / 2 * Math.Sin(a)));
+            }
+            return outline;
         }
 
         /// <summary>

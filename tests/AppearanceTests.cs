@@ -118,4 +118,15 @@ public class AppearanceTests : IDisposable
         Click("cmdCoolNo1");
         Assert.Equal(TivBarShape.TivBarShape2D, added.Progresses.Item(1).Shape);
     }
+
+    [Fact]
+    public void TheFirstThemeEndsBarsInTrianglesAndTheSecondInCocoons()
+    {
+        Piece e = chart.Items.Item(5).Pieces.Item(1);
+        Click("cmdCoolNo1");
+        Ui.AssertPointShape(chart, e, false);
+        Ui.AssertPointShape(chart, e, true);
+        Click("cmdCoolNo2");
+        Ui.AssertPointShape(chart, e, true);
+    }
 }

@@ -191,4 +191,13 @@ public class IntroductionTests : IDisposable
         Choose("cboMagnification", 0);
         Assert.InRange(Drawn(Preview()[0]).Width, (75 + 90 + 4 * 40 + pane) / 2 - 1, (75 + 90 + 4 * 40 + pane) / 2 + 1);
     }
+
+    [Fact]
+    public void StarsAndTheTriangleAreDrawnAsTheirShapes()
+    {
+        Ui.AssertPointShape(chart, chart.Items.Item(1).Pieces.Item(1), false);
+        Ui.AssertPointShape(chart, chart.Items.Item(1).Pieces.Item(1), true);
+        Ui.AssertPointShape(chart, chart.Items.Item(3).Pieces.Item(1), false);
+        Ui.AssertPointShape(chart, chart.Items.Item(3).Pieces.Item(2), false);
+    }
 }

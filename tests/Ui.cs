@@ -53,6 +53,25 @@ internal static class Ui
         return new Point((int)Math.Round(chart.X(time)), chart.RowTop(chart.ItemList.List[row - 1]) + LanvoTorViewImpl.ItemHeight / 2);
     }
 
+    /// <summary>Asserts that a piece's start or finish point is drawn as its shape, not as its box: without
+    /// the shape the chart differs at the box's centre and is the same at its top corners.</summary>
+    internal static void AssertPointShape(LanvoTorViewImpl chart, Piece piece, bool finish)
+    {
+        PointShape point = finish ? piece.FinishShape : piece.StartShape;
+        TivPointShape shape = point.Shape;
+        RectangleF box = chart.PointBounds((PointShapeImpl)point, chart.BarBounds((PieceImpl)piece), finish);
+        Point[] at = { new Point((int)(box.Left + box.Width / 2), (int)(box.Top + box.Height / 2)), new Point((int)box.Left + 2, (int)box.Top + 2), new Point((int)box.Right - 3, (int)box.Top + 2) };
+        int[][] shown = new int[2][];
+        for (int i = 0; i < 2; i++)
+        {
+            using (Bitmap picture = chart.Picture()) shown[i] = at.Select(p => picture.GetPixel(p.X, p.Y).ToArgb()).ToArray();
+            point.Shape = TivPointShape.tivPointShapeNull;
+        }
+        point.Shape = shape;
+        Assert.NotEqual(shown[1][0], shown[0][0]);
+        Assert.Equal(shown[1].Skip(1), shown[0].Skip(1));
+    }
+
     /// <summary>Clicks a control that has no PerformClick (a picture; a check box, whose Checked raises
     /// no CheckStateChanged on Mono).</summary>
     internal static void Click(Control control)
