@@ -22,7 +22,8 @@ namespace GarleVia
             foreach (PieceCaptionImpl caption in piece.CaptionList.List) DrawCaption(g, caption, bar);
         }
 
-        /// <summary>A bar or progress part: the shape picks the part of the band it covers.</summary>
+        /// <summary>A bar or progress part: the shape picks the part of the band it covers (a framed bar
+        /// with a middle line has that line in its fill's ForeColor).</summary>
         internal static void DrawBar(Graphics g, TivBarShape shape, RectangleF band, FillFormatImpl fill, LineFormatImpl line)
         {
             float h = band.Height, y = band.Top, mid = y + h / 2;
@@ -74,6 +75,8 @@ namespace GarleVia
             Fill(g, fill, band);
             if (array.HasValue && band.Width > 0)
                 using (Brush b = new HatchBrush(array.Value, Values.ToColor(fill.ForeColor), Color.Transparent)) g.FillRectangle(b, band);
+            if (shape == TivBarShape.tivBarShapeRectFrameLineMiddleExt)
+                using (Pen pen = new Pen(Values.ToColor(fill.ForeColor))) g.DrawLine(pen, band.Left, mid, band.Right, mid);
             Outline(g, line, band);
         }
 
@@ -202,7 +205,8 @@ namespace GarleVia
 
         /// <summary>
         /// A caption inside, above, below, beside or at a corner of its bar, in its colour: its lines
-        /// (split at \r) aligned by HorAlign; beside the bar, VerAlign places the block.
+        /// (split at \r) aligned by HorAlign; beside the bar, VerAlign places the block. A caption with a
+        /// leader line stands 8 pixels further off, joined to the bar's nearest point by a line in its colour.
         /// </summary>
         private void DrawCaption(Graphics g, PieceCaptionImpl caption, RectangleF bar)
         {
@@ -226,7 +230,15 @@ namespace GarleVia
                 case TivPieceCaptionPosition.tivPieceCaptionInOuterLeftEdge: at = new PointF(PaneLeft + 2, beside); break;
                 default: at = new PointF(centre, beside); break;
             }
-            DrawText(g, text, Font, Values.ToColor(caption.Color), new RectangleF(at, size), Alignment(caption.HorAlign), StringAlignment.Near);
+            RectangleF box = new RectangleF(at, size);
+            if (caption.Type == TivPieceCaptionType.tivPieceCaptionTypeWithLine)
+            {
+                PointF from = new PointF(Math.Max(bar.Left, Math.Min(bar.Right, box.Left + size.Width / 2)), Math.Max(bar.Top, Math.Min(bar.Bottom, box.Top + size.Height / 2)));
+                box.Offset(8 * Math.Sign((int)(box.Left + size.Width / 2 - from.X)), 8 * Math.Sign((int)(box.Top + size.Height / 2 - from.Y)));
+                PointF to = new PointF(Math.Max(box.Left, Math.Min(box.Right, from.X)), Math.Max(box.Top, Math.Min(box.Bottom, from.Y)));
+                using (Pen pen = new Pen(Values.ToColor(caption.Color))) g.DrawLine(pen, from, to);
+            }
+            DrawText(g, text, Font, Values.ToColor(caption.Color), box, Alignment(caption.HorAlign), StringAlignment.Near);
         }
     }
 }

@@ -440,7 +440,8 @@ namespace GarleVia
             set { type = value; Changed(); }
         }
 
-        /// <summary>The text the caption shows (a value caption shows the value a piece has: its progress).</summary>
+        /// <summary>The text the caption shows (a value or internal caption shows the value a piece has: its
+        /// progress; an appending one its text followed by the piece's dates).</summary>
         internal string Shown
         {
             get
@@ -448,12 +449,17 @@ namespace GarleVia
                 string format = Owner.Owner.Format;
                 switch (type)
                 {
-                    case TivPieceCaptionType.tivPieceCaptionText: return text;
+                    case TivPieceCaptionType.tivPieceCaptionText:
+                    case TivPieceCaptionType.tivPieceCaptionTypeWithLine:
+                    case TivPieceCaptionType.tivPieceCaptionTypeWithoutLine:
+                    case TivPieceCaptionType.tivPrepend: return text;
+                    case TivPieceCaptionType.tivAppend: return text + Values.Format(Owner.StartTime, format) + "-" + Values.Format(Owner.FinishTime, format);
                     case TivPieceCaptionType.tivPieceCaptionStart: return Values.Format(Owner.StartTime, format);
                     case TivPieceCaptionType.tivPieceCaptionFinish: return Values.Format(Owner.FinishTime, format);
                     case TivPieceCaptionType.tivPieceCaptionProgress1From: return ProgressText(1, true, false);
                     case TivPieceCaptionType.tivPieceCaptionProgress1To: return ProgressText(1, false, true);
-                    case TivPieceCaptionType.TivCaptionValue: return ProgressText(1, false, true);
+                    case TivPieceCaptionType.TivCaptionValue:
+                    case TivPieceCaptionType.tivInternal: return ProgressText(1, false, true);
                     case TivPieceCaptionType.tivPieceCaptionProgress1FromTo: return ProgressText(1, true, true);
                     case TivPieceCaptionType.tivPieceCaptionProgress2From: return ProgressText(2, true, false);
                     case TivPieceCaptionType.tivPieceCaptionProgress2To: return ProgressText(2, false, true);

@@ -179,6 +179,23 @@ public class DragDropTests : IDisposable
         Assert.StartsWith("このサンプルの使い方|・マウスでピースを追加すると", shown);
         Assert.Contains("コントロールキー", shown);
     }
+
+    [Fact]
+    public void ANewBarHasItsMiddleLineAndItsIndexAboveWithALeaderLineAndBelow()
+    {
+        RectangleF r = chart.BarBounds((PieceImpl)Bar(2, 2, 6));
+        int caption = Color.FromArgb(0x1E, 0x90, 0xFF).ToArgb();
+        Func<float, float, float, float, int[]> shown = (x, y, w, h) =>
+        {
+            using (Bitmap picture = chart.Picture())
+                return Enumerable.Range((int)x, (int)w).SelectMany(i => Enumerable.Range((int)y, (int)h).Select(j => picture.GetPixel(i, j).ToArgb())).ToArray();
+        };
+        Assert.Equal(new[] { Color.Black.ToArgb() }, shown(r.Left + r.Width / 4, r.Top + r.Height / 2, 1, 1));
+        Assert.Equal(new[] { Color.Black.ToArgb() }, shown(r.Left + r.Width * 3 / 4, r.Top + r.Height / 2, 1, 1));
+        Assert.Contains(caption, shown(r.Right + 2, r.Top - 6, 4, 4));
+        Assert.Contains(caption, shown(r.Right + 8, r.Top - 28, 20, 20));
+        Assert.Contains(caption, shown(r.Right, r.Bottom, 20, 6));
+    }
 }
 
 /// <summary>The rules of dragging pieces out of a chart and dropping them, on two bare charts of one form.</summary>

@@ -200,4 +200,14 @@ public class IntroductionTests : IDisposable
         Ui.AssertPointShape(chart, chart.Items.Item(3).Pieces.Item(1), false);
         Ui.AssertPointShape(chart, chart.Items.Item(3).Pieces.Item(2), false);
     }
+
+    [Fact]
+    public void CaptionsShowTheirTextTheDatesTheyAppendOrTheProgress()
+    {
+        Func<int, int, string[]> shown = (row, piece) => chart.ItemList.List[row - 1].PieceList.List[piece - 1].CaptionList.List.Select(c => c.Shown).ToArray();
+        Assert.Equal(new[] { "重要な知らせアリ\r時間厳守!" }, shown(3, 1));
+        Assert.Equal(new[] { "種の受け渡し" }, shown(6, 1));
+        Assert.Equal(new[] { "8/18-8/21" }, shown(1, 1));
+        Assert.Equal(new[] { "8/18-8/19", "100%", "" }, shown(2, 1));
+    }
 }
