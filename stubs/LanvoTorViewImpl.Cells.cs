@@ -78,7 +78,7 @@ namespace GarleVia
             DrawColumns(g, top, ItemHeight, delegate (int i, RectangleF r)
             {
                 if (i >= item.CellList.Count) return;
-                CellImpl cell = item.CellList.List[i];
+                CellImpl cell = MergedCell(i, item, ref r);
                 Fill(g, cell.FillFormat, r);
                 RectangleF text = TextBounds(cell, r);
                 Bitmap image;
@@ -89,9 +89,26 @@ namespace GarleVia
                     g.DrawImage(image, at);
                     text = new RectangleF(right ? text.Left : text.Left + image.Width + 2, text.Top, text.Width - image.Width - 2, text.Height);
                 }
-                DrawText(g, cell.Text, Font, Values.ToColor(cell.Color), text, Alignment(cell.HorAlign), StringAlignment.Center);
+                DrawText(g, cell.Text, Font, Values.ToColor(cell.Color), text, Alignment(cell.HorAlign), Alignment(cell.VerAlign));
                 DrawBorders(g, cell.Right, cell.Bottom, r);
             });
+        }
+
+        /// <summary>
+        /// The cell drawn in a row's place: in a column that merges (MergeMode shrink), the first of the
+        /// consecutive rows whose cells read alike, drawn over all of them; each row shows its own part.
+        /// </summary>
+        private CellImpl MergedCell(int column, ItemImpl item, ref RectangleF r)
+        {
+            int first = item.Index - 1, last = first;
+            Func<int, bool> alike = row => ItemList.List[row].CellList.List[column].Text == item.CellList.List[column].Text;
+            if (Columns.List[column].MergeMode == TivMergeMode.tivShrink)
+            {
+                while (first > 0 && alike(first - 1)) first--;
+                while (last + 1 < ItemList.Count && alike(last + 1)) last++;
+            }
+            r = new RectangleF(r.Left, r.Top - (item.Index - 1 - first) * ItemHeight, r.Width, (last - first + 1) * ItemHeight);
+            return ItemList.List[first].CellList.List[column];
         }
 
         /// <summary>Where a cell's content lies in the cell's rectangle: indented 8 pixels a level.</summary>

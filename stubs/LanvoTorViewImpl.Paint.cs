@@ -86,7 +86,8 @@ namespace GarleVia
                 case TivFillPattern.tivPatternHorizontal: return HatchStyle.Horizontal;
                 case TivFillPattern.tivPatternVertical: return HatchStyle.Vertical;
                 case TivFillPattern.tivPatternBackwardDiagonal: return HatchStyle.BackwardDiagonal;
-                case TivFillPattern.tivPatternForwardDiagonal: return HatchStyle.ForwardDiagonal;
+                case TivFillPattern.tivPatternForwardDiagonal:
+                case TivFillPattern.tivHollowDiagLr: return HatchStyle.ForwardDiagonal;
                 case TivFillPattern.tivPatternCross: return HatchStyle.Cross;
                 case TivFillPattern.tivPatternDiagonalCross: return HatchStyle.DiagonalCross;
                 case TivFillPattern.tivPattern5Percent: return HatchStyle.Percent05;
