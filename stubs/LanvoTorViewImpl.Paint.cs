@@ -16,7 +16,8 @@ namespace GarleVia
         }
 
         // What the chart draws of its parts (in the files of those parts): bands under the pieces,
-        // then lines and balloons over them.
+        // then lines and balloons over them; the marks of editing (the tracker, the selection, the
+        // gesture under way) last.
         partial void DrawSpecialTimes(Graphics g, Rectangle rows);
 
         partial void DrawRelatedLines(Graphics g);
@@ -54,6 +55,7 @@ namespace GarleVia
             DrawProgressLines(g, rows);
             DrawCurrentTime(g, rows);
             DrawBalloons(g);
+            DrawSelection(g);
             DrawGesture(g);
             g.Restore(state);
             g.FillRectangle(SystemBrushes.ControlDark, (int)CellPaneWidth, 0, SplitterWidth, rows.Bottom);

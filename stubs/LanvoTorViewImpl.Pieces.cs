@@ -22,6 +22,17 @@ namespace GarleVia
             foreach (PieceCaptionImpl caption in piece.CaptionList.List) DrawCaption(g, caption, bar);
         }
 
+        /// <summary>The selection mark: a frame round each selected piece's bar (a point piece's point).</summary>
+        private void DrawSelection(Graphics g)
+        {
+            foreach (PieceImpl piece in Selection)
+            {
+                if (piece.Start == null || piece.Hidden) continue;
+                RectangleF bar = BarBounds(piece), r = piece.StartOnly ? PointBounds(piece.StartPoint, bar, false) : bar;
+                using (Pen pen = new Pen(SystemColors.Highlight, 2)) g.DrawRectangle(pen, r.Left - 3, r.Top - 3, r.Width + 6, r.Height + 6);
+            }
+        }
+
         /// <summary>A bar or progress part: the shape picks the part of the band it covers (a framed bar
         /// with a middle line has that line in its fill's ForeColor).</summary>
         internal static void DrawBar(Graphics g, TivBarShape shape, RectangleF band, FillFormatImpl fill, LineFormatImpl line)

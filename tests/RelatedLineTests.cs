@@ -311,6 +311,20 @@ public class RelatedLineTests : IDisposable
         ModalLoop.Answer(() => Ui.Click(Ui.Find<PictureBox>(form, "picInfo")), () => (text = ModalLoop.CloseMessageBox(DialogResult.OK)) != null);
         Assert.StartsWith("・関係線をクリックすると赤で表示されます。", text);
     }
+
+    [Fact]
+    public void AClickedBarShowsASelectionMarkUntilAClickElsewhere()
+    {
+        RectangleF r = chart.BarBounds(Piece(6, 2));
+        Func<int> mark = () =>
+        {
+            using (Bitmap picture = chart.Picture()) return picture.GetPixel(Middle(r).X, (int)r.Top - 3).ToArgb();
+        };
+        Click(MouseButtons.Left, Middle(r));
+        Assert.Equal(SystemColors.Highlight.ToArgb(), mark());
+        Click(MouseButtons.Left, Middle(r) + new Size(0, LanvoTorViewImpl.ItemHeight));
+        Assert.NotEqual(SystemColors.Highlight.ToArgb(), mark());
+    }
 }
 
 /// <summary>The rules related lines rest on: routing, hit testing, and what removing a piece does.</summary>
