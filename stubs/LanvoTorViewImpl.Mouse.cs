@@ -239,13 +239,13 @@ namespace GarleVia
                 max = Values.Missing(maxTime) ? (DateTime?)null : Values.ToDate(maxTime);
             }
 
-            /// <summary>Where the piece's start and finish would be with the mouse where it is.</summary>
+            /// <summary>Where the piece's start and finish would be with the mouse where it is (a point piece's finish goes with its start).</summary>
             internal void Span(out DateTime start, out DateTime finish)
             {
                 DateTime from = piece.StartTime, to = piece.FinishTime;
                 double minutes = Math.Round((view.TimeAtX(Current.X) - view.TimeAtX(Press.X)).TotalMinutes);
                 start = which == TivTime.tivFinish ? from : from.AddMinutes(minutes);
-                finish = which == TivTime.tivStart ? to : to.AddMinutes(minutes);
+                finish = which == TivTime.tivStart && !piece.StartOnly ? to : to.AddMinutes(minutes);
                 if (which == null)
                 {
                     TimeSpan shift = TimeSpan.Zero;

@@ -252,4 +252,16 @@ public class IntroductionTests : IDisposable
                 chart.ItemList.List.Select(row => picture.GetPixel(x, chart.RowTop(row) + LanvoTorViewImpl.ItemHeight - 1) == Color.FromArgb(0, 255, 255)));
         Assert.Contains(Color.FromArgb(255, 242, 202).ToArgb(), Shown(new RectangleF(0, chart.RowTop(chart.ItemList.List[1]), 75, LanvoTorViewImpl.ItemHeight)));
     }
+
+    [Fact]
+    public void APointPieceIsDraggedRightAsWellAsLeft()
+    {
+        Piece point = chart.Items.Item(3).Pieces.Item(2);
+        DateTime start = (DateTime)point.Start;
+        Ui.Drag(chart, Ui.At(chart, 3, start), Ui.At(chart, 3, start.AddDays(3)));
+        Assert.InRange(((DateTime)point.Start - start).TotalDays, 2, 4);
+        Ui.Drag(chart, Ui.At(chart, 3, (DateTime)point.Start), Ui.At(chart, 3, start.AddDays(-3)));
+        Assert.InRange(((DateTime)point.Start - start).TotalDays, -4, -2);
+        Assert.Equal(point.Start, point.Finish);
+    }
 }
