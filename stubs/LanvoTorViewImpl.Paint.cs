@@ -16,7 +16,8 @@ namespace GarleVia
         }
 
         // What the chart draws of its parts (in the files of those parts): bands under the pieces,
-        // then lines and balloons over them.
+        // then lines and balloons over them; the marks of editing (the tracker, the selection, the
+        // gesture under way) last, and none of them when printed.
         partial void DrawSpecialTimes(Graphics g, Rectangle rows);
 
         partial void DrawRelatedLines(Graphics g);
@@ -54,7 +55,11 @@ namespace GarleVia
             DrawProgressLines(g, rows);
             DrawCurrentTime(g, rows);
             DrawBalloons(g);
-            if (!Printing) DrawGesture(g);
+            if (!Printing)
+            {
+                DrawSelection(g);
+                DrawGesture(g);
+            }
             g.Restore(state);
             g.FillRectangle(SystemBrushes.ControlDark, (int)CellPaneWidth, 0, SplitterWidth, rows.Bottom);
         }
@@ -93,7 +98,8 @@ namespace GarleVia
                 case TivFillPattern.tivPatternHorizontal: return HatchStyle.Horizontal;
                 case TivFillPattern.tivPatternVertical: return HatchStyle.Vertical;
                 case TivFillPattern.tivPatternBackwardDiagonal: return HatchStyle.BackwardDiagonal;
-                case TivFillPattern.tivPatternForwardDiagonal: return HatchStyle.ForwardDiagonal;
+                case TivFillPattern.tivPatternForwardDiagonal:
+                case TivFillPattern.tivHollowDiagLr: return HatchStyle.ForwardDiagonal;
                 case TivFillPattern.tivPatternCross: return HatchStyle.Cross;
                 case TivFillPattern.tivPatternDiagonalCross: return HatchStyle.DiagonalCross;
                 case TivFillPattern.tivPattern5Percent: return HatchStyle.Percent05;

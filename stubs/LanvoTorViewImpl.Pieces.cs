@@ -22,7 +22,19 @@ namespace GarleVia
             foreach (PieceCaptionImpl caption in piece.CaptionList.List) DrawCaption(g, caption, bar);
         }
 
-        /// <summary>A bar or progress part: the shape picks the part of the band it covers.</summary>
+        /// <summary>The selection mark: a frame round each selected piece's bar (a point piece's point).</summary>
+        private void DrawSelection(Graphics g)
+        {
+            foreach (PieceImpl piece in Selection)
+            {
+                if (piece.Start == null || piece.Hidden) continue;
+                RectangleF bar = BarBounds(piece), r = piece.StartOnly ? PointBounds(piece.StartPoint, bar, false) : bar;
+                using (Pen pen = new Pen(SystemColors.Highlight, 2)) g.DrawRectangle(pen, r.Left - 3, r.Top - 3, r.Width + 6, r.Height + 6);
+            }
+        }
+
+        /// <summary>A bar or progress part: the shape picks the part of the band it covers (a framed bar
+        /// with a middle line has that line in its fill's ForeColor).</summary>
         internal static void DrawBar(Graphics g, TivBarShape shape, RectangleF band, FillFormatImpl fill, LineFormatImpl line)
         {
             float h = band.Height, y = band.Top, mid = y + h / 2;
@@ -74,6 +86,8 @@ namespace GarleVia
             Fill(g, fill, band);
             if (array.HasValue && band.Width > 0)
                 using (Brush b = new HatchBrush(array.Value, Values.ToColor(fill.ForeColor), Color.Transparent)) g.FillRectangle(b, band);
+            if (shape == TivBarShape.tivBarShapeRectFrameLineMiddleExt)
+                using (Pen pen = new Pen(Values.ToColor(fill.ForeColor))) g.DrawLine(pen, band.Left, mid, band.Right, mid);
             Outline(g, line, band);
         }
 
@@ -154,7 +168,9 @@ namespace GarleVia
                 case TivPointShape.TivPointShapeLongDia: return new[] { new PointF(cx, t), new PointF(cx + w / 4, cy), new PointF(cx, t + h), new PointF(cx - w / 4, cy) };
                 case TivPointShape.tivPointShapeHomeBase: return new[] { new PointF(l, t), new PointF(cx, t), new PointF(l + w, cy), new PointF(cx, t + h), new PointF(l, t + h) };
                 case TivPointShape.tivPointShapeHomeBaseReverse: return new[] { new PointF(l + w, t), new PointF(cx, t), new PointF(l, cy), new PointF(cx, t + h), new PointF(l + w, t + h) };
-                case TivPointShape.tivPointShapeTriangleUp: return new[] { new PointF(cx, t), new PointF(l + w, t + h), new PointF(l, t + h) };
+                case TivPointShape.tivPointShapeTriangleUp:
+                case TivPointShape.TivPointTriangle:
+                case TivPointShape.tivTriangleUpEx: return new[] { new PointF(cx, t), new PointF(l + w, t + h), new PointF(l, t + h) };
                 case TivPointShape.tivPointShapeTriangleDown: return new[] { new PointF(l, t), new PointF(l + w, t), new PointF(cx, t + h) };
                 case TivPointShape.tivPointShapeTriangleLeft: return new[] { new PointF(l + w, t), new PointF(l + w, t + h), new PointF(l, cy) };
                 case TivPointShape.tivPointShapeTriangleRight: return new[] { new PointF(l, t), new PointF(l + w, cy), new PointF(l, t + h) };
@@ -166,6 +182,10 @@ namespace GarleVia
                 case TivPointShape.tivPointPentagon: return Polygon(5, r, 1);
                 case TivPointShape.tivPointHexagon: return Polygon(6, r, 1);
                 case TivPointShape.tivPointShapeStar: return Polygon(10, r, 0.4f);
+                case TivPointShape.tivStarEx: return Polygon(12, r, 0.5f);
+                case TivPointShape.tivStarEx2: return Polygon(8, r, 0.4f);
+                case TivPointShape.tivStar3: return Polygon(6, r, 0.25f);
+                case TivPointShape.TivPointCocoon: return Cocoon(r);
                 default: return new[] { new PointF(l, t), new PointF(l + w, t), new PointF(l + w, t + h), new PointF(l, t + h) };
             }
         }
@@ -182,9 +202,22 @@ namespace GarleVia
             return corners;
         }
 
+        /// <summary>A cocoon in a box: two lobes across it, joined by a narrower waist.</summary>
+        private static PointF[] Cocoon(RectangleF r)
+        {
+            PointF[] outline = new PointF[24];
+            for (int i = 0; i < outline.Length; i++)
+            {
+                double a = 2 * Math.PI * i / outline.Length, waist = 0.36 + 0.84 * Math.Cos(a) * Math.Cos(a);
+                outline[i] = new PointF(r.Left + r.Width / 2 + (float)(r.Width / 2 * Math.Cos(a)), r.Top + r.Height / 2 + (float)(waist * r.Height / 2 * Math.Sin(a)));
+            }
+            return outline;
+        }
+
         /// <summary>
         /// A caption inside, above, below, beside or at a corner of its bar, in its colour: its lines
-        /// (split at \r) aligned by HorAlign; beside the bar, VerAlign places the block.
+        /// (split at \r) aligned by HorAlign; beside the bar, VerAlign places the block. A caption with a
+        /// leader line stands 8 pixels further off, joined to the bar's nearest point by a line in its colour.
         /// </summary>
         private void DrawCaption(Graphics g, PieceCaptionImpl caption, RectangleF bar)
         {
@@ -208,7 +241,15 @@ namespace GarleVia
                 case TivPieceCaptionPosition.tivPieceCaptionInOuterLeftEdge: at = new PointF(PaneLeft + 2, beside); break;
                 default: at = new PointF(centre, beside); break;
             }
-            DrawText(g, text, Font, Values.ToColor(caption.Color), new RectangleF(at, size), Alignment(caption.HorAlign), StringAlignment.Near);
+            RectangleF box = new RectangleF(at, size);
+            if (caption.Type == TivPieceCaptionType.tivPieceCaptionTypeWithLine)
+            {
+                PointF from = new PointF(Math.Max(bar.Left, Math.Min(bar.Right, box.Left + size.Width / 2)), Math.Max(bar.Top, Math.Min(bar.Bottom, box.Top + size.Height / 2)));
+                box.Offset(8 * Math.Sign((int)(box.Left + size.Width / 2 - from.X)), 8 * Math.Sign((int)(box.Top + size.Height / 2 - from.Y)));
+                PointF to = new PointF(Math.Max(box.Left, Math.Min(box.Right, from.X)), Math.Max(box.Top, Math.Min(box.Bottom, from.Y)));
+                using (Pen pen = new Pen(Values.ToColor(caption.Color))) g.DrawLine(pen, from, to);
+            }
+            DrawText(g, text, Font, Values.ToColor(caption.Color), box, Alignment(caption.HorAlign), StringAlignment.Near);
         }
     }
 }

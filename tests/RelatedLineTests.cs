@@ -332,6 +332,20 @@ public class RelatedLineTests : IDisposable
         RectangleF to = chart.BarBounds(line.Target);
         Assert.Equal(new PointF(to.Left + to.Width / 4, to.Top + to.Height * 3 / 4), chart.LinePath(line).Last());
     }
+
+    [Fact]
+    public void AClickedBarShowsASelectionMarkUntilAClickElsewhere()
+    {
+        RectangleF r = chart.BarBounds(Piece(6, 2));
+        Func<int> mark = () =>
+        {
+            using (Bitmap picture = chart.Picture()) return picture.GetPixel(Middle(r).X, (int)r.Top - 3).ToArgb();
+        };
+        Click(MouseButtons.Left, Middle(r));
+        Assert.Equal(SystemColors.Highlight.ToArgb(), mark());
+        Click(MouseButtons.Left, Middle(r) + new Size(0, LanvoTorViewImpl.ItemHeight));
+        Assert.NotEqual(SystemColors.Highlight.ToArgb(), mark());
+    }
 }
 
 /// <summary>The rules related lines rest on: routing, hit testing, and what removing a piece does.</summary>
