@@ -196,11 +196,7 @@ public class DragDropTests : IDisposable
     {
         RectangleF r = chart.BarBounds((PieceImpl)Bar(2, 2, 6));
         int caption = Color.FromArgb(0x1E, 0x90, 0xFF).ToArgb();
-        Func<float, float, float, float, int[]> shown = (x, y, w, h) =>
-        {
-            using (Bitmap picture = chart.Picture())
-                return Enumerable.Range((int)x, (int)w).SelectMany(i => Enumerable.Range((int)y, (int)h).Select(j => picture.GetPixel(i, j).ToArgb())).ToArray();
-        };
+        Func<float, float, float, float, int[]> shown = (x, y, w, h) => Ui.Shown(chart, new RectangleF(x, y, w, h));
         Assert.Equal(new[] { Color.Black.ToArgb() }, shown(r.Left + r.Width / 4, r.Top + r.Height / 2, 1, 1));
         Assert.Equal(new[] { Color.Black.ToArgb() }, shown(r.Left + r.Width * 3 / 4, r.Top + r.Height / 2, 1, 1));
         Assert.Contains(caption, shown(r.Right + 2, r.Top - 6, 4, 4));

@@ -224,13 +224,6 @@ public class IntroductionTests : IDisposable
         Assert.Equal(new[] { "8/18-8/19", "100%", "" }, shown(2, 1));
     }
 
-    /// <summary>The colours the chart shows in a rectangle.</summary>
-    private int[] Shown(RectangleF r)
-    {
-        using (Bitmap picture = chart.Picture())
-            return Enumerable.Range((int)r.Left, (int)r.Width).SelectMany(x => Enumerable.Range((int)r.Top, (int)r.Height).Select(y => picture.GetPixel(x, y).ToArgb())).ToArray();
-    }
-
     /// <summary>The pixel rows (from the row's top, above its bottom border) where a cell's text differs from its fill, right of its image.</summary>
     private int[] TextRows(int row, int column)
     {
@@ -245,8 +238,8 @@ public class IntroductionTests : IDisposable
     {
         // The hatch lines are smoothed: near their colour is enough.
         Func<Color, Predicate<int>> near = c => argb => Math.Abs(Color.FromArgb(argb).R - c.R) + Math.Abs(Color.FromArgb(argb).G - c.G) + Math.Abs(Color.FromArgb(argb).B - c.B) <= 16;
-        Assert.Contains(Shown(new RectangleF(0, 0, 75, chart.ScaleHeight)), near(Values.ToColor(chart.Columns.List[0].FillFormat.ForeColor)));
-        Assert.Contains(Shown(chart.BarBounds(chart.ItemList.List[1].PieceList.List[0])), near(Color.FromArgb(255, 204, 0)));
+        Assert.Contains(Ui.Shown(chart, new RectangleF(0, 0, 75, chart.ScaleHeight)), near(Values.ToColor(chart.Columns.List[0].FillFormat.ForeColor)));
+        Assert.Contains(Ui.Shown(chart, chart.BarBounds(chart.ItemList.List[1].PieceList.List[0])), near(Color.FromArgb(255, 204, 0)));
     }
 
     [Fact]
@@ -263,7 +256,7 @@ public class IntroductionTests : IDisposable
         using (Bitmap picture = chart.Picture())
             Assert.Equal(new[] { false, false, true, false, false, true },
                 chart.ItemList.List.Select(row => picture.GetPixel(x, chart.RowTop(row) + LanvoTorViewImpl.ItemHeight - 1) == Color.FromArgb(0, 255, 255)));
-        Assert.Contains(Color.FromArgb(255, 242, 202).ToArgb(), Shown(new RectangleF(0, chart.RowTop(chart.ItemList.List[1]), 75, LanvoTorViewImpl.ItemHeight)));
+        Assert.Contains(Color.FromArgb(255, 242, 202).ToArgb(), Ui.Shown(chart, new RectangleF(0, chart.RowTop(chart.ItemList.List[1]), 75, LanvoTorViewImpl.ItemHeight)));
     }
 
     [Fact]

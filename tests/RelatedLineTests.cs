@@ -337,10 +337,7 @@ public class RelatedLineTests : IDisposable
     public void AClickedBarShowsASelectionMarkUntilAClickElsewhere()
     {
         RectangleF r = chart.BarBounds(Piece(6, 2));
-        Func<int> mark = () =>
-        {
-            using (Bitmap picture = chart.Picture()) return picture.GetPixel(Middle(r).X, (int)r.Top - 3).ToArgb();
-        };
+        Func<int> mark = () => TimeScaleTests.Pixel(chart, Middle(r).X, (int)r.Top - 3).ToArgb();
         Click(MouseButtons.Left, Middle(r));
         Assert.Equal(SystemColors.Highlight.ToArgb(), mark());
         Click(MouseButtons.Left, Middle(r) + new Size(0, LanvoTorViewImpl.ItemHeight));

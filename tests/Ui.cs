@@ -53,6 +53,13 @@ internal static class Ui
         return new Point((int)Math.Round(chart.X(time)), chart.RowTop(chart.ItemList.List[row - 1]) + LanvoTorViewImpl.ItemHeight / 2);
     }
 
+    /// <summary>The colours a chart shows in a rectangle.</summary>
+    internal static int[] Shown(LanvoTorViewImpl chart, RectangleF r)
+    {
+        using (Bitmap picture = chart.Picture())
+            return Enumerable.Range((int)r.Left, (int)r.Width).SelectMany(x => Enumerable.Range((int)r.Top, (int)r.Height).Select(y => picture.GetPixel(x, y).ToArgb())).ToArray();
+    }
+
     /// <summary>Asserts that a piece's start or finish point is drawn as its shape, not as its box: without
     /// the shape the chart differs at the box's centre and is the same at its top corners.</summary>
     internal static void AssertPointShape(LanvoTorViewImpl chart, Piece piece, bool finish)
