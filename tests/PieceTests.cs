@@ -62,6 +62,7 @@ public class PieceTests : IDisposable
             TivBarShape.tivBarArrayDiagonal1, TivBarShape.tivBarArrayDiagonal2, TivBarShape.tivBarArrayVertical, TivBarShape.tivBarArrayHorizontal,
             TivBarShape.tivBarArrayMesh, TivBarShape.tivBarArrayLattice }, Row(1).Select(p => p.Bar.Shape).ToArray());
         Assert.Equal(new DateTime(2001, 8, 19), Row(1)[9].Start);
+        Assert.InRange(chart.BarBounds(Row(1)[9]).Width, 19, 21); // a day is one small step of WidthPerScale
         PieceImpl[] points = Row(2);
         Assert.Equal(12, points.Length);
         Assert.True(points.All(p => p.StartOnly));

@@ -250,10 +250,10 @@ namespace Piece
 			this.axLanvoTorView1.TimeScale.Large.Unit = TivScaleUnit.tivScaleUnitYear;
 			this.axLanvoTorView1.TimeScale.Large.Interval = 1;
 			this.axLanvoTorView1.TimeScale.Large.Format = "yyyy年m月d日";
-			this.axLanvoTorView1.TimeScale.Medium.Unit = TivScaleUnit.tivScaleUnitMonth;
+			this.axLanvoTorView1.TimeScale.Medium.Unit = TivScaleUnit.tivScaleUnitDay;
 			this.axLanvoTorView1.TimeScale.Medium.Interval = 1;
 			this.axLanvoTorView1.TimeScale.Medium.Format = "d";
-			this.axLanvoTorView1.TimeScale.Small.Unit = TivScaleUnit.tivScaleUnitMonth;
+			this.axLanvoTorView1.TimeScale.Small.Unit = TivScaleUnit.tivScaleUnitDay;
 			this.axLanvoTorView1.TimeScale.Small.Interval = 1;
 			this.axLanvoTorView1.TimeScale.Small.SubUnit = TivScaleUnit.tivScaleUnitDay;
 			this.axLanvoTorView1.TimeScale.Small.SubInterval = 12;
