@@ -67,10 +67,15 @@ public class RelatedLineTests : IDisposable
         Application.DoEvents();
     }
 
+    private T Field<T>(string name)
+    {
+        return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+    }
+
+    /// <summary>Picks an item (null: none) from a menu of the form.</summary>
     private Func<bool> Pick(string menu, string item)
     {
-        Func<string, object> field = name => form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        return () => ModalLoop.PickFromMenu((ContextMenu)field(menu), (MenuItem)field(item));
+        return () => ModalLoop.PickFromMenu(Field<ContextMenu>(menu), item == null ? null : Field<MenuItem>(item));
     }
 
     private void Key(Control target, Keys key)
@@ -141,6 +146,11 @@ public class RelatedLineTests : IDisposable
         Assert.Same(to, line.Target);
         Assert.Equal(new object[] { "1", TivArrowShape.tivArrowShapeNormal, TivArrowShape.tivArrowShapeNull, Red }, new object[] { line.Tag, line.StartShape.Shape, line.FinishShape.Shape, line.Line.Color });
         Assert.Equal(Cyan, from.BarShape.Fill.BackColor);
+        // The same when the picked item is handled only after the press's handler has ended.
+        Connect(from);
+        Click(MouseButtons.Left, Middle(chart.BarBounds(to)), Pick("menuRelatedLine", null));
+        Field<MenuItem>("menuArrowBoth").PerformClick();
+        Assert.Equal(new object[] { to, "2" }, new object[] { from.LineList.List[1].Target, from.LineList.List[1].Tag });
     }
 
     [Fact]

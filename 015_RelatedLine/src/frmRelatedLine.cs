@@ -1773,6 +1773,7 @@ namespace RelatedLine
 				{
 					this.tvSample.SaveFile(frmSaveFile.txtSaveFile.Text, frmSaveFile.m_fmtType, frmSaveFile.m_info);
 				}
+				frmSaveFile.Dispose();
 			}
 			catch (System.Exception ex)
 			{
@@ -1797,19 +1798,19 @@ namespace RelatedLine
 
 		private void menuArrowBoth_Click(object sender, System.EventArgs e)
 		{
-			// Links the pending start piece to the clicked piece and selects the new line so its
-			// properties show at once. Menu 1610 and 1615 differ only in the arrow index.
-			SelectRelatedLine(AddRelatedLine(m_pieceConnectBase, m_piece, 2));
+			// Links the start piece the menu was opened for to the clicked piece and selects the
+			// new line so its properties show at once. Menu 1610 and 1615 differ only in the arrow index.
+			SelectRelatedLine(AddRelatedLine(m_pieceArrowMenuBase, m_piece, 2));
 		}
 
 		private void menuArrowLeft_Click(object sender, System.EventArgs e)
 		{
-			SelectRelatedLine(AddRelatedLine(m_pieceConnectBase, m_piece, 1));
+			SelectRelatedLine(AddRelatedLine(m_pieceArrowMenuBase, m_piece, 1));
 		}
 
 		private void menuArrowRight_Click(object sender, System.EventArgs e)
 		{
-			SelectRelatedLine(AddRelatedLine(m_pieceConnectBase, m_piece, 0));
+			SelectRelatedLine(AddRelatedLine(m_pieceArrowMenuBase, m_piece, 0));
 		}
 
 		private void menuConnect_Click(object sender, System.EventArgs e)
@@ -1892,15 +1893,17 @@ namespace RelatedLine
 					SelectPiece(this.tvSample.Items.Item(objResult.ItemIndex).Pieces.Item(objResult.PieceIndex));
 					
 					// While a connection start is pending, any button on a piece opens the arrow
-					// menu. Its items link m_pieceConnectBase to this piece, which SelectPiece has
-					// just stored in m_piece. Otherwise a right click (button 2) clears the
-					// selection before selecting this piece, so Connect reads it as
-					// SelectedPieces[1] and Delete removes only it.
+					// menu. Its items link that start, kept in m_pieceArrowMenuBase since the reset
+					// below may run before them, to this piece, which SelectPiece has just stored in
+					// m_piece. Otherwise a right click (button 2) clears the selection before
+					// selecting this piece, so Connect reads it as SelectedPieces[1] and Delete
+					// removes only it.
 					if (this.m_pieceConnectBase != null)
 					{
 						//関係線で左右のピースを連結
 						ptPoint.X = e.x;
 						ptPoint.Y = e.y;
+						this.m_pieceArrowMenuBase = this.m_pieceConnectBase;
 						this.menuRelatedLine.Show(this.tvSample, ptPoint);
 					}
 					else if (e.button == 2)
@@ -2071,7 +2074,7 @@ namespace RelatedLine
 			//関係線を追加
 			GarleVia.RelatedLine lineAdd;
 			// The line belongs to pieceA's RelatedLines, so pieceA must not be null; the arrow
-			// menu handlers pass m_pieceConnectBase. For intIndex, 0 leaves the shapes as the
+			// menu handlers pass m_pieceArrowMenuBase. For intIndex, 0 leaves the shapes as the
 			// control creates them, 1 shows only the start arrow, and 2 shows both.
 			lineAdd = pieceA.RelatedLines.Add(null, null);
 			//見栄えを良くするために終点を少し範囲内に収める
@@ -2156,6 +2159,7 @@ namespace RelatedLine
 		//----------------
 
 		private GarleVia.Piece m_pieceConnectBase;
+		private GarleVia.Piece m_pieceArrowMenuBase;
 
 		private GarleVia.Piece m_piece;
 		private void SelectPiece(GarleVia.Piece pieceSelect)
