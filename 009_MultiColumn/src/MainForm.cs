@@ -290,12 +290,11 @@ namespace MultiColumn
 		private void btnFixedColumns_Click(object sender, System.EventArgs e)
 		{
 			try{
-				// Int16.Parse accepts only -32768 to 32767; larger values raise OverflowException,
-				// which this catch does not handle. Empty text raises FormatException and goes to
-				// the message.
+				// Int16.Parse accepts only -32768 to 32767; larger values raise OverflowException
+				// and empty text raises FormatException, and both go to the message.
 				axLanvoTorView1.FixedColumns = Int16.Parse(txtFixedColumns.Text);
 			} 
-			catch(FormatException){ //数値でない場合
+			catch(Exception ex) when (ex is FormatException || ex is OverflowException){ //数値でない場合
 				MessageBox.Show("数値を入力してください");
 				txtFixedColumns.Text = "";
 				txtFixedColumns.Focus();
@@ -306,11 +305,11 @@ namespace MultiColumn
 		private void btnCellPaneWidth_Click(object sender, System.EventArgs e)
 		{
 			try{
-				// Same rules as the fixed-column input: empty or non-numeric text is caught,
-				// out-of-range numbers are not.
+				// Same rules as the fixed-column input: empty, non-numeric or out-of-range text
+				// goes to the message.
 				axLanvoTorView1.CellPaneWidth = Int16.Parse(txtCellPane.Text);
 			} 
-			catch(FormatException){ //数値でない場合
+			catch(Exception ex) when (ex is FormatException || ex is OverflowException){ //数値でない場合
 				MessageBox.Show("数値を入力してください");
 				txtCellPane.Text = "";
 				txtCellPane.Focus();
@@ -322,12 +321,12 @@ namespace MultiColumn
 		{
 			try{
 				// The column index is 1-based, as in the setup code, and the text is parsed again
-				// on the next line. Only FormatException is caught, so a number beyond the int
-				// range raises OverflowException here.
+				// on the next line. Text that is no number, a number beyond the int range and an
+				// index with no column all go to the message.
 				Boolean wkHidden=((GarleVia.IColumnHeader)((GarleVia.IColumnHeaders)axLanvoTorView1.ColumnHeaders).Item(int.Parse(txtHiddenColumn.Text))).Hidden;	//非表示に設定されているかどうか取得
 				((GarleVia.IColumnHeader)((GarleVia.IColumnHeaders)axLanvoTorView1.ColumnHeaders).Item(int.Parse(txtHiddenColumn.Text))).Hidden = !wkHidden; //wkHiddenの反対を設定する
 			} 
-			catch(FormatException){ //数値でない場合
+			catch(Exception ex) when (ex is FormatException || ex is OverflowException || ex is ArgumentException){ //数値でない場合
 				MessageBox.Show("列Indexを数値で入力してください");
 				txtHiddenColumn.Text = "";
 				txtHiddenColumn.Focus();
