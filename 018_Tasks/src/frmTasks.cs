@@ -315,6 +315,7 @@ namespace Tasks
 			GarleVia.Piece objPiece = itemTarget.Pieces.Add(null, null);
 			objPiece.Start = dateTarget;
 			objPiece.StartShape.Shape = GarleVia.TivPointShape.tivPointShapeStar;
+			objPiece.StartShape.Fill.BackColor = Convert.ToUInt32(clrBack);
 			objPiece.StartShape.Image("ImageList", strImage);
 
 			GarleVia.PieceCaption objCaption = objPiece.Captions.Add(null, null);
