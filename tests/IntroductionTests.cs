@@ -134,17 +134,17 @@ public class IntroductionTests : IDisposable
     [Fact]
     public void DraggingOnAnEmptyStretchDrawsABarAndDraggingABarMovesIt()
     {
-        Ui.Drag(chart, Ui.At(chart, 2, new DateTime(2001, 9, 10)), Ui.At(chart, 2, new DateTime(2001, 9, 24)));
+        Ui.Drag(chart, Ui.At(chart, 2, new DateTime(2001, 8, 28)), Ui.At(chart, 2, new DateTime(2001, 8, 31)));
         Assert.Equal(6, chart.Items.Item(2).Pieces.Count);
         Piece drawn = chart.Items.Item(2).Pieces.Item(6);
-        Assert.True(Math.Abs(((DateTime)drawn.Start - new DateTime(2001, 9, 10)).TotalDays) < 1);
-        Assert.True(Math.Abs(((DateTime)drawn.Finish - new DateTime(2001, 9, 24)).TotalDays) < 1);
+        Assert.True(Math.Abs(((DateTime)drawn.Start - new DateTime(2001, 8, 28)).TotalDays) < 1);
+        Assert.True(Math.Abs(((DateTime)drawn.Finish - new DateTime(2001, 8, 31)).TotalDays) < 1);
 
         Piece moved = chart.Items.Item(1).Pieces.Item(2);
-        System.Drawing.Point press = Enumerable.Range(0, 20).Select(dx => Ui.At(chart, 1, (DateTime)moved.Start) + new Size(dx, 0))
+        System.Drawing.Point press = Enumerable.Range(0, 40).Select(dx => Ui.At(chart, 1, (DateTime)moved.Start) + new Size(dx, 0))
             .First(p => chart.HitTest(p.X, p.Y).ObjectType == TivObjectType.tivPiece);
-        Ui.Drag(chart, press, Ui.At(chart, 1, chart.TimeAtX(press.X).AddDays(14)));
-        Assert.True(Math.Abs(((DateTime)moved.Start - new DateTime(2001, 9, 9, 12, 0, 0)).TotalDays) < 1);
+        Ui.Drag(chart, press, Ui.At(chart, 1, chart.TimeAtX(press.X).AddDays(7)));
+        Assert.True(Math.Abs(((DateTime)moved.Start - new DateTime(2001, 9, 2, 12, 0, 0)).TotalDays) < 1);
     }
 
     [Fact]

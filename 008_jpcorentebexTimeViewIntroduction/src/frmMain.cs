@@ -203,7 +203,7 @@ namespace jp.co.rentebex.TimeView.Introduction
 			}
 
 			//時間目盛(小:日)の設定
-			axLanvoTorView1.TimeScale.Small.Unit = TivScaleUnit.tivScaleUnitWeek;
+			axLanvoTorView1.TimeScale.Small.Unit = TivScaleUnit.tivScaleUnitDay;
 			axLanvoTorView1.TimeScale.Small.Interval = 1;
 			axLanvoTorView1.TimeScale.Small.SubUnit = TivScaleUnit.tivScaleUnitHour;
 			// A 12-hour sub-interval puts sub-lines at 0:00 and 12:00. This aligns them with the
@@ -1144,10 +1144,9 @@ namespace jp.co.rentebex.TimeView.Introduction
 				item = axLanvoTorView1.Items.Item(i);
 				sdst = item.Index;
 
-				// The bound stops at Count-1, so the last column header is never visited by this
-				// loop. Only headers with an index above FixedColumns get the scrolling-cell text
+				// Only headers with an index above FixedColumns get the scrolling-cell text
 				// alignment and fill.
-				for (j = 1; j <= axLanvoTorView1.ColumnHeaders.Count-1; j++)
+				for (j = 1; j <= axLanvoTorView1.ColumnHeaders.Count; j++)
 				{
 					ch = axLanvoTorView1.ColumnHeaders.Item(j);
 					cwin = ch.Index;
