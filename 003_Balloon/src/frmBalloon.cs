@@ -1654,8 +1654,8 @@ namespace Balloon
 		//選択中のピース及び吹き出し
 		GarleVia.Piece m_piece = null;
 		/// <summary>
-		/// Current selection. Both stay null until the first click on the chart, and m_bal is
-		/// cleared again after its balloon is removed. While they are null, every handler shows a
+		/// Current selection. Both stay null until the first click on the chart, and are cleared
+		/// again after their piece, or m_bal's balloon, is removed. While they are null, every handler shows a
 		/// not-selected message instead of changing anything.
 		/// </summary>
 		GarleVia.Balloon m_bal = null;
@@ -2671,6 +2671,7 @@ namespace Balloon
 				{
 					tvSave(frmSave);
 				}
+				frmSave.Dispose();
 			}
 			catch (Exception ex)
 			{
@@ -2809,6 +2810,7 @@ namespace Balloon
 				// ids.
 				SetBalloonPlace(m_bal, frmEdit.m_nPlace, frmEdit.m_nConnection);
 			}
+			frmEdit.Dispose();
 		}
 		private void menuBalRemove_Popup(System.Object eventSender, System.EventArgs eventArgs)
 		{
@@ -2840,6 +2842,7 @@ namespace Balloon
 				//変更された情報を保存
 				m_bal.Caption.Text = frmEdit.txtCaption.Text;
 			}
+			frmEdit.Dispose();
 		}
 		private void menuPieceRemove_Click(System.Object eventSender, System.EventArgs eventArgs)
 		{
@@ -3377,6 +3380,9 @@ namespace Balloon
 			for (int i = typPieces.Count; i >= 1; i += -1)
 			{
 				typItem = tvTarget.Items.Item(typPieces.Item(i).ItemIndex);
+				// A selection on a removed piece is cleared, as after a balloon's removal.
+				if (m_piece == typPieces.Item(i)) m_piece = null;
+				if (m_bal != null && m_bal.Parent == typPieces.Item(i)) m_bal = null;
 				typItem.Pieces.Remove(typPieces.Item(i).Index);
 			}
 		}
