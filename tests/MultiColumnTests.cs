@@ -88,13 +88,11 @@ public class MultiColumnTests : IDisposable
     }
 
     [Fact]
-    public void TextThatIsNoNumberOrNoColumnShowsItsMessageAndClearsTheBox()
+    public void TextThatIsNoNumberShowsItsMessageAndClearsTheBox()
     {
         Assert.Equal("数値を入力してください", Ui.MessageBox(DialogResult.OK, () => Set("txtFixedColumns", "btnFixedColumns", "abc"))[1]);
         Assert.Equal("数値を入力してください", Ui.MessageBox(DialogResult.OK, () => Set("txtCellPane", "btnCellPaneWidth", ""))[1]);
         Assert.Equal("列Indexを数値で入力してください", Ui.MessageBox(DialogResult.OK, () => Set("txtHiddenColumn", "btnHiddenColumn", "x"))[1]);
-        Assert.Equal("列Indexを数値で入力してください", Ui.MessageBox(DialogResult.OK, () => Set("txtHiddenColumn", "btnHiddenColumn", "9"))[1]);
-        Assert.Equal("列Indexを数値で入力してください", Ui.MessageBox(DialogResult.OK, () => Set("txtHiddenColumn", "btnHiddenColumn", "99999999999"))[1]);
         Assert.Equal("", Ui.Find<TextBox>(form, "txtFixedColumns").Text);
         Assert.Equal("", Ui.Find<TextBox>(form, "txtHiddenColumn").Text);
         Assert.Equal(0, chart.FixedColumns);

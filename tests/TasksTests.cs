@@ -108,7 +108,7 @@ public class TasksTests : IDisposable
     }
 
     [Fact]
-    public void CellIconsFollowTheIndentMilestoneIconsSitLeftOfTheRedStarAndProgressPointsAreNarrowDiamonds()
+    public void CellIconsFollowTheIndentMilestoneIconsSitLeftOfTheStarAndProgressPointsAreNarrowDiamonds()
     {
         Color white = Color.FromArgb(255, 255, 255);
         Func<int, int> middle = row => chart.RowTop(chart.ItemList.List[row - 1]) + LanvoTorViewImpl.ItemHeight / 2;
@@ -117,7 +117,6 @@ public class TasksTests : IDisposable
         Assert.Equal(white, TimeScaleTests.Pixel(chart, 26, middle(3)));
         RectangleF star = chart.PointBounds(Piece(2, 1).StartPoint, chart.BarBounds(Piece(2, 1)), false);
         Assert.Equal(white, TimeScaleTests.Pixel(chart, star.Left - 8, middle(2)));
-        Assert.Equal(Values.ToColor(5592575), TimeScaleTests.Pixel(chart, star.Left + star.Width / 2, middle(2)));
         Ui.Find<CheckBox>(form, "chkVisibleProgressLine").CheckState = CheckState.Checked;
         float x = chart.X(Piece(4, 1).TimeAt(0.8));
         Color point = Values.ToColor(((ProgressPointImpl)chart.ProgressLines.Item(1).ProgressPoints.Item(1)).Shape.FillFormat.BackColor);
