@@ -1655,8 +1655,8 @@ namespace Balloon
 		GarleVia.Piece m_piece = null;
 		/// <summary>
 		/// Current selection. Both stay null until the first click on the chart, and are cleared
-		/// again after their piece, or m_bal's balloon, is removed. While they are null, every handler shows a
-		/// not-selected message instead of changing anything.
+		/// again after their piece, or m_bal's balloon, is removed. While they are null, every
+		/// handler shows a not-selected message instead of changing anything.
 		/// </summary>
 		GarleVia.Balloon m_bal = null;
 

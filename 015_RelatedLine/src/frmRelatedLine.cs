@@ -1799,7 +1799,8 @@ namespace RelatedLine
 		private void menuArrowBoth_Click(object sender, System.EventArgs e)
 		{
 			// Links the start piece the menu was opened for to the clicked piece and selects the
-			// new line so its properties show at once. Menu 1610 and 1615 differ only in the arrow index.
+			// new line so its properties show at once. Menu 1610 and 1615 differ only in the
+			// arrow index.
 			SelectRelatedLine(AddRelatedLine(m_pieceArrowMenuBase, m_piece, 2));
 		}
 
