@@ -16,7 +16,7 @@ namespace GarleVia
         /// With Custom true the Compare handlers decide. The sort is a stable insertion sort: each row
         /// in turn is leftItem and the row just above it rightItem, and while the handler sets swap the
         /// two change places. So swap = true means leftItem belongs above rightItem: a handler that
-        /// swaps when the left value is smaller sorts ascending, as 016's menu names promise.
+        /// swaps when the left value is smaller sorts ascending, as the Sort program's menu names promise.
         /// </summary>
         public void Sort(object StartItemIndex, object FinishItemIndex, object StartColumnIndex, object FinishColumnIndex, object Order, object Custom)
         {

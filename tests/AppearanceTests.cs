@@ -8,7 +8,7 @@ using GarleVia;
 using Xunit;
 using AppearanceForm = Appearance::jp.co.rentebex.TimeView.Appearance.MainForm;
 
-/// <summary>001_jpcorentebexTimeViewAppearance: two appearance themes, a special time, print preview, a second form.</summary>
+/// <summary>jp.co.rentebex.TimeView.Appearance: two appearance themes, a special time, print preview, a second form.</summary>
 public class AppearanceTests : IDisposable
 {
     private static readonly DateTime Day = new DateTime(1999, 8, 5);

@@ -9,7 +9,7 @@ using GarleVia;
 using Xunit;
 using Point = System.Drawing.Point;
 
-/// <summary>003_Balloon: balloon properties through eight tabs, hit testing, menus, edit and save dialogs.</summary>
+/// <summary>Balloon: balloon properties through eight tabs, hit testing, menus, edit and save dialogs.</summary>
 public class BalloonTests : IDisposable
 {
     private readonly global::Balloon.frmBalloon form = Ui.Show(new global::Balloon.frmBalloon());

@@ -8,7 +8,7 @@ using GarleVia;
 using Xunit;
 using Point = System.Drawing.Point;
 
-/// <summary>004_BalloonUI: balloons with tracker handles, adding balloons by dragging, tips.</summary>
+/// <summary>BalloonUI: balloons with tracker handles, adding balloons by dragging, tips.</summary>
 public class BalloonUITests : IDisposable
 {
     private readonly BalloonUI.frmBalloonUI form = Ui.Show(new BalloonUI.frmBalloonUI());

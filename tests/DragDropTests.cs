@@ -10,7 +10,7 @@ using Xunit;
 using Point = System.Drawing.Point;
 using Timer = System.Windows.Forms.Timer;
 
-/// <summary>005_DragDropV3: bars dragged out of the chart and dropped, lines drawn by stretch select, piece layout.</summary>
+/// <summary>DragDropV3: bars dragged out of the chart and dropped, lines drawn by stretch select, piece layout.</summary>
 public class DragDropTests : IDisposable
 {
     private readonly DragDropV3.frmDragDropV3 form = Ui.Show(new DragDropV3.frmDragDropV3());

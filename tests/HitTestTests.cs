@@ -6,7 +6,7 @@ using GarleVia;
 using Xunit;
 using Point = System.Drawing.Point;
 
-/// <summary>006_HitTest: the status bar names what lies under the mouse; tips; template pieces added by dragging.</summary>
+/// <summary>HitTest: the status bar names what lies under the mouse; tips; template pieces added by dragging.</summary>
 public class HitTestTests : IDisposable
 {
     private readonly HitTest.frmHitTest form = Ui.Show(new HitTest.frmHitTest());

@@ -10,7 +10,7 @@ using GarleVia;
 using jp.co.rentebex.TimeView.Introduction;
 using Xunit;
 
-/// <summary>008_jpcorentebexTimeViewIntroduction: the demo chart, the print settings and the print preview.</summary>
+/// <summary>jp.co.rentebex.TimeView.Introduction: the demo chart, the print settings and the print preview.</summary>
 public class IntroductionTests : IDisposable
 {
     private readonly frmMain form = Ui.Show(new frmMain());

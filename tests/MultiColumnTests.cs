@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using GarleVia;
 using Xunit;
 
-/// <summary>009_MultiColumn: typed cells in five columns, fixed columns, the cell pane's width, hidden columns, the about box.</summary>
+/// <summary>MultiColumn: typed cells in five columns, fixed columns, the cell pane's width, hidden columns, the about box.</summary>
 public class MultiColumnTests : IDisposable
 {
     private readonly MultiColumn.MainForm form = Ui.Show(new MultiColumn.MainForm());

@@ -4,7 +4,7 @@ using AxGarleVia;
 using GarleVia;
 using Xunit;
 
-/// <summary>011_PieceDivideUI: dividing a bar by dragging, and merging the parts again.</summary>
+/// <summary>PieceDivideUI: dividing a bar by dragging, and merging the parts again.</summary>
 public class PieceDivideUITests : IDisposable
 {
     private readonly PieceDivideUI.frmPieceDivideUI form = Ui.Show(new PieceDivideUI.frmPieceDivideUI());

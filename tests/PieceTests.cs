@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using GarleVia;
 using Xunit;
 
-/// <summary>010_Piece: bar shapes, start and finish point shapes, captions, point scales, the second form.</summary>
+/// <summary>Piece: bar shapes, start and finish point shapes, captions, point scales, the second form.</summary>
 public class PieceTests : IDisposable
 {
     private readonly PieceSample::Piece.MainForm form = Ui.Show(new PieceSample::Piece.MainForm());

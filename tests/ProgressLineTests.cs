@@ -5,7 +5,7 @@ using AxGarleVia;
 using GarleVia;
 using Xunit;
 
-/// <summary>013_ProgressLine: progress (lightning) lines that bend to the ends of progress parts.</summary>
+/// <summary>ProgressLine: progress (lightning) lines that bend to the ends of progress parts.</summary>
 public class ProgressLineTests : IDisposable
 {
     private readonly ProgressLine.frmProgressLine form = Ui.Show(new ProgressLine.frmProgressLine());

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using GarleVia;
 using Xunit;
 
-/// <summary>012_Progress: bars with progress parts, and bars added by dragging.</summary>
+/// <summary>Progress: bars with progress parts, and bars added by dragging.</summary>
 public class ProgressTests : IDisposable
 {
     private readonly Progress.MainForm form = Ui.Show(new Progress.MainForm());

@@ -5,7 +5,7 @@ using AxGarleVia;
 using GarleVia;
 using Xunit;
 
-/// <summary>014_ProgressUI: dragging a progress part's From and To ends, shown in the row's cells.</summary>
+/// <summary>ProgressUI: dragging a progress part's From and To ends, shown in the row's cells.</summary>
 public class ProgressUITests : IDisposable
 {
     private readonly ProgressUI.frmProgressUI form = Ui.Show(new ProgressUI.frmProgressUI());

@@ -10,7 +10,7 @@ using Xunit;
 using Image = System.Drawing.Image;
 using Point = System.Drawing.Point;
 
-/// <summary>015_RelatedLine: related lines between bars, their properties on the tabs, print and save.</summary>
+/// <summary>RelatedLine: related lines between bars, their properties on the tabs, print and save.</summary>
 public class RelatedLineTests : IDisposable
 {
     private const uint Red = 0x0000FF, Lime = 0x00FF00, Cyan = 0xFFFF00;

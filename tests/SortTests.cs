@@ -8,7 +8,7 @@ using GarleVia;
 using Xunit;
 using Point = System.Drawing.Point;
 
-/// <summary>016_jpcorentebexTimeViewSort: sorting rows by a column from the column header's menu.</summary>
+/// <summary>jp.co.rentebex.TimeView.Sort: sorting rows by a column from the column header's menu.</summary>
 public class SortTests : IDisposable
 {
     private readonly jp.co.rentebex.TimeView.Sort.FormMain form = Ui.Show(new jp.co.rentebex.TimeView.Sort.FormMain());

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using GarleVia;
 using Xunit;
 
-/// <summary>017_SpecialTime: special-time bands on the pane and on rows, and prohibited times.</summary>
+/// <summary>SpecialTime: special-time bands on the pane and on rows, and prohibited times.</summary>
 public class SpecialTimeTests : IDisposable
 {
     private static readonly DateTime Day = new DateTime(2010, 3, 2);

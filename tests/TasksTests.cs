@@ -6,7 +6,7 @@ using GarleVia;
 using Xunit;
 using Point = System.Drawing.Point;
 
-/// <summary>018_Tasks: a project plan with summary rows, milestones, dependencies, balloons and a lightning line.</summary>
+/// <summary>Tasks: a project plan with summary rows, milestones, dependencies, balloons and a lightning line.</summary>
 public class TasksTests : IDisposable
 {
     private readonly Tasks.frmTasks form = Ui.Show(new Tasks.frmTasks());

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using GarleVia;
 using Xunit;
 
-/// <summary>019_TimeScale: time scales of three forms, their fonts, colours and special times, and scrolling.</summary>
+/// <summary>TimeScale: time scales of three forms, their fonts, colours and special times, and scrolling.</summary>
 public class TimeScaleTests : IDisposable
 {
     private readonly TimeScale.MainForm form = Ui.Show(new TimeScale.MainForm());
