@@ -7,6 +7,42 @@ namespace GarleVia {
   
   
   /// <summary>
+  /// The GUIDs on these enums tie them to the component's type library; the numeric values cross
+  /// the COM boundary as they are, so none may be renumbered.
+  /// </summary>
+  [Guid("05555551-7D5F-11D2-A1C7-006008E3229E")]
+  public enum TivAppearance
+  {
+    tivAppearanceFlat = 0,
+    tivAppearance3D = 1
+  }
+
+  /// <summary>
+  /// Zero means no arrow head; the other values pick the head shape.
+  /// </summary>
+  [Guid("EFB6ACF2-CDC5-11D4-8853-006008E3229E")]
+  public enum TivArrowShape
+  {
+    tivArrowShapeNull = 0,
+    tivArrowShapeNormal = 1,
+    tivArrowShapeTriangle = 2,
+    tivArrowShapeCircle = 3,
+    tivArrowShapeArrowReverseOne = 4,
+    TivArrowShapeRefTriPosV = 5
+  }
+
+  /// <summary>
+  /// The member spellings must stay as they are, because late-bound callers may refer to them by
+  /// name.
+  /// </summary>
+  [Guid("EFB6ACF5-CDC5-11D4-8853-006008E3229E")]
+  public enum TivBalShapeBeakBaseStyle
+  {
+    tivBalShapeBeakBaseStylePercent = 0,
+    tivBalShapeBeakBaseStyleContiner = 1
+  }
+
+  /// <summary>
   /// Every enum in this file carries a fixed GUID and fixed integer values because the native
   /// component exchanges them as plain integers; renumbering or reordering a member changes what
   /// the component receives.
@@ -870,35 +906,4 @@ namespace GarleVia {
     tivWindowFitLargeScale = 1,
   }
   
-  /// <summary>
-  /// Runtime-callable wrapper for the native tracker-handle collection. The extern members are
-  /// supplied by COM interop at run time, so their signatures and DispIds must match the
-  /// component's type library exactly.
-  /// </summary>
-  [ComImport()]
-  [DefaultMemberAttribute("Item")]
-  [GuidAttribute("A3F1320D-7F87-4689-8EB5-4468132AC59A")]
-  [ClassInterfaceAttribute(ClassInterfaceType.None)]
-  public partial class TrackerHandlesClass : ITrackerHandles, TrackerHandles, System.Collections.IEnumerable {
-    
-    /// <summary>
-    /// DispId -4 is the standard DISPID_NEWENUM. The custom marshaler turns the native IEnumVARIANT
-    /// into a .NET IEnumerator, which is what lets foreach work over this collection.
-    /// </summary>
-    [DispIdAttribute(-4)]
-    [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    public virtual extern System.Collections.IEnumerator GetEnumerator();
-    
-    /// <summary>
-    /// DispId 0 makes this the default member, matching the DefaultMember attribute on the class.
-    /// The index is passed as a VARIANT, so the component decides which key types it accepts; for
-    /// balloons the valid handle numbers are the 1-based values of the tracker handle enum.
-    /// </summary>
-    [DispIdAttribute(0)]
-    [MethodImplAttribute(MethodImplOptions.InternalCall)]
-    [return: MarshalAs(UnmanagedType.Interface)]
-    public virtual extern TrackerHandle Item(
-                    [In][MarshalAs(UnmanagedType.Struct)] object Index);
-  }
 }

@@ -156,4 +156,70 @@ namespace GarleVia {
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         void AboutBox();
     }
+
+    public partial interface _DLanvoTorView
+    {
+        [DispId(93)]
+        object ViewTopTime { get; set; }
+
+        [DispId(94)]
+        Items Items { get; }
+
+        [DispId(95)]
+        ColumnHeaders ColumnHeaders { get; }
+
+        [DispId(96)]
+        TimeScale TimeScale { get; }
+
+        [DispId(97)]
+        bool AllowPieceAdd { get; set; }
+
+        [DispId(98)]
+        float CellPaneWidth { get; set; }
+
+        [DispId(99)]
+        int ControlHandle { get; }
+
+        [DispId(100)]
+        CurrentTime CurrentTime { get; }
+
+        [DispId(101)]
+        short FixedColumns { get; set; }
+
+        [DispId(102)]
+        ImageLists ImageLists { get; }
+
+        [DispId(103)]
+        TivOLEDragMode OLEDragMode { get; set; }
+
+        [DispId(104)]
+        TivOLEDropMode OLEDropMode { get; set; }
+
+        [DispId(105)]
+        TivPieceLayout PieceLayout { get; set; }
+
+        [DispId(106)]
+        TivPieceMoveMode PieceMoveMode { get; set; }
+
+        [DispId(107)]
+        PiecePane PiecePane { get; }
+
+        [DispId(108)]
+        short PiecePointHorScale { get; set; }
+
+        [DispId(109)]
+        short PiecePointVerScale { get; set; }
+
+        [DispId(110)]
+        TivSelectMode PieceSelectMode { get; set; }
+
+        [DispId(111)]
+        ProgressLines ProgressLines { get; }
+
+        [DispId(112)]
+        SelectedPieces SelectedPieces { get; }
+
+        [DispId(113)]
+        SpecialTimeSets SpecialTimeSets { get; }
+    }
 }
