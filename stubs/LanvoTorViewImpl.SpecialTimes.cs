@@ -67,7 +67,7 @@ namespace GarleVia
             TimeSpan start = ((DateTime)time.Start).TimeOfDay, finish = ((DateTime)time.Finish).TimeOfDay;
             for (DateTime day = from.Date.AddDays(-1); day < to; day = day.AddDays(1))
             {
-                if (time.Pattern == TivSpecialTime.tivSpecialTimeWeekly && day.DayOfWeek != (DayOfWeek)(int)time.Target) continue;
+                if (time.Pattern == TivSpecialTime.tivSpecialTimeWeekly && day.DayOfWeek != (DayOfWeek)time.Target) continue;
                 yield return new KeyValuePair<DateTime, DateTime>(day + start, day + finish + (finish <= start ? TimeSpan.FromDays(1) : TimeSpan.Zero));
             }
         }

@@ -85,8 +85,8 @@ namespace GarleVia
         /// when Color is left out).</summary>
         public void DayOfWeekColor(TivDayOfWeek DayOfWeek, object Color)
         {
-            if (Values.Missing(Color)) dayColors.Remove((DayOfWeek)(int)DayOfWeek);
-            else dayColors[(DayOfWeek)(int)DayOfWeek] = Convert.ToUInt32(Color);
+            if (Values.Missing(Color)) dayColors.Remove((DayOfWeek)DayOfWeek);
+            else dayColors[(DayOfWeek)DayOfWeek] = Convert.ToUInt32(Color);
             Changed();
         }
 
@@ -101,7 +101,7 @@ namespace GarleVia
 
         internal DayOfWeek FirstDay
         {
-            get { return (DayOfWeek)(int)firstDayOfWeek; }
+            get { return (DayOfWeek)firstDayOfWeek; }
         }
 
         /// <summary>The tier whose steps WidthPerScale measures: the Small tier, or with it hidden

@@ -46,7 +46,6 @@ namespace GarleVia
         /// <summary>A 1-based index given as any integer type, a boxed enum or a numeric string.</summary>
         internal static int ToIndex(object value)
         {
-            if (value is Enum) return Convert.ToInt32(value, CultureInfo.InvariantCulture);
             return Convert.ToInt32(value, CultureInfo.InvariantCulture);
         }
 
@@ -99,7 +98,7 @@ namespace GarleVia
         internal static string Format(DateTime t, string format, DayOfWeek firstDayOfWeek = DayOfWeek.Sunday)
         {
             if (format == null) return "";
-            CultureInfo en = CultureInfo.InvariantCulture;
+            CultureInfo invariant = CultureInfo.InvariantCulture;
             StringBuilder sb = new StringBuilder();
             int i = 0;
             while (i < format.Length)
@@ -125,12 +124,12 @@ namespace GarleVia
                     case "AMPM": sb.Append(t.Hour < 12 ? "AM" : "PM"); break;
                     case "yyyy": sb.Append(t.Year.ToString("0000")); break;
                     case "yy": sb.Append((t.Year % 100).ToString("00")); break;
-                    case "mmmm": sb.Append(t.ToString("MMMM", en)); break;
-                    case "mmm": sb.Append(t.ToString("MMM", en)); break;
+                    case "mmmm": sb.Append(t.ToString("MMMM", invariant)); break;
+                    case "mmm": sb.Append(t.ToString("MMM", invariant)); break;
                     case "mm": sb.Append(t.Month.ToString("00")); break;
                     case "m": sb.Append(t.Month); break;
-                    case "dddd": sb.Append(t.ToString("dddd", en)); break;
-                    case "ddd": sb.Append(t.ToString("ddd", en)); break;
+                    case "dddd": sb.Append(t.ToString("dddd", invariant)); break;
+                    case "ddd": sb.Append(t.ToString("ddd", invariant)); break;
                     case "dd": sb.Append(t.Day.ToString("00")); break;
                     case "d": sb.Append(t.Day); break;
                     case "aaaa": sb.Append(JapaneseDays[(int)t.DayOfWeek]).Append("曜日"); break;

@@ -7,15 +7,15 @@ namespace GarleVia
 	using System.Runtime.CompilerServices;
 
 	/// <summary>
-	/// Outgoing event interface of the view. InterfaceType 2 is
+	/// Outgoing event interface of the view. InterfaceType is
 	/// ComInterfaceType.InterfaceIsIDispatch, so every event arrives through IDispatch::Invoke and
 	/// is matched by its DispId, not by its position or name. Renaming or reordering members is
 	/// harmless, but changing a DispId detaches the handler from the event the control raises.
 	/// </summary>
 	[ComImport()]
 	[Guid("0555558D-7D5F-11D2-A1C7-006008E3229E")]
-	[InterfaceType(((System.Int16)(2)))]
-	[TypeLibType((short) 4096)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable)]
 	public interface _DLanvoTorViewEvents
 	{
 		/// <summary>
@@ -441,13 +441,13 @@ namespace GarleVia
 			System.Int32 ProgressIndex);
 
 		/// <summary>
-		/// TypeLibFunc 1088 is FHidden | FNonBrowsable (0x40 | 0x400), so this event is hidden from
+		/// TypeLibFunc is FHidden | FNonBrowsable, so this event is hidden from
 		/// browsers. BeforeCellIndentMouseChange2 raises the same change with ReturnLong holders in
 		/// place of by-reference integers.
 		/// </summary>
 		[DispId(39)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void BeforeCellIndentMouseChange(
 			[MarshalAs(UnmanagedType.Interface)]
 			ReturnBoolean Cancel,
@@ -507,7 +507,7 @@ namespace GarleVia
 		/// </summary>
 		[DispId(44)]
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short) 1088)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 		void PreBeforePieceProgressMouseChange(
 			System.Boolean From,
 			ref System.Int32 ItemIndex,

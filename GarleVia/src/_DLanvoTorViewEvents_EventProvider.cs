@@ -33,12 +33,12 @@ namespace GarleVia
             System.Runtime.InteropServices.ComTypes.IConnectionPoint RetVal = null;
             // Interface ID of the outgoing event interface looked up on the container.
             // Guid(byte[]) throws unless it gets exactly 16 bytes.
-            System.Guid tmp = new System.Guid(new byte[] { 0x8d, 0x55, 0x55, 0x05, 0x5f, 0x7d, 0xd2, 0x11, 0xa1, 0xc7, 0x00, 0x60, 0x08, 0xe3, 0x22, 0x9e });
+            System.Guid eventsIid = new System.Guid(new byte[] { 0x8d, 0x55, 0x55, 0x05, 0x5f, 0x7d, 0xd2, 0x11, 0xa1, 0xc7, 0x00, 0x60, 0x08, 0xe3, 0x22, 0x9e });
             // ComTypes declares FindConnectionPoint without a returned HRESULT, so a container
             // with no such connection point makes this throw COMException. Both fields then stay
             // null, and the next add tries again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out RetVal);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)RetVal;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsIid, out RetVal);
+            this.m_ConnectionPoint = RetVal;
             // The list is created together with the connection point, so the two are either both
             // null or both set. Remove relies on a non-null list meaning m_ConnectionPoint is
             // usable.

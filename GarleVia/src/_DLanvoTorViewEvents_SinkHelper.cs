@@ -111,51 +111,51 @@ namespace GarleVia
 		/// The ReturnInteger argument is handed over as the same object, not a copy. Whatever a
 		/// handler sets on it is what the caller sees after the call.
 		/// </summary>
-		public void KeyDown(ReturnInteger a, short b)
+		public void KeyDown(ReturnInteger keyCode, short shift)
 		{
 			if(m_KeyDownDelegate != null)
 			{
-				m_KeyDownDelegate(a, b);
+				m_KeyDownDelegate(keyCode, shift);
 				return;
 			}
 		}
-		public void KeyPress(ReturnInteger a)
+		public void KeyPress(ReturnInteger keyAscii)
 		{
 			if(m_KeyPressDelegate != null)
 			{
-				m_KeyPressDelegate(a);
+				m_KeyPressDelegate(keyAscii);
 				return;
 			}
 		}
-		public void KeyUp(ReturnInteger a, short b)
+		public void KeyUp(ReturnInteger keyCode, short shift)
 		{
 			if(m_KeyUpDelegate != null)
 			{
-				m_KeyUpDelegate(a, b);
+				m_KeyUpDelegate(keyCode, shift);
 				return;
 			}
 		}
-		public void MouseDown(short a, short b, int c, int d)
+		public void MouseDown(short button, short shift, int x, int y)
 		{
 			if(m_MouseDownDelegate != null)
 			{
-				m_MouseDownDelegate(a, b, c, d);
+				m_MouseDownDelegate(button, shift, x, y);
 				return;
 			}
 		}
-		public void MouseMove(short a, short b, int c, int d)
+		public void MouseMove(short button, short shift, int x, int y)
 		{
 			if(m_MouseMoveDelegate != null)
 			{
-				m_MouseMoveDelegate(a, b, c, d);
+				m_MouseMoveDelegate(button, shift, x, y);
 				return;
 			}
 		}
-		public void MouseUp(short a, short b, int c, int d)
+		public void MouseUp(short button, short shift, int x, int y)
 		{
 			if(m_MouseUpDelegate != null)
 			{
-				m_MouseUpDelegate(a, b, c, d);
+				m_MouseUpDelegate(button, shift, x, y);
 				return;
 			}
 		}
@@ -163,19 +163,19 @@ namespace GarleVia
 		/// The ref DataObject lets a handler replace the object the caller gets back. Keep the ref
 		/// on both the method and the delegate call, or that replacement is lost.
 		/// </summary>
-		public void OLEStartDrag(ref DataObject a, ReturnLong b)
+		public void OLEStartDrag(ref DataObject data, ReturnLong allowedEffects)
 		{
 			if(m_OLEStartDragDelegate != null)
 			{
-				m_OLEStartDragDelegate(ref a, b);
+				m_OLEStartDragDelegate(ref data, allowedEffects);
 				return;
 			}
 		}
-		public void OLEGiveFeedback(ReturnLong a, ReturnBoolean b)
+		public void OLEGiveFeedback(ReturnLong effect, ReturnBoolean defaultCursors)
 		{
 			if(m_OLEGiveFeedbackDelegate != null)
 			{
-				m_OLEGiveFeedbackDelegate(a, b);
+				m_OLEGiveFeedbackDelegate(effect, defaultCursors);
 				return;
 			}
 		}
@@ -183,19 +183,19 @@ namespace GarleVia
 		/// Both arguments are ref, so changes a handler makes to the data object or the short value
 		/// are written back to the caller.
 		/// </summary>
-		public void OLESetData(ref DataObject a, ref short b)
+		public void OLESetData(ref DataObject data, ref short dataFormat)
 		{
 			if(m_OLESetDataDelegate != null)
 			{
-				m_OLESetDataDelegate(ref a, ref b);
+				m_OLESetDataDelegate(ref data, ref dataFormat);
 				return;
 			}
 		}
-		public void OLECompleteDrag(ReturnLong a)
+		public void OLECompleteDrag(ReturnLong effect)
 		{
 			if(m_OLECompleteDragDelegate != null)
 			{
-				m_OLECompleteDragDelegate(a);
+				m_OLECompleteDragDelegate(effect);
 				return;
 			}
 		}
@@ -205,11 +205,11 @@ namespace GarleVia
 		/// order must match the delegate exactly, because several neighbours share a type and a
 		/// swap would still compile.
 		/// </summary>
-		public void OLEDragOver(ref DataObject a, ReturnLong b, ref short c, ref short d, ref float e, ref float f, ReturnInteger g, bool h)
+		public void OLEDragOver(ref DataObject data, ReturnLong effect, ref short button, ref short shift, ref float x, ref float y, ReturnInteger state, bool localDragDrop)
 		{
 			if(m_OLEDragOverDelegate != null)
 			{
-				m_OLEDragOverDelegate(ref a, b, ref c, ref d, ref e, ref f, g, h);
+				m_OLEDragOverDelegate(ref data, effect, ref button, ref shift, ref x, ref y, state, localDragDrop);
 				return;
 			}
 		}
@@ -217,27 +217,27 @@ namespace GarleVia
 		/// Same write-back rule as OLEDragOver, but without the ReturnInteger argument. The order
 		/// of the four ref arguments must be kept.
 		/// </summary>
-		public void OLEDragDrop(ref DataObject a, ReturnLong b, ref short c, ref short d, ref float e, ref float f, bool g)
+		public void OLEDragDrop(ref DataObject data, ReturnLong effect, ref short button, ref short shift, ref float x, ref float y, bool localDragDrop)
 		{
 			if(m_OLEDragDropDelegate != null)
 			{
-				m_OLEDragDropDelegate(ref a, b, ref c, ref d, ref e, ref f, g);
+				m_OLEDragDropDelegate(ref data, effect, ref button, ref shift, ref x, ref y, localDragDrop);
 				return;
 			}
 		}
-		public void PieceStart(Piece a)
+		public void PieceStart(Piece piece)
 		{
 			if(m_PieceStartDelegate != null)
 			{
-				m_PieceStartDelegate(a);
+				m_PieceStartDelegate(piece);
 				return;
 			}
 		}
-		public void PieceFinish(Piece a)
+		public void PieceFinish(Piece piece)
 		{
 			if(m_PieceFinishDelegate != null)
 			{
-				m_PieceFinishDelegate(a);
+				m_PieceFinishDelegate(piece);
 				return;
 			}
 		}
@@ -246,19 +246,19 @@ namespace GarleVia
 		/// default of its own, so with no handler attached the wrapper is left as the caller passed
 		/// it in.
 		/// </summary>
-		public void BeforeCellEdit(ReturnBoolean a)
+		public void BeforeCellEdit(ReturnBoolean cancel)
 		{
 			if(m_BeforeCellEditDelegate != null)
 			{
-				m_BeforeCellEditDelegate(a);
+				m_BeforeCellEditDelegate(cancel);
 				return;
 			}
 		}
-		public void AfterCellEdit(ReturnBoolean a, ReturnVariant b)
+		public void AfterCellEdit(ReturnBoolean cancel, ReturnVariant newValue)
 		{
 			if(m_AfterCellEditDelegate != null)
 			{
-				m_AfterCellEditDelegate(a, b);
+				m_AfterCellEditDelegate(cancel, newValue);
 				return;
 			}
 		}
@@ -282,11 +282,11 @@ namespace GarleVia
 		/// The DateTime and Item arguments go to the handler as given. Only the ReturnBoolean can
 		/// carry a handler's answer back.
 		/// </summary>
-		public void BeforePieceAdd(ReturnBoolean a, DateTime b, Item c)
+		public void BeforePieceAdd(ReturnBoolean cancel, DateTime time, Item item)
 		{
 			if(m_BeforePieceAddDelegate != null)
 			{
-				m_BeforePieceAddDelegate(a, b, c);
+				m_BeforePieceAddDelegate(cancel, time, item);
 				return;
 			}
 		}
@@ -294,27 +294,27 @@ namespace GarleVia
 		/// The two ReturnDate wrappers are passed through unchanged, so values a handler places in
 		/// them reach the caller along with the ReturnBoolean.
 		/// </summary>
-		public void AfterPieceAdd(ReturnBoolean a, ReturnDate b, ReturnDate c, Item d)
+		public void AfterPieceAdd(ReturnBoolean cancel, ReturnDate start, ReturnDate finish, Item item)
 		{
 			if(m_AfterPieceAddDelegate != null)
 			{
-				m_AfterPieceAddDelegate(a, b, c, d);
+				m_AfterPieceAddDelegate(cancel, start, finish, item);
 				return;
 			}
 		}
-		public void BeforePieceTimeChange(ReturnBoolean a, short b)
+		public void BeforePieceTimeChange(ReturnBoolean cancel, short which)
 		{
 			if(m_BeforePieceTimeChangeDelegate != null)
 			{
-				m_BeforePieceTimeChangeDelegate(a, b);
+				m_BeforePieceTimeChangeDelegate(cancel, which);
 				return;
 			}
 		}
-		public void AfterPieceTimeChange(ReturnBoolean a, short b, ReturnDate c)
+		public void AfterPieceTimeChange(ReturnBoolean cancel, short which, ReturnDate time)
 		{
 			if(m_AfterPieceTimeChangeDelegate != null)
 			{
-				m_AfterPieceTimeChangeDelegate(a, b, c);
+				m_AfterPieceTimeChangeDelegate(cancel, which, time);
 				return;
 			}
 		}
@@ -322,11 +322,11 @@ namespace GarleVia
 		/// Called with two Item arguments and one ReturnBoolean. The handler's result travels only
 		/// through that wrapper, because the method itself returns void.
 		/// </summary>
-		public void Compare(ReturnBoolean a, Item b, Item c)
+		public void Compare(ReturnBoolean swap, Item leftItem, Item rightItem)
 		{
 			if(m_CompareDelegate != null)
 			{
-				m_CompareDelegate(a, b, c);
+				m_CompareDelegate(swap, leftItem, rightItem);
 				return;
 			}
 		}
@@ -334,83 +334,83 @@ namespace GarleVia
 		/// Seven int values are passed straight on in the same order. Reordering them here or in
 		/// the delegate would still compile, since all seven share one type.
 		/// </summary>
-		public void HeaderPrint(int a, int b, int c, int d, int e, int f, int g)
+		public void HeaderPrint(int hdc, int left, int top, int right, int bottom, int curPage, int numPages)
 		{
 			if(m_HeaderPrintDelegate != null)
 			{
-				m_HeaderPrintDelegate(a, b, c, d, e, f, g);
+				m_HeaderPrintDelegate(hdc, left, top, right, bottom, curPage, numPages);
 				return;
 			}
 		}
-		public void FooterPrint(int a, int b, int c, int d, int e, int f, int g)
+		public void FooterPrint(int hdc, int left, int top, int right, int bottom, int curPage, int numPages)
 		{
 			if(m_FooterPrintDelegate != null)
 			{
-				m_FooterPrintDelegate(a, b, c, d, e, f, g);
+				m_FooterPrintDelegate(hdc, left, top, right, bottom, curPage, numPages);
 				return;
 			}
 		}
-		public void BeforePieceMove(ReturnBoolean a)
+		public void BeforePieceMove(ReturnBoolean cancel)
 		{
 			if(m_BeforePieceMoveDelegate != null)
 			{
-				m_BeforePieceMoveDelegate(a);
+				m_BeforePieceMoveDelegate(cancel);
 				return;
 			}
 		}
-		public void AfterPieceMove(ReturnBoolean a, int b)
+		public void AfterPieceMove(ReturnBoolean cancel, int minutes)
 		{
 			if(m_AfterPieceMoveDelegate != null)
 			{
-				m_AfterPieceMoveDelegate(a, b);
+				m_AfterPieceMoveDelegate(cancel, minutes);
 				return;
 			}
 		}
-		public void BeforeHorScroll(ReturnBoolean a, short b, ReturnDate c)
+		public void BeforeHorScroll(ReturnBoolean cancel, short horScroll, ReturnDate newViewTopTime)
 		{
 			if(m_BeforeHorScrollDelegate != null)
 			{
-				m_BeforeHorScrollDelegate(a, b, c);
+				m_BeforeHorScrollDelegate(cancel, horScroll, newViewTopTime);
 				return;
 			}
 		}
-		public void AfterHorScroll(short a)
+		public void AfterHorScroll(short horScroll)
 		{
 			if(m_AfterHorScrollDelegate != null)
 			{
-				m_AfterHorScrollDelegate(a);
+				m_AfterHorScrollDelegate(horScroll);
 				return;
 			}
 		}
-		public void BeforeVerScroll(ReturnBoolean a, short b, ReturnLong c)
+		public void BeforeVerScroll(ReturnBoolean cancel, short verScroll, ReturnLong newViewTopItem)
 		{
 			if(m_BeforeVerScrollDelegate != null)
 			{
-				m_BeforeVerScrollDelegate(a, b, c);
+				m_BeforeVerScrollDelegate(cancel, verScroll, newViewTopItem);
 				return;
 			}
 		}
-		public void AfterVerScroll(short a)
+		public void AfterVerScroll(short verScroll)
 		{
 			if(m_AfterVerScrollDelegate != null)
 			{
-				m_AfterVerScrollDelegate(a);
+				m_AfterVerScrollDelegate(verScroll);
 				return;
 			}
 		}
-		public void DragTipFormat(TivDragPattern a, DateTime b, DateTime c, int d, int e, ReturnString f)
+		public void DragTipFormat(TivDragPattern dragPattern, DateTime startTime, DateTime finishTime, int startIndex, int finishIndex, ReturnString tip)
 		{
 			if(m_DragTipFormatDelegate != null)
 			{
-				m_DragTipFormatDelegate(a, b, c, d, e, f);
+				m_DragTipFormatDelegate(dragPattern, startTime, finishTime, startIndex, finishIndex, tip);
 				return;
 			}
 		}
-		public void EndPrint(TivPrintMethod a, TivPrintResult b, TivPrintDetail c)
+		public void EndPrint(TivPrintMethod printMethod, TivPrintResult printResult, TivPrintDetail printDetail)
 		{
 			if(m_EndPrintDelegate != null)
 			{
-				m_EndPrintDelegate(a, b, c);
+				m_EndPrintDelegate(printMethod, printResult, printDetail);
 				return;
 			}
 		}
@@ -419,67 +419,67 @@ namespace GarleVia
 		/// RequestTipText2 delivers the same kind of event through a ReturnVariant wrapper instead
 		/// of a ref.
 		/// </summary>
-		public void RequestTipText(HitTestResult a, ref object b)
+		public void RequestTipText(HitTestResult result, ref object tipText)
 		{
 			if(m_RequestTipTextDelegate != null)
 			{
-				m_RequestTipTextDelegate(a, ref b);
+				m_RequestTipTextDelegate(result, ref tipText);
 				return;
 			}
 		}
-		public void AfterWidthPerScaleChange(ReturnBoolean a, float b)
+		public void AfterWidthPerScaleChange(ReturnBoolean cancel, float width)
 		{
 			if(m_AfterWidthPerScaleChangeDelegate != null)
 			{
-				m_AfterWidthPerScaleChangeDelegate(a, b);
+				m_AfterWidthPerScaleChangeDelegate(cancel, width);
 				return;
 			}
 		}
-		public void AfterCellPaneWidthChange(ReturnBoolean a, float b)
+		public void AfterCellPaneWidthChange(ReturnBoolean cancel, float width)
 		{
 			if(m_AfterCellPaneWidthChangeDelegate != null)
 			{
-				m_AfterCellPaneWidthChangeDelegate(a, b);
+				m_AfterCellPaneWidthChangeDelegate(cancel, width);
 				return;
 			}
 		}
-		public void AfterColumnWidthChange(ReturnBoolean a, float b, ColumnHeader c)
+		public void AfterColumnWidthChange(ReturnBoolean cancel, float width, ColumnHeader columnHeader)
 		{
 			if(m_AfterColumnWidthChangeDelegate != null)
 			{
-				m_AfterColumnWidthChangeDelegate(a, b, c);
+				m_AfterColumnWidthChangeDelegate(cancel, width, columnHeader);
 				return;
 			}
 		}
-		public void PieceMoveStart(ReturnBoolean a, Point b, Point c, Piece d)
+		public void PieceMoveStart(ReturnBoolean cancel, Point startPoint, Point currentPoint, Piece piece)
 		{
 			if(m_PieceMoveStartDelegate != null)
 			{
-				m_PieceMoveStartDelegate(a, b, c, d);
+				m_PieceMoveStartDelegate(cancel, startPoint, currentPoint, piece);
 				return;
 			}
 		}
-		public void BeforeBalloonEdit(ReturnBoolean a)
+		public void BeforeBalloonEdit(ReturnBoolean cancel)
 		{
 			if(m_BeforeBalloonEditDelegate != null)
 			{
-				m_BeforeBalloonEditDelegate(a);
+				m_BeforeBalloonEditDelegate(cancel);
 				return;
 			}
 		}
-		public void AfterBalloonEdit(ReturnBoolean a, ReturnVariant b)
+		public void AfterBalloonEdit(ReturnBoolean cancel, ReturnVariant newValue)
 		{
 			if(m_AfterBalloonEditDelegate != null)
 			{
-				m_AfterBalloonEditDelegate(a, b);
+				m_AfterBalloonEditDelegate(cancel, newValue);
 				return;
 			}
 		}
-		public void PiecePaneTrackingEnd(Point a, float b, float c)
+		public void PiecePaneTrackingEnd(Point topLeft, float width, float height)
 		{
 			if(m_PiecePaneTrackingEndDelegate != null)
 			{
-				m_PiecePaneTrackingEndDelegate(a, b, c);
+				m_PiecePaneTrackingEndDelegate(topLeft, width, height);
 				return;
 			}
 		}
@@ -487,19 +487,19 @@ namespace GarleVia
 		/// Both object arguments are ref and can be replaced by a handler. The int and the Piece
 		/// are passed in one direction only.
 		/// </summary>
-		public void BeforePieceProgressMouseChange(ReturnBoolean a, bool b, ref object c, ref object d, Piece e, int f)
+		public void BeforePieceProgressMouseChange(ReturnBoolean cancel, bool from, ref object minPercent, ref object maxPercent, Piece piece, int progressIndex)
 		{
 			if(m_BeforePieceProgressMouseChangeDelegate != null)
 			{
-				m_BeforePieceProgressMouseChangeDelegate(a, b, ref c, ref d, e, f);
+				m_BeforePieceProgressMouseChangeDelegate(cancel, from, ref minPercent, ref maxPercent, piece, progressIndex);
 				return;
 			}
 		}
-		public void AfterPieceProgressMouseChange(bool a, float b, Piece c, int d)
+		public void AfterPieceProgressMouseChange(bool from, float newPercent, Piece piece, int progressIndex)
 		{
 			if(m_AfterPieceProgressMouseChangeDelegate != null)
 			{
-				m_AfterPieceProgressMouseChangeDelegate(a, b, c, d);
+				m_AfterPieceProgressMouseChangeDelegate(from, newPercent, piece, progressIndex);
 				return;
 			}
 		}
@@ -508,19 +508,19 @@ namespace GarleVia
 		/// adjusted values. BeforeCellIndentMouseChange2 passes the same positions as ReturnLong
 		/// wrappers.
 		/// </summary>
-		public void BeforeCellIndentMouseChange(ReturnBoolean a, ref int b, ref int c, Cell d)
+		public void BeforeCellIndentMouseChange(ReturnBoolean cancel, ref int minIndentLevel, ref int maxIndentLevel, Cell cell)
 		{
 			if(m_BeforeCellIndentMouseChangeDelegate != null)
 			{
-				m_BeforeCellIndentMouseChangeDelegate(a, ref b, ref c, d);
+				m_BeforeCellIndentMouseChangeDelegate(cancel, ref minIndentLevel, ref maxIndentLevel, cell);
 				return;
 			}
 		}
-		public void AfterCellIndentMouseChange(int a, Cell b)
+		public void AfterCellIndentMouseChange(int newIndentLevel, Cell cell)
 		{
 			if(m_AfterCellIndentMouseChangeDelegate != null)
 			{
-				m_AfterCellIndentMouseChangeDelegate(a, b);
+				m_AfterCellIndentMouseChangeDelegate(newIndentLevel, cell);
 				return;
 			}
 		}
@@ -528,27 +528,27 @@ namespace GarleVia
 		/// Like the progress event, the two ref objects can be replaced by a handler.
 		/// BeforePieceMoveMouseChange2 is a separate event that uses ReturnVariant wrappers.
 		/// </summary>
-		public void BeforePieceMoveMouseChange(ReturnBoolean a, ref object b, ref object c, Piece d)
+		public void BeforePieceMoveMouseChange(ReturnBoolean cancel, ref object minTime, ref object maxTime, Piece piece)
 		{
 			if(m_BeforePieceMoveMouseChangeDelegate != null)
 			{
-				m_BeforePieceMoveMouseChangeDelegate(a, ref b, ref c, d);
+				m_BeforePieceMoveMouseChangeDelegate(cancel, ref minTime, ref maxTime, piece);
 				return;
 			}
 		}
-		public void BeforePieceDivideMouseChange(ReturnBoolean a, ref object b, ref object c, Piece d)
+		public void BeforePieceDivideMouseChange(ReturnBoolean cancel, ref object minTime, ref object maxTime, Piece piece)
 		{
 			if(m_BeforePieceDivideMouseChangeDelegate != null)
 			{
-				m_BeforePieceDivideMouseChangeDelegate(a, ref b, ref c, d);
+				m_BeforePieceDivideMouseChangeDelegate(cancel, ref minTime, ref maxTime, piece);
 				return;
 			}
 		}
-		public void AfterPieceDivideMouseChange(DateTime a, DateTime b, DateTime c, Piece d)
+		public void AfterPieceDivideMouseChange(DateTime srcFinish, DateTime divideStart, DateTime divideFinish, Piece piece)
 		{
 			if(m_AfterPieceDivideMouseChangeDelegate != null)
 			{
-				m_AfterPieceDivideMouseChangeDelegate(a, b, c, d);
+				m_AfterPieceDivideMouseChangeDelegate(srcFinish, divideStart, divideFinish, piece);
 				return;
 			}
 		}
@@ -556,11 +556,11 @@ namespace GarleVia
 		/// All three int arguments are ref, so a handler may change any of them. The leading bool
 		/// is passed in one direction only.
 		/// </summary>
-		public void PreBeforePieceProgressMouseChange(bool a, ref int b, ref int c, ref int d)
+		public void PreBeforePieceProgressMouseChange(bool from, ref int itemIndex, ref int pieceIndex, ref int progressIndex)
 		{
 			if(m_PreBeforePieceProgressMouseChangeDelegate != null)
 			{
-				m_PreBeforePieceProgressMouseChangeDelegate(a, ref b, ref c, ref d);
+				m_PreBeforePieceProgressMouseChangeDelegate(from, ref itemIndex, ref pieceIndex, ref progressIndex);
 				return;
 			}
 		}
@@ -568,27 +568,27 @@ namespace GarleVia
 		/// This is the only mouse-change event that also passes a TivTime. Its ref objects follow
 		/// the same write-back rule as the neighbouring events.
 		/// </summary>
-		public void BeforePieceTimeMouseChange(ReturnBoolean a, ref object b, ref object c, Piece d, TivTime e)
+		public void BeforePieceTimeMouseChange(ReturnBoolean cancel, ref object minTime, ref object maxTime, Piece piece, TivTime which)
 		{
 			if(m_BeforePieceTimeMouseChangeDelegate != null)
 			{
-				m_BeforePieceTimeMouseChangeDelegate(a, ref b, ref c, d, e);
+				m_BeforePieceTimeMouseChangeDelegate(cancel, ref minTime, ref maxTime, piece, which);
 				return;
 			}
 		}
-		public void BeforePrintDialog(ReturnBoolean a, PrintDialogInfo b)
+		public void BeforePrintDialog(ReturnBoolean cancel, PrintDialogInfo printDialogInfo)
 		{
 			if(m_BeforePrintDialogDelegate != null)
 			{
-				m_BeforePrintDialogDelegate(a, b);
+				m_BeforePrintDialogDelegate(cancel, printDialogInfo);
 				return;
 			}
 		}
-		public void AfterPrintDialog(ReturnBoolean a, PrintDialogInfo b)
+		public void AfterPrintDialog(ReturnBoolean cancel, PrintDialogInfo printDialogInfo)
 		{
 			if(m_AfterPrintDialogDelegate != null)
 			{
-				m_AfterPrintDialogDelegate(a, b);
+				m_AfterPrintDialogDelegate(cancel, printDialogInfo);
 				return;
 			}
 		}
@@ -596,27 +596,27 @@ namespace GarleVia
 		/// This and the methods after it with "2" in the name are separate events with their own
 		/// delegate fields. A handler attached to one version never receives the other.
 		/// </summary>
-		public void BeforeCellIndentMouseChange2(ReturnBoolean a, ReturnLong b, ReturnLong c, Cell d)
+		public void BeforeCellIndentMouseChange2(ReturnBoolean cancel, ReturnLong minIndentLevel, ReturnLong maxIndentLevel, Cell cell)
 		{
 			if(m_BeforeCellIndentMouseChange2Delegate != null)
 			{
-				m_BeforeCellIndentMouseChange2Delegate(a, b, c, d);
+				m_BeforeCellIndentMouseChange2Delegate(cancel, minIndentLevel, maxIndentLevel, cell);
 				return;
 			}
 		}
-		public void PreBeforePieceProgressMouseChange2(bool a, ReturnLong b, ReturnLong c, ReturnLong d)
+		public void PreBeforePieceProgressMouseChange2(bool from, ReturnLong itemIndex, ReturnLong pieceIndex, ReturnLong progressIndex)
 		{
 			if(m_PreBeforePieceProgressMouseChange2Delegate != null)
 			{
-				m_PreBeforePieceProgressMouseChange2Delegate(a, b, c, d);
+				m_PreBeforePieceProgressMouseChange2Delegate(from, itemIndex, pieceIndex, progressIndex);
 				return;
 			}
 		}
-		public void RequestTipText2(HitTestResult a, ReturnVariant b)
+		public void RequestTipText2(HitTestResult result, ReturnVariant tipText)
 		{
 			if(m_RequestTipText2Delegate != null)
 			{
-				m_RequestTipText2Delegate(a, b);
+				m_RequestTipText2Delegate(result, tipText);
 				return;
 			}
 		}
@@ -624,35 +624,35 @@ namespace GarleVia
 		/// Return wrappers stand in for the ref objects of BeforePieceProgressMouseChange. A
 		/// handler writes its values into the wrappers rather than assigning to the arguments.
 		/// </summary>
-		public void BeforePieceProgressMouseChange2(ReturnBoolean a, bool b, ReturnVariant c, ReturnVariant d, Piece e, int f)
+		public void BeforePieceProgressMouseChange2(ReturnBoolean cancel, bool from, ReturnVariant minPercent, ReturnVariant maxPercent, Piece piece, int progressIndex)
 		{
 			if(m_BeforePieceProgressMouseChange2Delegate != null)
 			{
-				m_BeforePieceProgressMouseChange2Delegate(a, b, c, d, e, f);
+				m_BeforePieceProgressMouseChange2Delegate(cancel, from, minPercent, maxPercent, piece, progressIndex);
 				return;
 			}
 		}
-		public void BeforePieceMoveMouseChange2(ReturnBoolean a, ReturnVariant b, ReturnVariant c, Piece d)
+		public void BeforePieceMoveMouseChange2(ReturnBoolean cancel, ReturnVariant minTime, ReturnVariant maxTime, Piece piece)
 		{
 			if(m_BeforePieceMoveMouseChange2Delegate != null)
 			{
-				m_BeforePieceMoveMouseChange2Delegate(a, b, c, d);
+				m_BeforePieceMoveMouseChange2Delegate(cancel, minTime, maxTime, piece);
 				return;
 			}
 		}
-		public void BeforePieceDivideMouseChange2(ReturnBoolean a, ReturnVariant b, ReturnVariant c, Piece d)
+		public void BeforePieceDivideMouseChange2(ReturnBoolean cancel, ReturnVariant minTime, ReturnVariant maxTime, Piece piece)
 		{
 			if(m_BeforePieceDivideMouseChange2Delegate != null)
 			{
-				m_BeforePieceDivideMouseChange2Delegate(a, b, c, d);
+				m_BeforePieceDivideMouseChange2Delegate(cancel, minTime, maxTime, piece);
 				return;
 			}
 		}
-		public void BeforePieceTimeMouseChange2(ReturnBoolean a, ReturnVariant b, ReturnVariant c, Piece d, TivTime e)
+		public void BeforePieceTimeMouseChange2(ReturnBoolean cancel, ReturnVariant minTime, ReturnVariant maxTime, Piece piece, TivTime which)
 		{
 			if(m_BeforePieceTimeMouseChange2Delegate != null)
 			{
-				m_BeforePieceTimeMouseChange2Delegate(a, b, c, d, e);
+				m_BeforePieceTimeMouseChange2Delegate(cancel, minTime, maxTime, piece, which);
 				return;
 			}
 		}
