@@ -1980,7 +1980,7 @@ namespace Balloon
 			else
 			{
 				float fVal = 0f;
-				float fTmpMin = 0f;
+				float fStep = 0f;
 				float fTmpMax = 0f;
 				float fTmpOut = 0f;
 
@@ -1991,12 +1991,12 @@ namespace Balloon
 				{
 					case GarleVia.TivBalShapeBeakBaseStyle.tivBalShapeBeakBaseStyleContiner:
 						//%のときは、コンテナーのサイズに対する%になる
-						fTmpMin = 100;
+						fStep = 100;
 						fTmpMax = 1000;
 						fTmpOut = 100;
 						break;
 					case GarleVia.TivBalShapeBeakBaseStyle.tivBalShapeBeakBaseStylePercent:
-						fTmpMin = 10;
+						fStep = 10;
 						fTmpMax = 100;
 						fTmpOut = 10;
 						break;
@@ -2004,7 +2004,7 @@ namespace Balloon
 				// The value survives a style change. After switching from Continer to Percent, a
 				// base of 500 gives 510, which is over 100 and restarts at 10.
 				fVal = m_bal.BalloonShape.BeakBase;
-				fVal += fTmpMin;
+				fVal += fStep;
 				if (fVal > fTmpMax)
 				{
 					fVal = fTmpOut;
@@ -2056,7 +2056,7 @@ namespace Balloon
 			else
 			{
 				float fVal = 0f;
-				float fTmpMin = 0f;
+				float fStep = 0f;
 				float fTmpMax = 0f;
 				float fTmpOut = 0f;
 
@@ -2066,19 +2066,19 @@ namespace Balloon
 				{
 					case GarleVia.TivBalShapeCorDiaStyle.tivBalShapeCorDiaStyleContiner:
 						//%のときは、コンテナーのサイズに対する%になる
-						fTmpMin = 100;
+						fStep = 100;
 						fTmpMax = 1000;
 						fTmpOut = 100;
 						break;
 					case GarleVia.TivBalShapeCorDiaStyle.tivBalShapeCorDiaStylePercent:
-						fTmpMin = 10;
+						fStep = 10;
 						fTmpMax = 100;
 						fTmpOut = 10;
 						break;
 				}
 
 				fVal = m_bal.BalloonShape.CornerDiameter;
-				fVal += fTmpMin;
+				fVal += fStep;
 				if (fVal > fTmpMax)
 				{
 					fVal = fTmpOut;
@@ -2225,10 +2225,8 @@ namespace Balloon
 				typTmpDat1 = System.Convert.ToDateTime(m_bal.PosBaseTime);
 				typTmpDat1 = typTmpDat1.AddHours(1);
 				fConvDate = typTmpDat1.ToOADate();
-				DateTime typTmpDat2;
-				typTmpDat2 = DateTime.FromOADate(fConvDate);
 				typTmpDat1 = DateTime.Now;
-				if (typTmpDat2 > DateTime.FromOADate(typTmpDat1.ToOADate() + 1))
+				if (DateTime.FromOADate(fConvDate) > DateTime.FromOADate(typTmpDat1.ToOADate() + 1))
 				{
 					typTmpDat1 = DateTime.Now;
 					fConvDate = typTmpDat1.ToOADate();
@@ -2339,7 +2337,7 @@ namespace Balloon
 		private void cmdSize_Click(int index)
 		{
 			float fVal = 0f;
-			float fTmpMin = 0f;
+			float fStep = 0f;
 			float fTmpMax = 0f;
 			float fTmpOut = 0f;
 
@@ -2348,13 +2346,13 @@ namespace Balloon
 			{
 				case GarleVia.TivBalShapeSizeStyle.tivBalShapeSizeStyleChar:
 					//文字サイズに対する大きさ
-					fTmpMin = 2;
+					fStep = 2;
 					fTmpMax = 16;
 					fTmpOut = 8;
 					break;
 				case GarleVia.TivBalShapeSizeStyle.tivBalShapeSizeStyleContiner:
 					//ContinerのProperty参照
-					fTmpMin = 200;
+					fStep = 200;
 					fTmpMax = 3200;
 					fTmpOut = 1600;
 					break;
@@ -2362,7 +2360,7 @@ namespace Balloon
 			if (index == 0)
 			{
 				fVal = m_bal.BalloonShape.Width;
-				fVal += fTmpMin;
+				fVal += fStep;
 				if (fVal > fTmpMax)
 				{
 					fVal = fTmpOut;
@@ -2373,7 +2371,7 @@ namespace Balloon
 			else
 			{
 				fVal = m_bal.BalloonShape.Height;
-				fVal += fTmpMin;
+				fVal += fStep;
 				if (fVal > fTmpMax / 2)
 				{
 					fVal = fTmpOut / 2;

@@ -197,16 +197,16 @@ namespace BalloonUI
 			//■4番目のアイテムにピースを追加して、吹き出しを3個追加
 			GarleVia.Piece p;
 
-			p = (GarleVia.Piece)LanvoTorView1.Items.Item(4).Pieces.Add(null, null);
+			p = LanvoTorView1.Items.Item(4).Pieces.Add(null, null);
 			p.Start = System.DateTime.Now.AddHours(6);
 			// Finish is three hours after Start. For example, if Start is now + 6h, Finish is now
 			// + 9h.
 			p.Finish = System.Convert.ToDateTime(p.Start).AddHours(3);
 
 			GarleVia.Balloon b1, b2, b3;
-			b1 = (GarleVia.Balloon)p.Balloons.Add(null, null);
-			b2 = (GarleVia.Balloon)p.Balloons.Add(null, null);
-			b3 = (GarleVia.Balloon)p.Balloons.Add(null, null);
+			b1 = p.Balloons.Add(null, null);
+			b2 = p.Balloons.Add(null, null);
+			b3 = p.Balloons.Add(null, null);
 
 			// Called only after all three balloons are added, so each caption ends in that
 			// balloon's own Index.
@@ -288,13 +288,11 @@ namespace BalloonUI
 			}
 				
 			//■4番目のアイテムにあるピースの吹き出しを調べる
-			GarleVia.Balloon bal;
 
 			// Only balloons on the first piece of the fourth row are affected. Balloons added by
 			// dragging go to the same piece.
-			foreach (GarleVia.Balloon bal_loopVariable in LanvoTorView1.Items.Item(4).Pieces.Item(1).Balloons)
+			foreach (GarleVia.Balloon bal in LanvoTorView1.Items.Item(4).Pieces.Item(1).Balloons)
 			{
-				bal = bal_loopVariable;
 				bal.AllowAnchorRelMouseChange = !bLocked; //■アンカの位置編集ロック
 				bal.AllowMouseMove = !bLocked; //■移動のマウス操作ロック
 				bal.AllowSizeMouseChange = !bLocked; //■サイズ変更のマウス操作ロック
@@ -348,7 +346,7 @@ namespace BalloonUI
 
 			// The new balloon always goes on the first piece of the fourth row, wherever the drag
 			// happened, and takes the dragged rectangle as its position and size.
-			b = (GarleVia.Balloon)LanvoTorView1.Items.Item(4).Pieces.Item(1).Balloons.Add(null, null);
+			b = LanvoTorView1.Items.Item(4).Pieces.Item(1).Balloons.Add(null, null);
 
 			//■吹き出しの位置とサイズを設定
 			b.SetRect(e.topLeft, e.width, e.height);

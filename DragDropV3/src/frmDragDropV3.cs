@@ -245,21 +245,21 @@ namespace DragDropV3
             piece.Finish = e.finish;
             //バーの形状：中央に線がある矩形に設定
             piece.BarShape.Shape = TivBarShape.tivBarShapeRectFrameLineMiddleExt;
-            piece.BarShape.Fill.BackColor = Convert.ToUInt32(9419915);
+            piece.BarShape.Fill.BackColor = 9419915;
             //開始点の形状：左向き矢印に設定
             piece.StartShape.Position = TivPointPosition.tivPointPositionOutsideLeft;
             piece.StartShape.Shape = TivPointShape.tivPointShapeTriangleLeft;
-            piece.StartShape.Fill.BackColor = Convert.ToUInt32(9419915);
+            piece.StartShape.Fill.BackColor = 9419915;
             //終了点の形状：右向き矢印に設定
             piece.FinishShape.Position = TivPointPosition.tivPointPositionOutsideLeft;
             piece.FinishShape.Shape = TivPointShape.tivPointShapeTriangleRight;
-            piece.FinishShape.Fill.BackColor = Convert.ToUInt32(9419915);
+            piece.FinishShape.Fill.BackColor = 9419915;
             //進捗率分のバーを表示
             Progress progress = piece.Progresses.Add();
             progress.PercentTo = 0.5;
             progress.Shape = TivBarShape.tivBarShapeRectFrameLineMiddleExt;
             progress.Fill.Pattern = TivFillPattern.tivPattern10Percent;
-            progress.Fill.BackColor = Convert.ToUInt32(11200750);
+            progress.Fill.BackColor = 11200750;
             //上部にピースのインデックスを表示
             PieceCaption caption = piece.Captions.Add();
             // The caption holds the index at creation time. Drops copy this text, so moved pieces
@@ -269,7 +269,7 @@ namespace DragDropV3
             caption.Type = TivPieceCaptionType.tivPieceCaptionTypeWithLine;
             caption.HorAlign = TivTextHorAlign.tivTextHorAlignCenter;
             caption.VerAlign = TivTextVerAlign.tivTextVerAlignTop;
-            caption.Color = Convert.ToUInt32(16748574);
+            caption.Color = 16748574;
             //下部にピースのインデックスを表示
             caption = piece.Captions.Add();
             caption.Text = piece.Index.ToString();
@@ -277,11 +277,11 @@ namespace DragDropV3
             caption.Type = TivPieceCaptionType.tivPieceCaptionTypeWithoutLine;
             caption.HorAlign = TivTextHorAlign.tivTextHorAlignLeft;
             caption.VerAlign = TivTextVerAlign.tivTextVerAlignTop;
-            caption.Color = Convert.ToUInt32(16748574);
+            caption.Color = 16748574;
             //クリックされた日付の表示されたピースを表示
             Balloon balloon = piece.Balloons.Add();
             // Start and finish are shown on two lines.
-            balloon.Caption.Text = System.Convert.ToString(e.start.Value + "\n" + e.finish.Value);
+            balloon.Caption.Text = e.start.Value + "\n" + e.finish.Value;
             balloon.BalloonShape.Width = 11f;
             balloon.BalloonShape.Height = 2f;
             balloon.PosRelPoint.X = 7f;
@@ -333,13 +333,13 @@ namespace DragDropV3
                                     m += 1;
                             }
                             //コレクションの順番を保持する
-                            newPieceDest = LanvoTorView1.Items.Item((object)index).Pieces.Add(piecesrc.Index + m);
+                            newPieceDest = LanvoTorView1.Items.Item(index).Pieces.Add(piecesrc.Index + m);
                             pieces.Add((long)newPieceDest.Index);
                         }
                         else
-                            newPieceDest = LanvoTorView1.Items.Item((object)index).Pieces.Add();
+                            newPieceDest = LanvoTorView1.Items.Item(index).Pieces.Add();
                     else
-                        newPieceDest = LanvoTorView1.Items.Item((object)index).Pieces.Add();
+                        newPieceDest = LanvoTorView1.Items.Item(index).Pieces.Add();
 
                     //移動時間を設定
                     DateTime dt = (DateTime)piecesrc.Start;
@@ -404,7 +404,7 @@ namespace DragDropV3
                                 // A line leaving the source piece is recreated leaving the new
                                 // piece, towards the same target, found by its item and piece
                                 // index.
-                                newPieceSrc = LanvoTorView1.Items.Item((object)srcline.RelationInfo.ItemIndex).Pieces.Item((object)srcline.RelationInfo.PieceIndex);
+                                newPieceSrc = LanvoTorView1.Items.Item(srcline.RelationInfo.ItemIndex).Pieces.Item(srcline.RelationInfo.PieceIndex);
                                 AddRelatedLine(ref newPieceDest, ref newPieceSrc);
                             }
                         }
@@ -418,7 +418,7 @@ namespace DragDropV3
                                 // parent piece then gets a new line to the new piece.
                                 if ((srcline.RelationInfo.ItemIndex == piecesrc.ItemIndex) & (srcline.RelationInfo.PieceIndex == piecesrc.Index))
                                 {
-                                    newPieceSrc = LanvoTorView1.Items.Item((object)srcline.ParentInfo.ItemIndex).Pieces.Item((object)srcline.ParentInfo.PieceIndex);
+                                    newPieceSrc = LanvoTorView1.Items.Item(srcline.ParentInfo.ItemIndex).Pieces.Item(srcline.ParentInfo.PieceIndex);
                                     AddRelatedLine(ref newPieceSrc, ref newPieceDest);
                                 }
                             }
@@ -492,11 +492,11 @@ namespace DragDropV3
             {
                 //クリックされた関係線の可変インデックスを指定するとクリックされた関係線を
                 //削除、切断できる
-                piece = LanvoTorView1.Items.Item((object)hittestresult.ItemIndex).Pieces.Item((object)hittestresult.PieceIndex);
+                piece = LanvoTorView1.Items.Item(hittestresult.ItemIndex).Pieces.Item(hittestresult.PieceIndex);
                 // The line is owned by the piece at the hit item and piece index. It is
                 // disconnected before it is removed from that piece's collection.
-                piece.RelatedLines.Item((object)hittestresult.RelatedLineIndex).Disconnect();
-                piece.RelatedLines.Remove((object)hittestresult.RelatedLineIndex);
+                piece.RelatedLines.Item(hittestresult.RelatedLineIndex).Disconnect();
+                piece.RelatedLines.Remove(hittestresult.RelatedLineIndex);
             }
 
         }

@@ -159,11 +159,11 @@ namespace HitTest
 		// タイムビューデザイン時設定
 			LanvoTorView1.ViewTopTime = "2010/03/03";
 		// イメージリスト追加
-			GarleVia.ImageList List = LanvoTorView1.ImageLists.Add(null, "images", System.Windows.Forms.Application.StartupPath + "\\..\\..\\..\\TasksImages.bmp", RGB(255, 0, 255), 16, 16);
+			GarleVia.ImageList imageList = LanvoTorView1.ImageLists.Add(null, "images", System.Windows.Forms.Application.StartupPath + "\\..\\..\\..\\TasksImages.bmp", RGB(255, 0, 255), 16, 16);
 			// Keys attach to the images in list order. "memo" must stay in this list, since each
 			// cell looks its image up by that key.
 			object[] KeyString = new Object[] {"memo", "review", "thander", "flag", "task"};
-			List.Images.Keys = KeyString;
+			imageList.Images.Keys = KeyString;
 		// 列見出し追加
 			LanvoTorView1.ColumnHeaders.Add();
 			LanvoTorView1.ColumnHeaders.Item(1).Text = "列1";
@@ -174,16 +174,14 @@ namespace HitTest
 			LanvoTorView1.ColumnHeaders.Item(2).Width = 80;
 		// アイテム追加
 			GarleVia.Item item;					// アイテム
-			GarleVia.Cell cell;					// セル
 			int i;									// ループインデックス
 			// This adds two items. Item indexes start at 1, matching Item(1) and Item(2) used
 			// below.
 			for(i = 1; i <= 2; i++)
 			{
 				item = LanvoTorView1.Items.Add();
-				foreach(GarleVia.Cell Current in item.Cells)
+				foreach(GarleVia.Cell cell in item.Cells)
 				{
-					cell = Current;
 					// This uses the same "セル(item, column)" form as the status bar text, so
 					// hovering a cell shows its own label.
 					cell.Value = string.Format("セル({0}, {1})", item.Index, cell.Index);
@@ -192,7 +190,6 @@ namespace HitTest
 			}
 		// ピース追加
 			DateTime Start;							// 開始日時
-			GarleVia.Piece piece;					// ピース
 			GarleVia.Progress progress;			// 達成率
 			GarleVia.RelatedLine reLine;			// 関係線
 			GarleVia.Balloon balloon;				// 吹き出し
@@ -205,7 +202,7 @@ namespace HitTest
 			Start = System.Convert.ToDateTime(LanvoTorView1.ViewTopTime).AddHours(10);
 			AddPiece(Start, Start.AddHours(2), 1);
 			Start = System.Convert.ToDateTime(LanvoTorView1.ViewTopTime).AddHours(6);
-			piece = AddPiece(Start, Start.AddHours(2), 2);
+			AddPiece(Start, Start.AddHours(2), 2);
 			// Pieces.Item(2) of item 1 depends on the two AddPiece calls for item 1 above. Adding
 			// or reordering those calls changes which bar receives the progress, the link line and
 			// the progress point.
@@ -262,7 +259,7 @@ namespace HitTest
 			string strOut;
 			// Every branch, default included, assigns strOut, so the Text write after the switch
 			// always has a value. Object types without a case here, such as
-			// tivotProgressLinePoint, show the default text.
+			// tivProgressPoint, show the default text.
 			switch(result.ObjectType)
 			{
 				case GarleVia.TivObjectType.tivObjectNothing:
