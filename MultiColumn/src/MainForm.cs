@@ -211,9 +211,7 @@ namespace MultiColumn
 
 		private void MainForm_Load(object sender, System.EventArgs e)
 		{
-			long r, c;	//row, column
-			GarleVia.Item wkItem;
-			GarleVia.Cell wkCell;
+			long r;	//row
 
 			String start = "2010/3/3";
 
@@ -224,27 +222,27 @@ namespace MultiColumn
 			//1列目
 			//ｸﾞﾗﾌ列ﾍｯﾀﾞを追加する必要はありません
 			//ﾍｯﾀﾞ見出しを設定
-			((GarleVia.IColumnHeader)((GarleVia.IColumnHeaders)axLanvoTorView1.ColumnHeaders).Item(1)).Text="文字列";
-			((GarleVia.IColumnHeader)((GarleVia.IColumnHeaders)axLanvoTorView1.ColumnHeaders).Item(1)).Width=35;
+			axLanvoTorView1.ColumnHeaders.Item(1).Text="文字列";
+			axLanvoTorView1.ColumnHeaders.Item(1).Width=35;
 
 			//2列目
-			((GarleVia.IColumnHeaders)axLanvoTorView1.ColumnHeaders).Add();
-			((GarleVia.IColumnHeader)((GarleVia.IColumnHeaders)axLanvoTorView1.ColumnHeaders).Item(2)).Text="日付";
-			((GarleVia.IColumnHeader)((GarleVia.IColumnHeaders)axLanvoTorView1.ColumnHeaders).Item(2)).Width=130;
+			axLanvoTorView1.ColumnHeaders.Add();
+			axLanvoTorView1.ColumnHeaders.Item(2).Text="日付";
+			axLanvoTorView1.ColumnHeaders.Item(2).Width=130;
 
 			//3列目
-			((GarleVia.IColumnHeaders)axLanvoTorView1.ColumnHeaders).Add();
-			((GarleVia.IColumnHeader)((GarleVia.IColumnHeaders)axLanvoTorView1.ColumnHeaders).Item(3)).Text="整数";
+			axLanvoTorView1.ColumnHeaders.Add();
+			axLanvoTorView1.ColumnHeaders.Item(3).Text="整数";
 
 			//4列目
-			((GarleVia.IColumnHeaders)axLanvoTorView1.ColumnHeaders).Add();
-			((GarleVia.IColumnHeader)((GarleVia.IColumnHeaders)axLanvoTorView1.ColumnHeaders).Item(4)).Text="浮動小数点数";
-			((GarleVia.IColumnHeader)((GarleVia.IColumnHeaders)axLanvoTorView1.ColumnHeaders).Item(4)).Width=80;
+			axLanvoTorView1.ColumnHeaders.Add();
+			axLanvoTorView1.ColumnHeaders.Item(4).Text="浮動小数点数";
+			axLanvoTorView1.ColumnHeaders.Item(4).Width=80;
 
 			//5列目
-			((GarleVia.IColumnHeaders)axLanvoTorView1.ColumnHeaders).Add();
-			((GarleVia.IColumnHeader)((GarleVia.IColumnHeaders)axLanvoTorView1.ColumnHeaders).Item(5)).Text="通貨";
-			((GarleVia.IColumnHeader)((GarleVia.IColumnHeaders)axLanvoTorView1.ColumnHeaders).Item(5)).Width=40;
+			axLanvoTorView1.ColumnHeaders.Add();
+			axLanvoTorView1.ColumnHeaders.Item(5).Text="通貨";
+			axLanvoTorView1.ColumnHeaders.Item(5).Width=40;
 
 			// Rows must exist before Cell(r,c) is assigned, so all five are added before any value
 			// is set.
@@ -323,8 +321,8 @@ namespace MultiColumn
 				// The column index is 1-based, as in the setup code, and the text is parsed again
 				// on the next line. Text that is no number, a number beyond the int range and an
 				// index with no column all go to the message.
-				Boolean wkHidden=((GarleVia.IColumnHeader)((GarleVia.IColumnHeaders)axLanvoTorView1.ColumnHeaders).Item(int.Parse(txtHiddenColumn.Text))).Hidden;	//非表示に設定されているかどうか取得
-				((GarleVia.IColumnHeader)((GarleVia.IColumnHeaders)axLanvoTorView1.ColumnHeaders).Item(int.Parse(txtHiddenColumn.Text))).Hidden = !wkHidden; //wkHiddenの反対を設定する
+				Boolean wkHidden=axLanvoTorView1.ColumnHeaders.Item(int.Parse(txtHiddenColumn.Text)).Hidden;	//非表示に設定されているかどうか取得
+				axLanvoTorView1.ColumnHeaders.Item(int.Parse(txtHiddenColumn.Text)).Hidden = !wkHidden; //wkHiddenの反対を設定する
 			} 
 			catch(Exception ex) when (ex is FormatException || ex is OverflowException || ex is ArgumentException){ //数値でない場合
 				MessageBox.Show("列Indexを数値で入力してください");

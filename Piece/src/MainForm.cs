@@ -406,7 +406,7 @@ namespace Piece
 			// The bitmap path is resolved three folders above the startup directory, so moving the
 			// executable or the bitmap breaks this load. The key "ImageList" given here must match
 			// the first argument of StartShape.Image below.
-			GarleVia.ImageList imageList = (GarleVia.ImageList)this.axLanvoTorView1.ImageLists.Add(null, "ImageList", System.Windows.Forms.Application.StartupPath + @"\..\..\..\" + "ImageSamp.bmp", RGB(255, 0, 255), 16, 16);
+			GarleVia.ImageList imageList = this.axLanvoTorView1.ImageLists.Add(null, "ImageList", System.Windows.Forms.Application.StartupPath + @"\..\..\..\" + "ImageSamp.bmp", RGB(255, 0, 255), 16, 16);
 			// The "light" key set here is the name StartShape.Image looks the image up by, so the
 			// two strings must stay in step.
 			imageList.Images.Item(1).Key = "light";

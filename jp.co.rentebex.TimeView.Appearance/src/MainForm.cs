@@ -232,20 +232,20 @@ namespace jp.co.rentebex.TimeView.Appearance
             GarleVia.ColumnHeader pColumnHeader;
 
             // Column headers are 1-based, and the control must already have at least two of them.
-            pColumnHeader = (GarleVia.ColumnHeader)axLanvoTorView2.ColumnHeaders.Item(1);
+            pColumnHeader = axLanvoTorView2.ColumnHeaders.Item(1);
             pColumnHeader.Text = "ﾀｽｸ名";
             pColumnHeader.Width = (float)50;
-            pColumnHeader = (GarleVia.ColumnHeader)axLanvoTorView2.ColumnHeaders.Item(2);
+            pColumnHeader = axLanvoTorView2.ColumnHeaders.Item(2);
             pColumnHeader.Text = "ﾘｿｰｽ名";
             pColumnHeader.Width = (float)50;
 
             GarleVia.SpecialTimeSet pSpecialTimeSet;
             // The set and its one SpecialTime are created once, here. Both theme handlers later
             // reach the set through PiecePane.SpecialTimeSet and take Item(1) from it.
-            pSpecialTimeSet = (GarleVia.SpecialTimeSet)axLanvoTorView2.SpecialTimeSets.Add(null, null);
+            pSpecialTimeSet = axLanvoTorView2.SpecialTimeSets.Add(null, null);
 
             GarleVia.SpecialTime pSpecialTime;
-            pSpecialTime = (GarleVia.SpecialTime)pSpecialTimeSet.SpecialTimes.Add(null, null);
+            pSpecialTime = pSpecialTimeSet.SpecialTimes.Add(null, null);
             pSpecialTime.Start = "12:00";
             pSpecialTime.Finish = "13:00";
             // With a transparent background, the cross-hatch shades the 12:00 to 13:00 band
@@ -274,7 +274,7 @@ namespace jp.co.rentebex.TimeView.Appearance
                 // the names would move on to punctuation.
                 cItemIndex = System.Convert.ToChar(64 + iItemIndex) ;
                 strItemIndex = cItemIndex.ToString();
-                pItem = (GarleVia.Item)axLanvoTorView2.Items.Add(null, null);
+                pItem = axLanvoTorView2.Items.Add(null, null);
                 pItem.Cells.Item(1).Value = "ﾀｽｸ " + strItemIndex;
                 pItem.Cells.Item(2).Value = "ﾘｿｰｽ " + System.Convert.ToString(iItemIndex);
             }
@@ -286,14 +286,14 @@ namespace jp.co.rentebex.TimeView.Appearance
             {
                 // The control's Items collection is 1-based, so TaskIndex is used as it stands
                 // with no offset. Tasks 1 and 4 both start at 9:00, but on different rows.
-                pItem = (GarleVia.Item)axLanvoTorView2.Items.Item(Schedules[iJobIndex].TaskIndex);
-                pPiece  = (GarleVia.Piece)pItem.Pieces.Add(null, null);
+                pItem = axLanvoTorView2.Items.Item(Schedules[iJobIndex].TaskIndex);
+                pPiece  = pItem.Pieces.Add(null, null);
                 pPiece.Start = Schedules[iJobIndex].Start;
                 pPiece.Finish = Schedules[iJobIndex].Finish;
-                pProgress = (GarleVia.Progress)pPiece.Progresses.Add(null, null);
+                pProgress = pPiece.Progresses.Add(null, null);
                 pProgress.PercentTo = Schedules[iJobIndex].Progress;
 
-                pPieceCaption = (GarleVia.PieceCaption)pPiece.Captions.Add(null, null);
+                pPieceCaption = pPiece.Captions.Add(null, null);
                 pPieceCaption.Position = GarleVia.TivPieceCaptionPosition.tivPieceCenter;
                 pPieceCaption.Type = GarleVia.TivPieceCaptionType.TivCaptionValue;
             }
@@ -356,7 +356,7 @@ namespace jp.co.rentebex.TimeView.Appearance
 
             // Assumes MainForm_Load has already created the SpecialTimeSet with one SpecialTime
             // and assigned it to the pane. Without that, Item(1) has nothing to return.
-            pSpecialTime = (GarleVia.SpecialTime) pPiecePane.SpecialTimeSet.SpecialTimes.Item(1);
+            pSpecialTime = pPiecePane.SpecialTimeSet.SpecialTimes.Item(1);
             pSpecialTime.Fill.Pattern = GarleVia.TivFillPattern.tivPatternCross;
             pSpecialTime.Fill.ForeColor = RGB(32, 32, 32);
                 
@@ -488,7 +488,7 @@ namespace jp.co.rentebex.TimeView.Appearance
 
             // This uses the same SpecialTime as the first theme, the 12:00 to 13:00 band added in
             // MainForm_Load.
-            pSpecialTime = (GarleVia.SpecialTime) pPiecePane.SpecialTimeSet.SpecialTimes.Item(1);
+            pSpecialTime = pPiecePane.SpecialTimeSet.SpecialTimes.Item(1);
             pSpecialTime.Fill.Pattern = GarleVia.TivFillPattern.TivFillDarkDownDiag;
             pSpecialTime.Fill.ForeColor = RGB(167, 199, 220);
                 

@@ -1136,64 +1136,64 @@ namespace jp.co.rentebex.TimeView.Introduction
 			IItem item;
 			int i,j;
 			IColumnHeader ch;
-			int sdst,cwin;
+			int row,column;
 
 			// 固定領域のセルを設定
 			for (i = 1; i <= axLanvoTorView1.Items.Count; i++)
 			{
 				item = axLanvoTorView1.Items.Item(i);
-				sdst = item.Index;
+				row = item.Index;
 
 				// Only headers with an index above FixedColumns get the scrolling-cell text
 				// alignment and fill.
 				for (j = 1; j <= axLanvoTorView1.ColumnHeaders.Count; j++)
 				{
 					ch = axLanvoTorView1.ColumnHeaders.Item(j);
-					cwin = ch.Index;
-					if (cwin > axLanvoTorView1.FixedColumns)
+					column = ch.Index;
+					if (column > axLanvoTorView1.FixedColumns)
 					{
 						if (bSetText == true)
 						{
-							axLanvoTorView1.Cell(sdst, cwin).HorAlign = TivTextHorAlign.tivTextHorAlignLeft;
-							axLanvoTorView1.Cell(sdst, cwin).VerAlign = TivTextVerAlign.tivTextVerAlignTop;
+							axLanvoTorView1.Cell(row, column).HorAlign = TivTextHorAlign.tivTextHorAlignLeft;
+							axLanvoTorView1.Cell(row, column).VerAlign = TivTextVerAlign.tivTextVerAlignTop;
 						}
 						if (bSetAppearance == true)
 						{
-							axLanvoTorView1.Cell(sdst, cwin).Fill.Pattern = TivFillPattern.tivPatternCross;
-							axLanvoTorView1.Cell(sdst, cwin).Fill.BackColor = RGB(255,242,202);
-							axLanvoTorView1.Cell(sdst, cwin).BottomBorder.Style = TivLineStyle.tivLineSolid;
-							axLanvoTorView1.Cell(sdst, cwin).BottomBorder.Color = RGB(255,255,0);
-							axLanvoTorView1.Cell(sdst, cwin).RightBorder.Style = TivLineStyle.tivLineSolid;
+							axLanvoTorView1.Cell(row, column).Fill.Pattern = TivFillPattern.tivPatternCross;
+							axLanvoTorView1.Cell(row, column).Fill.BackColor = RGB(255,242,202);
+							axLanvoTorView1.Cell(row, column).BottomBorder.Style = TivLineStyle.tivLineSolid;
+							axLanvoTorView1.Cell(row, column).BottomBorder.Color = RGB(255,255,0);
+							axLanvoTorView1.Cell(row, column).RightBorder.Style = TivLineStyle.tivLineSolid;
 						}
 					}
 					// The (DateTime) cast needs the first piece of every row to have a Start set
 					// before this method runs. That is why it is called only after all pieces are
 					// configured in frmMain_Load.
-					axLanvoTorView1.Cell(sdst, 3).Value = ((DateTime)
-						axLanvoTorView1.Items.Item(sdst).Pieces.Item(1).Start).ToString("M/d");
+					axLanvoTorView1.Cell(row, 3).Value = ((DateTime)
+						axLanvoTorView1.Items.Item(row).Pieces.Item(1).Start).ToString("M/d");
 					// The Finish column shows "-" when the first piece's finish equals its start
 					// or its text is empty. This is the case for rows 3 and 6, whose pieces only
 					// get a Start.
-					if (!object.Equals(axLanvoTorView1.Items.Item(sdst).Pieces.Item(1).Start, axLanvoTorView1.Items.Item(sdst).Pieces.Item(1).Finish) &&
-						axLanvoTorView1.Items.Item(sdst).Pieces.Item(1).Finish.ToString().Length !=0)
-						axLanvoTorView1.Cell(sdst, 4).Value = ((DateTime)
-							axLanvoTorView1.Items.Item(sdst).Pieces.Item(1).Finish).ToString("M/d");
+					if (!object.Equals(axLanvoTorView1.Items.Item(row).Pieces.Item(1).Start, axLanvoTorView1.Items.Item(row).Pieces.Item(1).Finish) &&
+						axLanvoTorView1.Items.Item(row).Pieces.Item(1).Finish.ToString().Length !=0)
+						axLanvoTorView1.Cell(row, 4).Value = ((DateTime)
+							axLanvoTorView1.Items.Item(row).Pieces.Item(1).Finish).ToString("M/d");
 					else
-						axLanvoTorView1.Cell(sdst, 4).Value = "-";
+						axLanvoTorView1.Cell(row, 4).Value = "-";
 					// Rows whose first piece has no progress, rows 3 and 6 here, leave the
 					// progress cell untouched.
-					if (axLanvoTorView1.Items.Item(sdst).Pieces.Item(1).Progresses.Count > 0)
+					if (axLanvoTorView1.Items.Item(row).Pieces.Item(1).Progresses.Count > 0)
 					{
-						string abc = axLanvoTorView1.Items.Item(sdst).Pieces.Item(1).Progresses.Item(1).PercentTo.ToString();
+						string percentText = axLanvoTorView1.Items.Item(row).Pieces.Item(1).Progresses.Item(1).PercentTo.ToString();
 						// PercentTo is a fraction and is shown as a percentage. For example, 0.25
 						// becomes "25%". ToString and Parse both use the current culture, so the
 						// round trip reads back the same number.
-						double wabc =  double.Parse(abc) * 100;
-						axLanvoTorView1.Cell(sdst, 5).Value = wabc.ToString() + "%"; 
+						double percent =  double.Parse(percentText) * 100;
+						axLanvoTorView1.Cell(row, 5).Value = percent.ToString() + "%"; 
 					}
 				}
 				// The team label is the 1-based row index, so row 2 shows "2班".
-				axLanvoTorView1.Cell(sdst, 6).Value = sdst + "班";
+				axLanvoTorView1.Cell(row, 6).Value = row + "班";
 			}
 		}
 		
