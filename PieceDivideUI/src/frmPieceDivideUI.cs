@@ -214,14 +214,14 @@ namespace PieceDivideUI
         private void LanvoTorView1_BeforePieceDivideMouseChange(object sender, AxGarleVia._DLanvoTorViewEvents_BeforePieceDivideMouseChangeEvent e)
         {
             DateTime pieceFinish;
-            DateTime pieceStart;
+            DateTime minTime;
 
             pieceFinish = (DateTime)e.piece.Finish;
-            pieceStart = (DateTime)e.minTime;
+            minTime = (DateTime)e.minTime;
 
             // The drag may reach as far past Finish as Finish lies after minTime. With minTime
             // 10:00 and Finish 18:00, maxTime becomes 02:00 the next day.
-            e.maxTime = pieceFinish.Add(pieceFinish.Subtract(pieceStart));
+            e.maxTime = pieceFinish.Add(pieceFinish.Subtract(minTime));
 
         }
 
@@ -261,7 +261,7 @@ namespace PieceDivideUI
         {
             GarleVia.Piece pieceRight;
             GarleVia.Piece pieceLeft;
-            GarleVia.Item item4;
+            GarleVia.Item item3;
 
             DateTime date1Left;
             DateTime date2Left;
@@ -270,14 +270,14 @@ namespace PieceDivideUI
 
             if (LanvoTorView1.Items.Item(3).Pieces.Count <= 1) return;
 
-            item4 = LanvoTorView1.Items.Item(3);
+            item3 = LanvoTorView1.Items.Item(3);
 
             // The first selected piece is taken as the dragged one. Only its times are shifted by
             // e.minutes, giving where it would land.
             if (LanvoTorView1.SelectedPieces.Item(1).Index == 1)
             {
-                pieceLeft = item4.Pieces.Item(1);
-                pieceRight = item4.Pieces.Item(2);
+                pieceLeft = item3.Pieces.Item(1);
+                pieceRight = item3.Pieces.Item(2);
                 date1Left = Convert.ToDateTime(pieceLeft.Start).AddMinutes(e.minutes);
                 date2Left = Convert.ToDateTime(pieceLeft.Finish).AddMinutes(e.minutes);
                 date1Right = Convert.ToDateTime(pieceRight.Start);
@@ -286,7 +286,7 @@ namespace PieceDivideUI
             else
             {
                 pieceRight = LanvoTorView1.SelectedPieces.Item(1);
-                pieceLeft = item4.Pieces.Item(1);
+                pieceLeft = item3.Pieces.Item(1);
                 date1Left = Convert.ToDateTime(pieceLeft.Start);
                 date2Left = Convert.ToDateTime(pieceLeft.Finish);
                 date1Right = Convert.ToDateTime(pieceRight.Start).AddMinutes(e.minutes);
@@ -302,8 +302,7 @@ namespace PieceDivideUI
                 pieceLeft.Finish = date2Right;
                 pieceLeft.RelatedLines.Remove(1);
 
-                int a = pieceRight.Index;
-                item4.Pieces.Remove(a);
+                item3.Pieces.Remove(pieceRight.Index);
 
                 // The merged times are already set here, so the control's own change is cancelled.
                 e.cancel.Value = true;
@@ -318,16 +317,16 @@ namespace PieceDivideUI
         {
             GarleVia.Piece pieceRight;
             GarleVia.Piece pieceLeft;
-            GarleVia.Item item4;
+            GarleVia.Item item3;
 
             DateTime dateStart;
-            DateTime tagetFinish;
-            DateTime tagetStart;
+            DateTime targetFinish;
+            DateTime targetStart;
             DateTime dateFinish;
 
             if (LanvoTorView1.Items.Item(3).Pieces.Count <= 1) return;
 
-            item4 = LanvoTorView1.Items.Item(3);
+            item3 = LanvoTorView1.Items.Item(3);
 
             // The changed edge time (e.time) replaces the selected piece's edge facing its
             // neighbour. If it meets the neighbour's edge, both become one piece from the left
@@ -335,33 +334,32 @@ namespace PieceDivideUI
             if (LanvoTorView1.SelectedPieces.Item(1).Index == 1)
             {
                 // An e.which of 0 on the first piece is left as is, without a merge check.
-                if (e.which == 0) return;
+                if (e.which == (short)TivTime.tivStart) return;
                 pieceLeft = LanvoTorView1.SelectedPieces.Item(1);
-                pieceRight = item4.Pieces.Item(2);
+                pieceRight = item3.Pieces.Item(2);
                 dateStart = Convert.ToDateTime(pieceLeft.Start);
-                tagetFinish = e.time.Value;
-                tagetStart = Convert.ToDateTime(pieceRight.Start);
+                targetFinish = e.time.Value;
+                targetStart = Convert.ToDateTime(pieceRight.Start);
                 dateFinish = Convert.ToDateTime(pieceRight.Finish);
             }
             else
             {
                 if (e.which == (short)TivTime.tivFinish) return;
                 pieceRight = LanvoTorView1.SelectedPieces.Item(1);
-                pieceLeft = item4.Pieces.Item(1);
+                pieceLeft = item3.Pieces.Item(1);
                 dateStart = Convert.ToDateTime(pieceLeft.Start);
-                tagetFinish = Convert.ToDateTime(pieceLeft.Finish);
-                tagetStart = e.time.Value;
+                targetFinish = Convert.ToDateTime(pieceLeft.Finish);
+                targetStart = e.time.Value;
                 dateFinish = Convert.ToDateTime(pieceRight.Finish);
             }
 
-            if (tagetFinish == tagetStart)
+            if (targetFinish == targetStart)
             {
                 pieceLeft.Start = dateStart;
                 pieceLeft.Finish = dateFinish;
                 pieceLeft.RelatedLines.Remove(1);
 
-                int a = pieceRight.Index;
-                item4.Pieces.Remove(a);
+                item3.Pieces.Remove(pieceRight.Index);
 
                 e.cancel.Value = true;
 

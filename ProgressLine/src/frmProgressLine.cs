@@ -292,8 +292,7 @@ public class frmProgressLine : Form
 
     void picInfo_Click(object eventSender, EventArgs eventArgs)
     {
-        var strMessage = default(string);
-        strMessage = "・稲妻線を複数表示します。" + "\n";
+        string strMessage = "・稲妻線を複数表示します。" + "\n";
         strMessage = strMessage + "・「…日の稲妻線の表示」チェックボックスで稲妻線を表示" + "\n";
         strMessage = strMessage + "　／非表示する事ができます。" + "\n";
         strMessage = strMessage + "・稲妻線と達成率の関係を、「稲妻線と達成率の関係」コン" + "\n";

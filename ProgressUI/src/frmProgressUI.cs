@@ -140,7 +140,7 @@ private bool m_bFormLoaded;
 		/// Windows Forms and the ActiveX control need a single-threaded apartment.
 		/// </summary>
 		[STAThread()]private static void Main() {
-			Application.Run((Form) (new frmProgressUI()));
+			Application.Run(new frmProgressUI());
 		}
 
 		public frmProgressUI() : base() {

@@ -1118,7 +1118,7 @@ namespace RelatedLine
 
 		private void frmRelatedLine_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			int intKey;
+			int intTabIndex;
 			// KeyPreview is on, so these keys reach the form before the focused control.
 			// Shift+PageUp and Shift+PageDown step through the tabs and stop at the first and last
 			// page.
@@ -1128,10 +1128,10 @@ namespace RelatedLine
 					//Shift+PageUp
 					if (e.Shift)
 					{
-						intKey = this.tabOperation.SelectedIndex - 1;
-						if (intKey >= 0)
+						intTabIndex = this.tabOperation.SelectedIndex - 1;
+						if (intTabIndex >= 0)
 						{
-							this.tabOperation.SelectedIndex = intKey;
+							this.tabOperation.SelectedIndex = intTabIndex;
 						}
 					}
 					break;
@@ -1139,10 +1139,10 @@ namespace RelatedLine
 					//Shift+PageDown
 					if (e.Shift)
 					{
-						intKey = this.tabOperation.SelectedIndex + 1;
-						if (intKey < this.tabOperation.TabPages.Count)
+						intTabIndex = this.tabOperation.SelectedIndex + 1;
+						if (intTabIndex < this.tabOperation.TabPages.Count)
 						{
-							this.tabOperation.SelectedIndex = intKey;
+							this.tabOperation.SelectedIndex = intTabIndex;
 						}
 					}
 					break;
@@ -1799,8 +1799,8 @@ namespace RelatedLine
 		private void menuArrowBoth_Click(object sender, System.EventArgs e)
 		{
 			// Links the start piece the menu was opened for to the clicked piece and selects the
-			// new line so its properties show at once. Menu 1610 and 1615 differ only in the
-			// arrow index.
+			// new line so its properties show at once. menuArrowLeft_Click and
+			// menuArrowRight_Click differ only in the arrow index.
 			SelectRelatedLine(AddRelatedLine(m_pieceArrowMenuBase, m_piece, 2));
 		}
 
@@ -2105,7 +2105,7 @@ namespace RelatedLine
 
 		//指定したObjectのタイプを示す文字列を取得する
 
-		private string GetArrowShapeName(GarleVia.TivArrowShape styleCurrent, int lngLenToBeak)
+		private string GetArrowShapeName(GarleVia.TivArrowShape styleCurrent, int lngLenToBreak)
 		{
 			// Only Triangle shows LenToBreak. An unlisted shape gives an empty string.
 			string functionReturnValue = "";
@@ -2115,7 +2115,7 @@ namespace RelatedLine
 					functionReturnValue = "tivArrowShapeNormal";
 					break;
 				case GarleVia.TivArrowShape.tivArrowShapeTriangle: 
-					functionReturnValue = string.Format("tivArrowShapeTriangle／{0}", lngLenToBeak);
+					functionReturnValue = string.Format("tivArrowShapeTriangle／{0}", lngLenToBreak);
 					break;
 				case GarleVia.TivArrowShape.tivArrowShapeCircle: 
 					functionReturnValue = "tivArrowShapeCircle";

@@ -113,27 +113,27 @@ namespace SpecialTime
             long    i_backcolor = RGB(204, 204, 153);
 
             // 上段目盛プロパティの設定
-            ((GarleVia.ILetterScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Large)).Format = "m月d日(aaa)";
-            ((GarleVia.IFillFormat)(((GarleVia.ILetterScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Large)).Fill)).BackColor = (uint)i_backcolor;
+            axLanvoTorView1.TimeScale.Large.Format = "m月d日(aaa)";
+            axLanvoTorView1.TimeScale.Large.Fill.BackColor = (uint)i_backcolor;
             // 中段目盛プロパティの設定
-            ((GarleVia.ILetterScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Medium)).Interval = 2;
-            ((GarleVia.IFillFormat)(((GarleVia.ILetterScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Medium)).Fill)).BackColor = (uint)i_backcolor;
+            axLanvoTorView1.TimeScale.Medium.Interval = 2;
+            axLanvoTorView1.TimeScale.Medium.Fill.BackColor = (uint)i_backcolor;
             // 下段目盛プロパティの設定
-            ((GarleVia.ILineScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Small)).Unit = GarleVia.TivScaleUnit.tivScaleUnitHour;
-            ((GarleVia.ILineScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Small)).Interval = 1;
-            ((GarleVia.ILineScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Small)).SubUnit = GarleVia.TivScaleUnit.tivScaleUnitHour;
-            ((GarleVia.ILineScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Small)).SubInterval = 0;
-            ((GarleVia.IFillFormat)(((GarleVia.ILineScale)(((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).Small)).Fill)).BackColor = (uint)i_backcolor;
+            axLanvoTorView1.TimeScale.Small.Unit = GarleVia.TivScaleUnit.tivScaleUnitHour;
+            axLanvoTorView1.TimeScale.Small.Interval = 1;
+            axLanvoTorView1.TimeScale.Small.SubUnit = GarleVia.TivScaleUnit.tivScaleUnitHour;
+            axLanvoTorView1.TimeScale.Small.SubInterval = 0;
+            axLanvoTorView1.TimeScale.Small.Fill.BackColor = (uint)i_backcolor;
             // スケール幅プロパティの設定
-            ((GarleVia.ITimeScale)(axLanvoTorView1.TimeScale)).WidthPerScale = (float)15;
+            axLanvoTorView1.TimeScale.WidthPerScale = (float)15;
 
             // 「朝番」特別時間帯グループのセット
-            GarleVia.SpecialTimeSet stSetAsa = ((GarleVia.ISpecialTimeSets)(axLanvoTorView1.SpecialTimeSets)).Add(null,null);
+            GarleVia.SpecialTimeSet stSetAsa = axLanvoTorView1.SpecialTimeSets.Add(null,null);
             // 特別時間帯の設定
-            st = (GarleVia.SpecialTime)((GarleVia.ISpecialTimes)(stSetAsa.SpecialTimes)).Add(null,null);
-            ((GarleVia.IFillFormat)(st.Fill)).Pattern = GarleVia.TivFillPattern.tivPatternBackwardDiagonal;
-            ((GarleVia.IFillFormat)(st.Fill)).BkMode = GarleVia.TivBkMode.tivOpaque;
-            ((GarleVia.IFillFormat)(st.Fill)).ForeColor = RGB(255, 0,0 );
+            st = stSetAsa.SpecialTimes.Add(null,null);
+            st.Fill.Pattern = GarleVia.TivFillPattern.tivPatternBackwardDiagonal;
+            st.Fill.BkMode = GarleVia.TivBkMode.tivOpaque;
+            st.Fill.ForeColor = RGB(255, 0,0 );
             // Start is later than Finish, so this closed period wraps past midnight: 16:00 to 8:00
             // the next day. That leaves 8:00–16:00 open for the morning shift.
             st.Pattern = GarleVia.TivSpecialTime.tivSpecialTimeDaily;
@@ -141,24 +141,24 @@ namespace SpecialTime
             st.Finish = "8:00";
             st.Prohibited = true;
             // 「午後番」特別時間帯グループのセット
-            GarleVia.SpecialTimeSet stSetGo = ((GarleVia.ISpecialTimeSets)(axLanvoTorView1.SpecialTimeSets)).Add(null,null);
+            GarleVia.SpecialTimeSet stSetGo = axLanvoTorView1.SpecialTimeSets.Add(null,null);
             // 特別時間帯の設定
-            st = (GarleVia.SpecialTime)((GarleVia.ISpecialTimes)(stSetGo.SpecialTimes)).Add(null,null);
-            ((GarleVia.IFillFormat)(st.Fill)).Pattern = GarleVia.TivFillPattern.tivPatternBackwardDiagonal;
-            ((GarleVia.IFillFormat)(st.Fill)).BkMode = GarleVia.TivBkMode.tivOpaque;
-            ((GarleVia.IFillFormat)(st.Fill)).ForeColor = RGB(255, 0,0 );
+            st = stSetGo.SpecialTimes.Add(null,null);
+            st.Fill.Pattern = GarleVia.TivFillPattern.tivPatternBackwardDiagonal;
+            st.Fill.BkMode = GarleVia.TivBkMode.tivOpaque;
+            st.Fill.ForeColor = RGB(255, 0,0 );
             // Closed from 0:00 to 16:00, leaving 16:00–24:00 open for the afternoon shift.
             st.Pattern = GarleVia.TivSpecialTime.tivSpecialTimeDaily;
             st.Start = "0:00";
             st.Finish = "16:00";
             st.Prohibited = true;
             // 「深夜番」特別時間帯グループのセット
-            GarleVia.SpecialTimeSet stSetShin = ((GarleVia.ISpecialTimeSets)(axLanvoTorView1.SpecialTimeSets)).Add(null,null);
+            GarleVia.SpecialTimeSet stSetShin = axLanvoTorView1.SpecialTimeSets.Add(null,null);
             // 特別時間帯の設定
-            st = (GarleVia.SpecialTime)((GarleVia.ISpecialTimes)(stSetShin.SpecialTimes)).Add(null,null);
-            ((GarleVia.IFillFormat)(st.Fill)).Pattern = GarleVia.TivFillPattern.tivPatternBackwardDiagonal;
-            ((GarleVia.IFillFormat)(st.Fill)).BkMode = GarleVia.TivBkMode.tivOpaque;
-            ((GarleVia.IFillFormat)(st.Fill)).ForeColor = RGB(255, 0,0 );
+            st = stSetShin.SpecialTimes.Add(null,null);
+            st.Fill.Pattern = GarleVia.TivFillPattern.tivPatternBackwardDiagonal;
+            st.Fill.BkMode = GarleVia.TivBkMode.tivOpaque;
+            st.Fill.ForeColor = RGB(255, 0,0 );
             // Closed from 8:00 to midnight, leaving 0:00–8:00 open for the late-night shift.
             st.Pattern = GarleVia.TivSpecialTime.tivSpecialTimeDaily;
             st.Start = "8:00";
@@ -166,22 +166,22 @@ namespace SpecialTime
             st.Prohibited = true;
 			
 			// 列見出しプロパティの設定
-            ((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Item(1))).Text = "名前";
-            ((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Item(1))).Width = (float)40;
-            ((GarleVia.IFillFormat)(((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Item(1))).Fill)).BackColor = (uint)i_backcolor;
-            ((GarleVia.IFillFormat)(((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Item(1))).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
-            ((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Add(null,null);
-            ((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Item(2))).Text = "当番";
-            ((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Item(2))).Width = (float)40;
-            ((GarleVia.IFillFormat)(((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Item(2))).Fill)).BackColor = (uint)i_backcolor;
-            ((GarleVia.IFillFormat)(((GarleVia.IColumnHeader)(((GarleVia.IColumnHeaders)(axLanvoTorView1.ColumnHeaders)).Item(2))).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
+            axLanvoTorView1.ColumnHeaders.Item(1).Text = "名前";
+            axLanvoTorView1.ColumnHeaders.Item(1).Width = (float)40;
+            axLanvoTorView1.ColumnHeaders.Item(1).Fill.BackColor = (uint)i_backcolor;
+            axLanvoTorView1.ColumnHeaders.Item(1).Fill.Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
+            axLanvoTorView1.ColumnHeaders.Add(null,null);
+            axLanvoTorView1.ColumnHeaders.Item(2).Text = "当番";
+            axLanvoTorView1.ColumnHeaders.Item(2).Width = (float)40;
+            axLanvoTorView1.ColumnHeaders.Item(2).Fill.BackColor = (uint)i_backcolor;
+            axLanvoTorView1.ColumnHeaders.Item(2).Fill.Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
 
             // Adds exactly five items, one for each row whose cells are filled below. Every
-            // get_Item and get_Cell index used later must stay within this count.
+            // Item and Cell index used later must stay within this count.
             for (int i=1; i <= 5; i++)
 			{
                 // 項目の追加
-                ((GarleVia.IItems)(axLanvoTorView1.Items)).Add(null,null);
+                axLanvoTorView1.Items.Add(null,null);
 			}
 			
 			// xItem is reused in the final loop, and xPiece is reused for each seed piece.
@@ -190,68 +190,68 @@ namespace SpecialTime
 			
 			// Item indices start at 1. Item 1 is the late-night row, and 0:30–6:00 lies inside its
 			// open hours.
-			xPiece = (GarleVia.Piece)((GarleVia.IPieces)(((GarleVia.IItem)(((GarleVia.IItems)(axLanvoTorView1.Items)).Item(1))).Pieces)).Add(null,null);
-            ((GarleVia.IPiece)(xPiece)).Start = "2010/3/2 0:30";
-            ((GarleVia.IPiece)(xPiece)).Finish = "2010/3/2 6:00";
-            ((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Shape = GarleVia.TivBarShape.tivBarShapeRectangle;
-            ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).BackColor = RGB(0, 0, 255);
-            ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
-            ((GarleVia.ILineFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Line)).Style = GarleVia.TivLineStyle.tivLineSolid;
-            ((GarleVia.IPiece)(xPiece)).Prohibited = true;
+			xPiece = axLanvoTorView1.Items.Item(1).Pieces.Add(null,null);
+            xPiece.Start = "2010/3/2 0:30";
+            xPiece.Finish = "2010/3/2 6:00";
+            xPiece.BarShape.Shape = GarleVia.TivBarShape.tivBarShapeRectangle;
+            xPiece.BarShape.Fill.BackColor = RGB(0, 0, 255);
+            xPiece.BarShape.Fill.Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
+            xPiece.BarShape.Line.Style = GarleVia.TivLineStyle.tivLineSolid;
+            xPiece.Prohibited = true;
 
 			// Item 2 is an afternoon row, and 16:30–23:00 lies inside its open 16:00–24:00.
-			xPiece = (GarleVia.Piece)((GarleVia.IPieces)(((GarleVia.IItem)(((GarleVia.IItems)(axLanvoTorView1.Items)).Item(2))).Pieces)).Add(null,null);
-            ((GarleVia.IPiece)(xPiece)).Start = "2010/3/2 16:30";
-            ((GarleVia.IPiece)(xPiece)).Finish = "2010/3/2 23:00";
-            ((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Shape = GarleVia.TivBarShape.tivBarShapeRectangle;
-            ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).BackColor = RGB(0, 0, 255);
-            ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
-            ((GarleVia.ILineFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Line)).Style = GarleVia.TivLineStyle.tivLineSolid;
-            ((GarleVia.IPiece)(xPiece)).Prohibited = true;
+			xPiece = axLanvoTorView1.Items.Item(2).Pieces.Add(null,null);
+            xPiece.Start = "2010/3/2 16:30";
+            xPiece.Finish = "2010/3/2 23:00";
+            xPiece.BarShape.Shape = GarleVia.TivBarShape.tivBarShapeRectangle;
+            xPiece.BarShape.Fill.BackColor = RGB(0, 0, 255);
+            xPiece.BarShape.Fill.Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
+            xPiece.BarShape.Line.Style = GarleVia.TivLineStyle.tivLineSolid;
+            xPiece.Prohibited = true;
 
 			// Item 3 is a morning row, and 8:30–15:00 lies inside its open 8:00–16:00.
-			xPiece = (GarleVia.Piece)((GarleVia.IPieces)(((GarleVia.IItem)(((GarleVia.IItems)(axLanvoTorView1.Items)).Item(3))).Pieces)).Add(null,null);
-            ((GarleVia.IPiece)(xPiece)).Start = "2010/3/2 8:30";
-            ((GarleVia.IPiece)(xPiece)).Finish = "2010/3/2 15:00";
-            ((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Shape = GarleVia.TivBarShape.tivBarShapeRectangle;
-            ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).BackColor = RGB(0, 0, 255);
-            ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
-            ((GarleVia.ILineFormat)(((GarleVia.IBarShape)(((GarleVia.IPiece)(xPiece)).BarShape)).Line)).Style = GarleVia.TivLineStyle.tivLineSolid;
-            ((GarleVia.IPiece)(xPiece)).Prohibited = true;
+			xPiece = axLanvoTorView1.Items.Item(3).Pieces.Add(null,null);
+            xPiece.Start = "2010/3/2 8:30";
+            xPiece.Finish = "2010/3/2 15:00";
+            xPiece.BarShape.Shape = GarleVia.TivBarShape.tivBarShapeRectangle;
+            xPiece.BarShape.Fill.BackColor = RGB(0, 0, 255);
+            xPiece.BarShape.Fill.Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
+            xPiece.BarShape.Line.Style = GarleVia.TivLineStyle.tivLineSolid;
+            xPiece.Prohibited = true;
 
-            ((GarleVia.ICell)(axLanvoTorView1.Cell(1, 1))).Value = "山田";
-            ((GarleVia.ICell)(axLanvoTorView1.Cell(1, 2))).Value = "深夜番";
-            ((GarleVia.ICell)(axLanvoTorView1.Cell(2, 1))).Value = "斎藤";
-            ((GarleVia.ICell)(axLanvoTorView1.Cell(2, 2))).Value = "午後番";
-            ((GarleVia.ICell)(axLanvoTorView1.Cell(3, 1))).Value = "加藤";
-            ((GarleVia.ICell)(axLanvoTorView1.Cell(3, 2))).Value = "朝番";
-            ((GarleVia.ICell)(axLanvoTorView1.Cell(4, 1))).Value = "高橋";
-            ((GarleVia.ICell)(axLanvoTorView1.Cell(4, 2))).Value = "午後番";
-            ((GarleVia.ICell)(axLanvoTorView1.Cell(5, 1))).Value = "鈴木";
-            ((GarleVia.ICell)(axLanvoTorView1.Cell(5, 2))).Value = "朝番";
+            axLanvoTorView1.Cell(1, 1).Value = "山田";
+            axLanvoTorView1.Cell(1, 2).Value = "深夜番";
+            axLanvoTorView1.Cell(2, 1).Value = "斎藤";
+            axLanvoTorView1.Cell(2, 2).Value = "午後番";
+            axLanvoTorView1.Cell(3, 1).Value = "加藤";
+            axLanvoTorView1.Cell(3, 2).Value = "朝番";
+            axLanvoTorView1.Cell(4, 1).Value = "高橋";
+            axLanvoTorView1.Cell(4, 2).Value = "午後番";
+            axLanvoTorView1.Cell(5, 1).Value = "鈴木";
+            axLanvoTorView1.Cell(5, 2).Value = "朝番";
 
             // Links each row to the special time set named in its 当番 cell. It must run after the
             // cells are filled and the three sets are created. The text has to match those cell
             // values exactly, or the row gets no set.
-            for (int i=1; i <= ((GarleVia.IItems)(axLanvoTorView1.Items)).Count; i++)
+            for (int i=1; i <= axLanvoTorView1.Items.Count; i++)
 			{
-                xItem = ((GarleVia.IItems)(axLanvoTorView1.Items)).Item(i);
+                xItem = axLanvoTorView1.Items.Item(i);
 				
 				// Column 2 is the 当番 column added above; column 1 holds the name.
-				if ( ((GarleVia.ICell)(((GarleVia.ICells)(xItem.Cells)).Item(2))).Value.ToString().CompareTo("朝番") == 0 )
+				if ( xItem.Cells.Item(2).Value.ToString().CompareTo("朝番") == 0 )
 				{
                     // 当番に応じた特別時間帯グループのセット
-                    ((GarleVia.IItemPiecePane)(xItem.PiecePane)).SpecialTimeSet = stSetAsa;
+                    xItem.PiecePane.SpecialTimeSet = stSetAsa;
 				}
-				else if ( ((GarleVia.ICell)(((GarleVia.ICells)(xItem.Cells)).Item(2))).Value.ToString().CompareTo("午後番") == 0 )
+				else if ( xItem.Cells.Item(2).Value.ToString().CompareTo("午後番") == 0 )
 				{
                     // 当番に応じた特別時間帯グループのセット
-                    ((GarleVia.IItemPiecePane)(xItem.PiecePane)).SpecialTimeSet = stSetGo;
+                    xItem.PiecePane.SpecialTimeSet = stSetGo;
 				}
-				else if ( ((GarleVia.ICell)(((GarleVia.ICells)(xItem.Cells)).Item(2))).Value.ToString().CompareTo("深夜番") == 0 )
+				else if ( xItem.Cells.Item(2).Value.ToString().CompareTo("深夜番") == 0 )
 				{
                     // 当番に応じた特別時間帯グループのセット
-                    ((GarleVia.IItemPiecePane)(xItem.PiecePane)).SpecialTimeSet = stSetShin;
+                    xItem.PiecePane.SpecialTimeSet = stSetShin;
 				}			
 			}
 			// The form's scaling at start widens the chart after its Resize handler has run: size it once more.
@@ -290,13 +290,13 @@ namespace SpecialTime
             GarleVia.Piece	xPiece;
             // The new piece goes on the same item and keeps the start and finish the mouse
             // produced.
-            xPiece = (GarleVia.Piece)((GarleVia.IPieces)(e.item.Pieces)).Add(null,null);
+            xPiece = e.item.Pieces.Add(null,null);
             xPiece.Start = e.start;
             xPiece.Finish = e.finish;
-            ((GarleVia.IBarShape)(xPiece.BarShape)).Shape = GarleVia.TivBarShape.tivBarShapeRectangle;
-            ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(xPiece.BarShape)).Fill)).BackColor = RGB(0, 0, 255);
-            ((GarleVia.IFillFormat)(((GarleVia.IBarShape)(xPiece.BarShape)).Fill)).Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
-            ((GarleVia.ILineFormat)(((GarleVia.IBarShape)(xPiece.BarShape)).Line)).Style = GarleVia.TivLineStyle.tivLineSolid;
+            xPiece.BarShape.Shape = GarleVia.TivBarShape.tivBarShapeRectangle;
+            xPiece.BarShape.Fill.BackColor = RGB(0, 0, 255);
+            xPiece.BarShape.Fill.Pattern = GarleVia.TivFillPattern.tivDkUpwardDiagonal;
+            xPiece.BarShape.Line.Style = GarleVia.TivLineStyle.tivLineSolid;
             xPiece.Prohibited = true;
 		}
 

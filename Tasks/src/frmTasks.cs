@@ -478,22 +478,22 @@ namespace Tasks
 			bl.SizeChangeMode = TivSizeChangeMode.TivSizeChangeModeHidden;
 
             // トラッカーハンドルの状態をデフォルトと同じにしておく
-            bl.TrackerHandles.Item(1).Hidden = true;
-            bl.TrackerHandles.Item(2).Hidden = true;
-            bl.TrackerHandles.Item(3).Hidden = true;
-            bl.TrackerHandles.Item(4).Hidden = true;
-            bl.TrackerHandles.Item(5).Hidden = true;
-            bl.TrackerHandles.Item(6).Hidden = true;
-            bl.TrackerHandles.Item(7).Hidden = true;
-            bl.TrackerHandles.Item(8).Hidden = true;
-            bl.TrackerHandles.Item(9).Hidden = true;
+            bl.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHTopLeft).Hidden = true;
+            bl.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHTop).Hidden = true;
+            bl.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHTopRight).Hidden = true;
+            bl.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHRight).Hidden = true;
+            bl.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHBottomRight).Hidden = true;
+            bl.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHBottom).Hidden = true;
+            bl.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHBottomLeft).Hidden = true;
+            bl.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHLeft).Hidden = true;
+            bl.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHAnchorRel).Hidden = true;
 
             // 吹き出しのトラッカーハンドルを設定
-            bl.TrackerHandles.Item(1).HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
-            bl.TrackerHandles.Item(3).HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
-            bl.TrackerHandles.Item(5).HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
-            bl.TrackerHandles.Item(7).HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
-            bl.TrackerHandles.Item(9).HandleShape.Fill.BackColor = System.Convert.ToUInt32(ColorTranslator.ToOle(Color.Yellow));
+            bl.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHTopLeft).HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
+            bl.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHTopRight).HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
+            bl.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHBottomRight).HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
+            bl.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHBottomLeft).HandleShape.Shape = TivPointShape.tivPointShapeDiamond;
+            bl.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHAnchorRel).HandleShape.Fill.BackColor = System.Convert.ToUInt32(ColorTranslator.ToOle(Color.Yellow));
 
             return bl;
 		}
@@ -519,15 +519,15 @@ namespace Tasks
 		//吹き出しのトラッカーハンドルの表示／非表示切り替え
 		private void HiddenBalloonTrackerHandles(bool blnHidden, GarleVia.Balloon balTarget)
 		{
-			balTarget.TrackerHandles.Item(1).Hidden = blnHidden;
-			balTarget.TrackerHandles.Item(2).Hidden = blnHidden;
-			balTarget.TrackerHandles.Item(3).Hidden = blnHidden;
-			balTarget.TrackerHandles.Item(4).Hidden = blnHidden;
-			balTarget.TrackerHandles.Item(5).Hidden = blnHidden;
-			balTarget.TrackerHandles.Item(6).Hidden = blnHidden;
-			balTarget.TrackerHandles.Item(7).Hidden = blnHidden;
-			balTarget.TrackerHandles.Item(8).Hidden = blnHidden;
-			balTarget.TrackerHandles.Item(9).Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHTopLeft).Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHTop).Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHTopRight).Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHRight).Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHBottomRight).Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHBottom).Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHBottomLeft).Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHLeft).Hidden = blnHidden;
+			balTarget.TrackerHandles.Item(TivBalloonTrackerHandleIndexes.tivBalloonTHAnchorRel).Hidden = blnHidden;
 		}
 
 		#endregion
@@ -564,17 +564,17 @@ namespace Tasks
 				case TivObjectType.tivBalloonSizeUIPoint:
 					// The previous balloon's handles are hidden first so that only one balloon
 					// ever shows handles.
-					if (m_balCarrent != null) HiddenBalloonTrackerHandles(true, m_balCarrent);
+					if (m_balCurrent != null) HiddenBalloonTrackerHandles(true, m_balCurrent);
 					// The hit-test indices locate the clicked balloon through its item and piece.
-					m_balCarrent = tvProject.Items.Item(objResult.ItemIndex).Pieces.Item(objResult.PieceIndex).Balloons.Item(objResult.BalloonIndex);
-					HiddenBalloonTrackerHandles(false, m_balCarrent);
+					m_balCurrent = tvProject.Items.Item(objResult.ItemIndex).Pieces.Item(objResult.PieceIndex).Balloons.Item(objResult.BalloonIndex);
+					HiddenBalloonTrackerHandles(false, m_balCurrent);
 					break;
 				default:
 					// A click on anything other than a balloon clears the current selection.
-					if (m_balCarrent != null)
+					if (m_balCurrent != null)
 					{
-						HiddenBalloonTrackerHandles(true, m_balCarrent);
-						m_balCarrent = null;
+						HiddenBalloonTrackerHandles(true, m_balCurrent);
+						m_balCurrent = null;
 					}
 					break;
 			}
@@ -605,7 +605,7 @@ namespace Tasks
 		/// <summary>
 		/// Holds the balloon whose tracker handles are shown, or null when none is current.
 		/// </summary>
-		private GarleVia.Balloon m_balCarrent;
+		private GarleVia.Balloon m_balCurrent;
 
 		#endregion
 

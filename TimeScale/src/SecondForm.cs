@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using AxGarleVia;
 using GarleVia;
-using stdole;
 
 namespace TimeScale
 {
@@ -179,7 +178,7 @@ namespace TimeScale
       // A 12-hour interval gives two medium divisions per day, labelled AM and PM.
       axLanvoTorView4.TimeScale.Medium.Interval = 12;
       axLanvoTorView4.TimeScale.Medium.Format = "AMPM";
-      ((stdole.Font)axLanvoTorView4.TimeScale.Medium.Font).Size = 8;
+      axLanvoTorView4.TimeScale.Medium.Font.Size = 8;
       axLanvoTorView4.TimeScale.Small.Hidden = true;
       axLanvoTorView4.TimeScale.WidthPerScale = 30;
       axLanvoTorView4.Items.Add(null, null);
@@ -226,14 +225,14 @@ namespace TimeScale
       axLanvoTorView7.TimeScale.Large.Format = "yyyy年第ww週";
       axLanvoTorView7.TimeScale.Large.Fill.BackColor = RGB(120, 214, 128);
       axLanvoTorView7.TimeScale.Large.Color = RGB(0, 0, 0);
-      ((stdole.Font)axLanvoTorView7.TimeScale.Large.Font).Size = 10;
-      ((stdole.Font)axLanvoTorView7.TimeScale.Large.Font).Italic = true;
+      axLanvoTorView7.TimeScale.Large.Font.Size = 10;
+      axLanvoTorView7.TimeScale.Large.Font.Italic = true;
       axLanvoTorView7.TimeScale.Medium.Unit = TivScaleUnit.tivScaleUnitDay;
       axLanvoTorView7.TimeScale.Medium.Interval = 1;
       axLanvoTorView7.TimeScale.Medium.Format = "aaa";
       axLanvoTorView7.TimeScale.Medium.Fill.BackColor = RGB(120, 214, 128);
       axLanvoTorView7.TimeScale.Medium.Color = RGB(255, 255, 255);
-      ((stdole.Font)axLanvoTorView7.TimeScale.Medium.Font).Bold = true;
+      axLanvoTorView7.TimeScale.Medium.Font.Bold = true;
       axLanvoTorView7.TimeScale.Small.Hidden = true;
       axLanvoTorView7.TimeScale.WidthPerScale = 20;
       axLanvoTorView7.Items.Add(null, null);
