@@ -3358,7 +3358,7 @@ namespace Balloon
 		private void ClearSelectedPieces(AxGarleVia.AxLanvoTorView tvTarget)
 		{
 			//選択ピースを一気になくす
-			for (int i = tvTarget.SelectedPieces.Count; i >= 1; i += -1)
+			for (int i = tvTarget.SelectedPieces.Count; i >= 1; i--)
 			{
 				tvTarget.SelectedPieces.Item(i).Selected = false;
 			}
@@ -3375,7 +3375,7 @@ namespace Balloon
 			GarleVia.Item typItem;
 			// Runs from Count down to 1. If a removal drops the piece from SelectedPieces, the
 			// entries not yet visited keep their positions.
-			for (int i = typPieces.Count; i >= 1; i += -1)
+			for (int i = typPieces.Count; i >= 1; i--)
 			{
 				typItem = tvTarget.Items.Item(typPieces.Item(i).ItemIndex);
 				// A selection on a removed piece is cleared, as after a balloon's removal.
