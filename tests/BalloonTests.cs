@@ -60,11 +60,6 @@ public class BalloonTests : IDisposable
         return balloon;
     }
 
-    private T Member<T>(string name)
-    {
-        return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-    }
-
     /// <summary>Clicks a button on its tab page (brought to the front first) and gives its label's text.</summary>
     private string Click(string button, string label)
     {
@@ -109,12 +104,12 @@ public class BalloonTests : IDisposable
         Assert.Equal(0x0000FFu, Balloon(4, 2).BalloonShape.Line.Color);
         Assert.Equal("tivBalloonShapeRect", form.lblShape.Text);
         Assert.Equal("tivBalloonPosStyleFromPiece", Ui.Find<Label>(form, "lblPosStyle").Text);
-        Assert.True(Modal.Menu(Member<ContextMenu>("menuBalloon"), () => Press(Centre(Balloon(4, 3)), MouseButtons.Right)));
+        Assert.True(Modal.Menu(Ui.Field<ContextMenu>(form, "menuBalloon"), () => Press(Centre(Balloon(4, 3)), MouseButtons.Right)));
         Assert.Equal(0u, Balloon(4, 2).BalloonShape.Line.Color);
         Assert.Equal(0x0000FFu, Balloon(4, 3).BalloonShape.Line.Color);
         Press(OnBar(5));
         Assert.Equal("tivPiece", form.lblHitTestResult.Text);
-        Assert.True(Modal.Menu(Member<ContextMenu>("menuPiece"), () => Press(OnBar(4), MouseButtons.Right)));
+        Assert.True(Modal.Menu(Ui.Field<ContextMenu>(form, "menuPiece"), () => Press(OnBar(4), MouseButtons.Right)));
         Assert.Equal(new[] { chart.Items.Item(4).Pieces.Item(1) }, chart.SelectedPieces.Cast<Piece>());
         Press(Ui.At(chart, 12, DateTime.Now.AddHours(9)));
         Assert.Equal("tivPiecePane", form.lblHitTestResult.Text);
@@ -125,7 +120,7 @@ public class BalloonTests : IDisposable
     {
         Select(4, 1);
         string caption = null;
-        string[] shown = Modal.Answer(form, () => Member<MenuItem>("menuBalEdit").PerformClick(), dialog =>
+        string[] shown = Modal.Answer(form, () => Ui.Field<MenuItem>(form, "menuBalEdit").PerformClick(), dialog =>
         {
             global::Balloon.frmEditBalloon edit = (global::Balloon.frmEditBalloon)dialog;
             caption = edit.txtCaption.Text + (edit._optPlace_0.Checked ? "" : "?");
@@ -141,7 +136,7 @@ public class BalloonTests : IDisposable
         Assert.Equal("4,2", edited.Tag);
         Assert.Equal(new PointF(112, -20), new PointF(edited.PosRelPoint.X, edited.PosRelPoint.Y));
         Assert.Equal(new PointF(50, 100), new PointF(edited.AnchorPoint.X, edited.AnchorPoint.Y));
-        Member<MenuItem>("menuBalRemove").PerformClick();
+        Ui.Field<MenuItem>(form, "menuBalRemove").PerformClick();
         Assert.Equal(3, chart.Items.Item(4).Pieces.Item(1).Balloons.Count);
         Assert.Equal(0, edited.Index);
         Assert.Equal("選択されていません", Click("cmdShape", "lblShape"));
@@ -152,7 +147,7 @@ public class BalloonTests : IDisposable
     {
         Press(OnBar(5));
         bool place = false;
-        Modal.Answer(form, () => Member<MenuItem>("menuPieceAddBalloon").PerformClick(), dialog =>
+        Modal.Answer(form, () => Ui.Field<MenuItem>(form, "menuPieceAddBalloon").PerformClick(), dialog =>
         {
             global::Balloon.frmEditBalloon edit = (global::Balloon.frmEditBalloon)dialog;
             place = edit._optPlace_5.Checked && edit._optConnection_6.Checked;
@@ -165,7 +160,7 @@ public class BalloonTests : IDisposable
         Assert.Equal("追加", balloons.Item(5).Caption.Text);
         Assert.Equal("5,6", balloons.Item(5).Tag);
         Assert.Equal(0x0000FFu, balloons.Item(5).BalloonShape.Line.Color);
-        Member<MenuItem>("menuPieceRemove").PerformClick();
+        Ui.Field<MenuItem>(form, "menuPieceRemove").PerformClick();
         Assert.Equal(0, chart.Items.Item(5).Pieces.Count);
         Assert.Equal(1, chart.Items.Item(4).Pieces.Count);
         Assert.Equal(0, chart.SelectedPieces.Count);

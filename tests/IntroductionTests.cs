@@ -20,7 +20,7 @@ public class IntroductionTests : IDisposable
     public IntroductionTests()
     {
         chart = Ui.Chart(form, "axLanvoTorView1");
-        dialog = (dlgPrint)typeof(frmMain).GetField("frm", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        dialog = Ui.Field<dlgPrint>(form, "frm");
     }
 
     public void Dispose()

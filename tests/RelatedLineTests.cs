@@ -67,15 +67,10 @@ public class RelatedLineTests : IDisposable
         Application.DoEvents();
     }
 
-    private T Field<T>(string name)
-    {
-        return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-    }
-
     /// <summary>Picks an item (null: none) from a menu of the form.</summary>
     private Func<bool> Pick(string menu, string item)
     {
-        return () => ModalLoop.PickFromMenu(Field<ContextMenu>(menu), item == null ? null : Field<MenuItem>(item));
+        return () => ModalLoop.PickFromMenu(Ui.Field<ContextMenu>(form, menu), item == null ? null : Ui.Field<MenuItem>(form, item));
     }
 
     private void Key(Control target, Keys key)
@@ -149,7 +144,7 @@ public class RelatedLineTests : IDisposable
         // The same when the picked item is handled only after the press's handler has ended.
         Connect(from);
         Click(MouseButtons.Left, Middle(chart.BarBounds(to)), Pick("menuRelatedLine", null));
-        Field<MenuItem>("menuArrowBoth").PerformClick();
+        Ui.Field<MenuItem>(form, "menuArrowBoth").PerformClick();
         Assert.Equal(new object[] { to, "2" }, new object[] { from.LineList.List[1].Target, from.LineList.List[1].Tag });
     }
 

@@ -24,11 +24,6 @@ public class SortTests : IDisposable
         form.Dispose();
     }
 
-    private object Field(string name)
-    {
-        return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-    }
-
     private string[] Column(int column)
     {
         return chart.ItemList.List.Select(item => item.CellList.List[column - 1].Text).ToArray();
@@ -49,7 +44,7 @@ public class SortTests : IDisposable
         {
             Ui.Mouse(chart, "OnMouseDown", MouseButtons.Right, at);
             Ui.Mouse(chart, "OnMouseUp", MouseButtons.Right, at);
-        }, () => opened = ModalLoop.PickFromMenu((ContextMenu)Field("cmnu"), item == null ? null : (MenuItem)Field(item)));
+        }, () => opened = ModalLoop.PickFromMenu(Ui.Field<ContextMenu>(form, "cmnu"), item == null ? null : Ui.Field<MenuItem>(form, item)));
         return opened;
     }
 
@@ -77,7 +72,7 @@ public class SortTests : IDisposable
     public void RightClickOnAColumnHeaderOpensTheSortMenuForThatColumn()
     {
         Assert.True(RightClickHeader(2, null));
-        HitTestResult hit = (HitTestResult)Field("htr");
+        HitTestResult hit = Ui.Field<HitTestResult>(form, "htr");
         Assert.Equal(TivObjectType.tivColumnHeader, hit.ObjectType);
         Assert.Equal(2, hit.ColumnIndex);
         Assert.False(RightClickHeader(2, null, chart.ScaleHeight + 5));

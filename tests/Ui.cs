@@ -86,10 +86,16 @@ internal static class Ui
         typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
     }
 
+    /// <summary>An object's private instance field (a form's control or state).</summary>
+    internal static T Field<T>(object owner, string name)
+    {
+        return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+    }
+
     /// <summary>The text of a message box (Mono's message box form).</summary>
     internal static string MessageText(Form box)
     {
-        return (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+        return Field<string>(box, "msgbox_text");
     }
 
     /// <summary>Runs what shows a message box, answers it from a timer, and returns its caption and text.</summary>
