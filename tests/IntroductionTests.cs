@@ -242,11 +242,29 @@ public class IntroductionTests : IDisposable
         Assert.Contains(Ui.Shown(chart, chart.BarBounds(chart.ItemList.List[1].PieceList.List[0])), near(Color.FromArgb(255, 204, 0)));
     }
 
+    /// <summary>The rows of a cell's height a line takes when it is drawn whole on its own, at the top or at the bottom.</summary>
+    private int[] LineRows(string line, StringAlignment vertical)
+    {
+        using (Bitmap picture = new Bitmap(200, LanvoTorViewImpl.ItemHeight))
+        {
+            using (Graphics g = Graphics.FromImage(picture))
+            using (StringFormat format = new StringFormat { LineAlignment = vertical })
+            {
+                g.Clear(Color.White);
+                g.DrawString(line, chart.Font, Brushes.Black, new RectangleF(0, 0, 200, LanvoTorViewImpl.ItemHeight), format);
+            }
+            return Enumerable.Range(0, LanvoTorViewImpl.ItemHeight - 1).Where(y => Enumerable.Range(0, 200).Any(x => picture.GetPixel(x, y).ToArgb() != Color.White.ToArgb())).ToArray();
+        }
+    }
+
     [Fact]
     public void TwoLineCellsShowWholeTheLineTheirVerticalAlignmentPutsInView()
     {
-        Assert.DoesNotContain(0, TextRows(2, 2));
-        Assert.DoesNotContain(LanvoTorViewImpl.ItemHeight - 2, TextRows(3, 2));
+        // The top-aligned cell's first line, and the bottom-aligned cell's last line, take the rows they take on their own.
+        int[] first = LineRows(((string)chart.Cell(2, 2).Value).Split('\r')[0], StringAlignment.Near);
+        int[] last = LineRows(((string)chart.Cell(3, 2).Value).Split('\r')[1], StringAlignment.Far);
+        Assert.Equal(first, TextRows(2, 2).Take(first.Length));
+        Assert.Equal(last, TextRows(3, 2).Reverse().Take(last.Length).Reverse());
     }
 
     [Fact]
