@@ -229,8 +229,14 @@ public class IntroductionTests : IDisposable
     {
         int top = chart.RowTop(chart.ItemList.List[row - 1]), left = (int)chart.ColumnLeft(column - 1), right = left + (int)chart.Columns.List[column - 1].Width - 2;
         using (Bitmap picture = chart.Picture())
-            return Enumerable.Range(0, LanvoTorViewImpl.ItemHeight - 1)
-                .Where(y => Enumerable.Range(left + 20, right - left - 20).Any(x => picture.GetPixel(x, top + y) != picture.GetPixel(right, top + 10))).ToArray();
+            return InkRows(picture, top, left + 20, right, picture.GetPixel(right, top + 10));
+    }
+
+    /// <summary>The rows of a row's height, above its bottom border, where a pixel between left and right is not the background.</summary>
+    private static int[] InkRows(Bitmap picture, int top, int left, int right, Color background)
+    {
+        return Enumerable.Range(0, LanvoTorViewImpl.ItemHeight - 1)
+            .Where(y => Enumerable.Range(left, right - left).Any(x => picture.GetPixel(x, top + y).ToArgb() != background.ToArgb())).ToArray();
     }
 
     [Fact]
@@ -253,7 +259,7 @@ public class IntroductionTests : IDisposable
                 g.Clear(Color.White);
                 g.DrawString(line, chart.Font, Brushes.Black, new RectangleF(0, 0, 200, LanvoTorViewImpl.ItemHeight), format);
             }
-            return Enumerable.Range(0, LanvoTorViewImpl.ItemHeight - 1).Where(y => Enumerable.Range(0, 200).Any(x => picture.GetPixel(x, y).ToArgb() != Color.White.ToArgb())).ToArray();
+            return InkRows(picture, 0, 0, 200, Color.White);
         }
     }
 
